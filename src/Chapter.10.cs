@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using UnityEngine;
 
-using Detox.FlowChart;
 public partial class Chapter : uScriptLogic {
    /// <summary>
    /// Reads one entry of the RelLanvodexTommy list at the position held in StatusTommy (parameter 48).

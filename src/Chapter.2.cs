@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[FriendlyName("Untitled","")]
-[System.Serializable]
-[NodePath("Graphs")]
 
 public partial class Chapter : uScriptLogic
 {

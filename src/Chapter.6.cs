@@ -1,9 +1,6 @@
 using System;
 using UnityEngine;
 
-[FriendlyName("Untitled","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class Chapter : uScriptLogic
 {
    /// <summary>

@@ -77,7 +77,7 @@ public partial class ClueManager : uScriptLogic
    void Relay_In_576()
    {
       // The objectives value is fetched fresh on every call.
-      logic_TrainingMessage_Bool_576 = property_Objectives_Selvifen_ScriptEditor_Parameter_Objectives_577_Get_Refresh();
+      logic_TrainingMessage_Bool_576 = property_Objectives_Detox_ScriptEditor_Parameter_Objectives_577_Get_Refresh();
       logic_TrainingMessage_TrainingMessage_576.In(logic_TrainingMessage_Bool_576, logic_TrainingMessage_Concept_576, logic_TrainingMessage_Modal_576);
    }
    

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.Actions;
 [FriendlyName("Untitled","")]
 [NodePath("Graphs")]
 [System.Serializable]

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 
-using Detox.Flow;
-using Detox.ScriptEditor;
-using Detox.ScriptEditor.UnityUI;
 
 
 public partial class Credits : uScriptLogic

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using uScript;
 
 
 public partial class DuckMusic: uScriptLogic {

@@ -2,9 +2,6 @@ using System;
 using UnityEngine;
 using Object=UnityEngine.Object;
 
-[FriendlyName("Duck Music","")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class DuckMusic : uScriptLogic
 {
     /// <summary>

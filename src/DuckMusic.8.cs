@@ -1,6 +1,4 @@
 using UnityEngine;
-using Relay = uScriptRuntime.Relay;
-using uScriptRuntime;
 
 public partial class DuckMusic :uScriptLogic
 {

@@ -1,6 +1,4 @@
 using System;
-using Detox;
-using uScript_MasterAudio;
 using UnityEngine;
 
 

@@ -3,9 +3,6 @@ using System;
 
 using Random = UnityEngine.Random;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class FamilyManager : uScriptLogic
 {
    /// <summary>

@@ -2,9 +2,6 @@ using System; // System.dll
 using System.Collections; // mscorlib.dll
 using System.Collections.Generic; // System.dll
 using UnityEngine; // UnityEngine.dll
-using CustomUI; // Assembly-CSharp-firstpass.dll
-using Alternate; // Assembly-CSharp-firstpass.dll
-using uScript; // uScriptRuntime.dll
 
 public partial class FamilyManager : uScriptLogic
 {

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.ScriptEditor;
 #pragma warning disable 0109
 
 public partial class HumanAI : uScriptLogic

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
 
-[FriendlyName("Bark", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class HumanBark : uScriptLogic
 {
    /// <summary>

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Runtime;
 using UnityEngine;
 
-[FriendlyName("Bark", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class HumanBark : uScriptLogic
 {
     /// <summary>

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 
-[FriendlyName("Bark", ""), NodePath("Graphs")]
-[System.Serializable]
 public partial class HumanBark : uScriptLogic {
     /// <summary>
     /// Copies the current contents of the Spotted list into a new array on every call, so edits

@@ -1,5 +1,4 @@
 using System;
-using MTooltip = uScriptRuntime.MTooltipAttribute;
 using Object = UnityEngine.Object;
 
 public partial class HumanChapterData : uScriptLogic {

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using Detox.Flowcharts;
 
 [System.Serializable]
 [FriendlyNameAttribute("Untitled", "")]

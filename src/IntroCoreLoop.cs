@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
 [System.SerializableAttribute()]
-public class IntroCoreLoop : uScriptLogic
+public partial class IntroCoreLoop : uScriptLogic
 {
     private UnityEngine.GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;

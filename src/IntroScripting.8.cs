@@ -1,12 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Detox.Effect;
-using Detox;
-using Detox.ScriptEditor;
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class IntroScripting: uScriptLogic {
    /// <summary>
    /// Toggle event handlers only forward to the matching relay. Any work on the output belongs in

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using uScriptAct;
-using IntroScriptingNSPC;
 
 public partial class IntroScripting : uScriptLogic
 {

@@ -181,7 +181,7 @@ public class LanvodexTrashcan : uScriptLogic
 	uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_38 = new uScriptAct_Passthrough();
 
 	// Use this for initialization
-	void Awake()
+	public void Awake()
 	{
 		// The BoolCheck and shuffle nodes get their Unity lifecycle calls forwarded from here
 		// because they are plain objects, not components.

@@ -6,7 +6,6 @@ using Component = UnityEngine.Component;
 using Light = UnityEngine.Light;
 
 using MethodInfo = System.Reflection.MethodInfo;
-using uScriptSC;
 
 public partial class MainMenu : uScriptLogic
 {

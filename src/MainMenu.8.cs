@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections;
 using UnityEngine;
-using Detox.ScriptEditor;
 
 public partial class MainMenu : uScriptLogic
 {

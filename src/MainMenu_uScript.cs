@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[System.Serializable]
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
 public partial class MainMenu : uScriptLogic
 {
 

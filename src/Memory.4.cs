@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;
 using Object = UnityEngine.Object;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
-[System.Serializable]
 public partial class Memory : uScriptLogic
 {
     private void uScriptAct_Toggle_ToggleOut_142( object o, EventArgs e )

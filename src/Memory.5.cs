@@ -2,10 +2,7 @@ using UnityEngine;
 using System;
 using System.Collections.Generic;
 
-[NodePath("Graphs")]
 
-[FriendlyName("Untitled","")]
-[System.Serializable]
 
 public partial class Memory : uScriptLogic
 {

@@ -1,5 +1,3 @@
-using ControlFreak2;
-using Erlite;
 using System;
 using UnityEngine;
 

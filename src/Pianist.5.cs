@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using UnityEngine;
 
 
-[FriendlyName("", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class Pianist : uScriptLogic
 {
    private void Relay_EmptyList_3()

@@ -1,8 +1,5 @@
 using UnityEngine;
 
-[FriendlyName("", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class PlayerInput : uScriptLogic
 {
    public bool MoveEnabled = true;

@@ -1,9 +1,6 @@
 using UnityEngine;
 
-[NodePath("Graphs")]
 
-[FriendlyName("", "")]
-[System.Serializable]
 public partial class PlayerInput : uScriptLogic
 {
 	/// <summary>

@@ -4,9 +4,6 @@ using UnityEngine;
 /// <summary>
 /// Is a member of the Graphs node category in uScript.
 /// </summary>
-[NodePath("Graphs")]
-[FriendlyName("", "")]
-[System.Serializable]
 public partial class PlayerInput : uScriptLogic {
    /// <summary>
    /// Re-resolves every scene object and master reference the graph uses. While

@@ -2,14 +2,7 @@ using System;
 
 using UnityEngine;
 
-using Procedural.LineDrawer;
-using Spectrum;
-using Spectrum.Transitions;
-using TimeKeeper;
 
-[FriendlyName("Possess", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class PlayerPossess : uScriptLogic
 {
    void Relay_Stop_182()

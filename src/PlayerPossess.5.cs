@@ -1,7 +1,6 @@
 using System;
 using UnityEngine;
 using Random = System.Random;
-using MessageOptions = uScriptRuntime.MessageOptions;
 using Transform = UnityEngine.Transform;
 /// <summary>
 /// Possess

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Random = UnityEngine.Random;
-using uScriptAct = global::uScript_Actions;
-using uScriptCon = global::uScript_Conditions;
 
 public partial class PlayerPossess : uScriptLogic
 {

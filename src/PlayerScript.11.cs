@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using UnityEngine;
-using Events = uScript.MiscEvents;
-using Nodes = uScript.MiscNodes;
 
 public partial class PlayerScript : uScriptLogic
 {

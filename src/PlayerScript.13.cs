@@ -1,11 +1,7 @@
 using UnityEngine;
-using uScript;
 using System;
 using System.Collections.Generic;
 
-[FriendlyName("Untitled", "")]
-[NodePath("Graphs")]
-[Serializable]
 public partial class PlayerScript : uScriptLogic
 {
     /// <summary>

@@ -1,7 +1,4 @@
 #pragma warning disable 162,168,219,414
-using Detox.ScriptEditor;
-using Detox.ScriptEditor.UI;
-using Detox.ScriptEditor.Restricted;
 
 using UnityEngine;
 

@@ -14,7 +14,7 @@ using Random = UnityEngine.Random;
 [FriendlyNameAttribute("Untitled", "")]
 [NodePathAttribute("Graphs")]
 [System.SerializableAttribute()]
-public class Reading : uScriptLogic
+public partial class Reading : uScriptLogic
 {
    /// <summary>
    /// Object the graph runs on. It stays null until something assigns it.

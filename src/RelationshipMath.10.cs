@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using CysaTec;
 
 
 public partial class RelationshipMath : uScriptLogic

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-[NodePath("Graphs")]
-[FriendlyNameAttribute("Relationship Math", "")]
-[System.Serializable]
 public partial class RelationshipMath : uScriptLogic
 {
    /// <summary>

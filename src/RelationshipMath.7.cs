@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Som = uScriptRuntime.SystemObjectMethods;
-using Obj = uScriptRuntime.ObjectMethods;
 
 
 

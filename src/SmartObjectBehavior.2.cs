@@ -4,9 +4,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 
 
-[System.Serializable]
-[FriendlyNameAttribute("Smart Object Behavior", "")]
-[NodePath("Graphs")]
 public partial class SmartObjectBehavior : uScriptLogic
 {
 /// <summary>

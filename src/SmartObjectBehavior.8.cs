@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-[FriendlyName("Smart Object Behavior", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class SmartObjectBehavior : uScriptLogic
 {
     /// <summary>

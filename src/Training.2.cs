@@ -114,7 +114,6 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_5 = new uScriptAct_SetFloat( );
-   float logic_uScriptAct_SetFloat_Value_5 = (float) 0;
    bool logic_uScriptAct_SetFloat_Out_5 = true;
    //pointer to script instanced logic node
    private uScriptAct_SendCustomEvent logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_8 = new uScriptAct_SendCustomEvent( );
@@ -129,7 +128,6 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_11 = new uScriptAct_SetFloat( );
-   float logic_uScriptAct_SetFloat_Value_11 = (float) 0;
    bool logic_uScriptAct_SetFloat_Out_11 = true;
    //pointer to script instanced logic node
    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_20 = new uScriptCon_CompareString();
@@ -346,7 +344,6 @@ public partial class Training : uScriptLogic
    /// Deleting saved preferences therefore brings every hint back.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_81 = "TrainFlicker";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_81 = true;
 
    //pointer to script instanced logic node
@@ -355,49 +352,41 @@ public partial class Training : uScriptLogic
    /// This key is written by the Set at 1223.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_82 = "TrainGetaway";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_82 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_82 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_83 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_83 = "TrainLook";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_83 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_83 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_84 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_84 = "TrainFindMore";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_84 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_85 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_85 = "TrainMemoryExplore";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_85 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_85 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_86 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_86 = "TrainMovement";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_86 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_87 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_87 = "TrainObjectives";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_87 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_87 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_88 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_88 = "TrainPossess";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_88 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_88 = true;
 
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_89 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_89 = "TrainReadThoughts";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_89 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_89 = true;
 
    //pointer to script instanced logic node
@@ -422,7 +411,6 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_98 = new uScriptAct_SetFloat( );
-   float logic_uScriptAct_SetFloat_Value_98 = (float) 0;
    bool logic_uScriptAct_SetFloat_Out_98 = true;
 
    //pointer to script instanced logic node
@@ -480,7 +468,6 @@ public partial class Training : uScriptLogic
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_120 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_120 = "TrainExplore";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_120 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_120 = true;
 
    //pointer to script instanced logic node
@@ -527,7 +514,6 @@ public partial class Training : uScriptLogic
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_136 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_136 = "TrainMemoryExit";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_136 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_136 = true;
 
    //pointer to script instanced logic node
@@ -554,7 +540,6 @@ public partial class Training : uScriptLogic
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_143 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_143 = "TrainStoryClue";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_143 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_143 = true;
 
    //pointer to script instanced logic node
@@ -787,7 +772,6 @@ public partial class Training : uScriptLogic
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_218 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_218 = "TrainSpooked";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_218 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_218 = true;
 
    //pointer to script instanced logic node
@@ -848,9 +832,6 @@ public partial class Training : uScriptLogic
    private bool logic_uScriptCon_CompareBool_False_234 = (bool) true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_235 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_235 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_235 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_235 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_235 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_235 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_235 = (bool) false;
@@ -873,7 +854,6 @@ public partial class Training : uScriptLogic
    /// that end at 0 are hide ramps.
    /// </summary>
    float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_236 = (float) 1;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_236 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_236 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_236 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_236 = (bool) false;
@@ -886,9 +866,6 @@ public partial class Training : uScriptLogic
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_236 = (bool) true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_237 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_237 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_237 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_237 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_237 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_237 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_237 = (bool) false;
@@ -901,9 +878,6 @@ public partial class Training : uScriptLogic
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_237 = (bool) true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_238 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_238 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_238 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_238 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_238 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_238 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_238 = (bool) false;
@@ -917,7 +891,6 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_239 = new uScriptAct_SetFloat( );
-   float logic_uScriptAct_SetFloat_Value_239 = (float) 0;
    bool logic_uScriptAct_SetFloat_Out_239 = true;
    //pointer to script instanced logic node
    private uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_241 = new uScriptCon_CompareString();
@@ -956,9 +929,6 @@ public partial class Training : uScriptLogic
    private bool logic_uScriptCon_CompareBool_False_271 = (bool) true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_273 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_273 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_273 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_273 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_273 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_273 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_273 = (bool) false;
@@ -977,9 +947,6 @@ public partial class Training : uScriptLogic
    private bool logic_uScriptCon_CompareString_Different_274 = (bool) true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_279 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_279 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_279 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_279 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_279 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_279 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_279 = (bool) false;
@@ -993,16 +960,13 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_281 = new uScriptAct_SetFloat( );
-   float logic_uScriptAct_SetFloat_Value_281 = (float) 0;
    bool logic_uScriptAct_SetFloat_Out_281 = true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_285 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_285 = (float) 0;
    /// <summary>
    /// This is also a 0 to 1 ramp, the counterpart of the one at 749.
    /// </summary>
    float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_285 = (float) 1;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_285 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_285 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_285 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_285 = (bool) false;
@@ -1015,9 +979,6 @@ public partial class Training : uScriptLogic
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_Finished_285 = (bool) true;
    //pointer to script instanced logic node
    private uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_287 = new uScriptAct_InterpolateFloatLinearSmooth( );
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_287 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_287 = (float) 0;
-   float logic_uScriptAct_InterpolateFloatLinearSmooth_time_287 = (float) 0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_speed_287 = (float) 0;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_287 = (bool) true;
    bool logic_uScriptAct_InterpolateFloatLinearSmooth_realTime_287 = (bool) false;
@@ -1091,7 +1052,6 @@ public partial class Training : uScriptLogic
    bool logic_uScriptAct_SetBool_SetFalse_310 = true;
    //pointer to script instanced logic node
    private uScriptAct_SetFloat logic_uScriptAct_SetFloat_uScriptAct_SetFloat_312 = new uScriptAct_SetFloat( );
-   float logic_uScriptAct_SetFloat_Value_312 = (float) 0;
    bool logic_uScriptAct_SetFloat_Out_312 = true;
    //pointer to script instanced logic node
    private uScriptAct_SetString logic_uScriptAct_SetString_uScriptAct_SetString_313 = new uScriptAct_SetString( );
@@ -1287,7 +1247,6 @@ public partial class Training : uScriptLogic
    /// This key is written by the Set at 1692.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_380 = "TrainStoryObject";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_380 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_380 = true;
 
    //pointer to script instanced logic node
@@ -1340,7 +1299,6 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_392 = new uScriptAct_SetGameObject( );
-   UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_392 = default(UnityEngine.GameObject);
    bool logic_uScriptAct_SetGameObject_Out_392 = true;
 
    //pointer to script instanced logic node
@@ -1391,7 +1349,6 @@ public partial class Training : uScriptLogic
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_415 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_415 = "TrainRunner";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_415 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_415 = true;
 
    //pointer to script instanced logic node
@@ -1419,7 +1376,6 @@ public partial class Training : uScriptLogic
    /// each other rather than the event name.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_423 = "TrainMemCloud";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_423 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_423 = true;
 
    //pointer to script instanced logic node
@@ -1471,7 +1427,6 @@ public partial class Training : uScriptLogic
 
    //pointer to script instanced logic node
    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_438 = new uScriptAct_SetGameObject( );
-   UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_438 = null;
    bool logic_uScriptAct_SetGameObject_Out_438 = true;
 
    //pointer to script instanced logic node
@@ -1482,7 +1437,6 @@ public partial class Training : uScriptLogic
    bool logic_uScriptAct_SetBool_SetFalse_439 = true;
    //pointer to script instanced logic node
    private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_442 = new uScriptAct_SetGameObject( );
-   UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_442 = default(UnityEngine.GameObject);
    bool logic_uScriptAct_SetGameObject_Out_442 = true;
 
    //pointer to script instanced logic node
@@ -1574,7 +1528,6 @@ public partial class Training : uScriptLogic
    /// This is the same key as the Set at 1361. With no saved value it returns 0.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_476 = "FlickerCount";
-   System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_476 = (int) 0;
    bool logic_uScriptAct_GetPreferenceKeyInt_Out_476 = true;
    //pointer to script instanced logic node
    private ChoiceCheck logic_ChoiceCheck_ChoiceCheck_477 = new ChoiceCheck();
@@ -1664,7 +1617,6 @@ public partial class Training : uScriptLogic
    /// This key is paired with the Set at 1467.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_505 = "TrainBuildNotes";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_505 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_505 = true;
 
    //pointer to script instanced logic node
@@ -1673,7 +1625,6 @@ public partial class Training : uScriptLogic
    /// This key is paired with the Set at 1476.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_507 = "TrainNighttime";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_507 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_507 = true;
 
    //pointer to script instanced logic node
@@ -1716,7 +1667,6 @@ public partial class Training : uScriptLogic
    /// This key is paired with the Set at 1499.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_518 = "TrainSaving";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_518 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_518 = true;
 
    //pointer to script instanced logic node
@@ -1784,7 +1734,6 @@ public partial class Training : uScriptLogic
    /// This key is paired with the Set at 1557.
    /// </summary>
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_542 = "TrainGiveUp";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_542 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_542 = true;
 
    //pointer to script instanced logic node
@@ -1808,11 +1757,6 @@ public partial class Training : uScriptLogic
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_550 = new uScriptCon_Gate( );
    bool logic_uScriptCon_Gate_Entry_550 = false;
    System.Enum logic_uScriptCon_Gate_EntryControl_550 = null;
-   /// <summary>
-   /// With an AutoCloseCount of 0 this gate does not close on its own count. It stays in whatever
-   /// state it was last set to.
-   /// </summary>
-   int logic_uScriptCon_Gate_AutoCloseCount_550 = (int) 0;
    //pointer to script instanced logic node
    private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_551 = new uScriptAct_Delay( );
    System.Single logic_uScriptAct_Delay_Time_551 = 0f;
@@ -1862,10 +1806,6 @@ public partial class Training : uScriptLogic
    private uScriptCon_Gate logic_uScriptCon_Gate_uScriptCon_Gate_565 = new uScriptCon_Gate( );
    bool logic_uScriptCon_Gate_Entry_565 = false;
    System.Enum logic_uScriptCon_Gate_EntryControl_565 = null;
-   /// <summary>
-   /// This also uses an AutoCloseCount of 0, matching the gate at 1574.
-   /// </summary>
-   int logic_uScriptCon_Gate_AutoCloseCount_565 = (int) 0;
    //pointer to script instanced logic node
    private BoolCheck logic_BoolCheck_BoolCheck_566 = new BoolCheck();
    /// <summary>
@@ -1925,7 +1865,6 @@ public partial class Training : uScriptLogic
    //pointer to script instanced logic node
    private uScriptAct_GetPreferenceKeyBool logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_591 = new uScriptAct_GetPreferenceKeyBool( );
    System.String logic_uScriptAct_GetPreferenceKeyBool_KeyName_591 = "TrainLightOff";
-   bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_591 = (bool) false;
    bool logic_uScriptAct_GetPreferenceKeyBool_Out_591 = true;
 
    //pointer to script instanced logic node

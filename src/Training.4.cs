@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Detox.FlowGraph;
 
 public partial class Training : uScriptLogic
 {

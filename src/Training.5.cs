@@ -1,5 +1,4 @@
 using UnityEngine;
-using Detox.ScriptEditor;
 
 public partial class Training : uScriptLogic
 {

@@ -9,7 +9,7 @@ using UnityEngine;
 [NodePath("Graphs")]
 [FriendlyName("Untitled", "")]
 [System.Serializable]
-public class Training : uScriptLogic
+public partial class Training : uScriptLogic
 {
     private GameObject parentGameObject;
     private uScript_GUI thisScriptsOnGuiListener;
@@ -256,9 +256,8 @@ public class Training : uScriptLogic
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_235 = (float)1f;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_235 = (bool)false;
     /// <summary>
-    /// Fade 236 starts at 1 and lasts 1 second.
+    /// Fade 236 lasts 1 second.
     /// </summary>
-    System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_236 = (float)1f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_236 = (float)1f;
     uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_236 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_236 = (float)0.5f;
@@ -468,10 +467,6 @@ public class Training : uScriptLogic
     /// "Choice001" appears in nodes 468, 488 and 500; keep all three the same.
     /// </summary>
     System.String logic_uScriptAct_SetString_Target_468 = "Choice001";
-    /// <summary>
-    /// The int preference write starts at 0.
-    /// </summary>
-    System.Int32 logic_uScriptAct_SetPreferenceKeyInt_Value_473 = (int)0;
     /// <summary>
     /// The int preference read defaults to 0, so a missing key and a stored 0 give the same value.
     /// </summary>

@@ -1,4 +1,3 @@
-using uScriptCode;
 using UnityEngine;
 
 public class uScriptUserTypes

@@ -1,4 +1,3 @@
-using uScriptCode;
 using System;
 using UnityEngine;
 using ScriptableObject = UnityEngine.ScriptableObject;

@@ -1,0 +1,154 @@
+using UnityEngine;
+
+public partial class PlayerInput : uScriptLogic
+{
+  /// <summary>
+  /// Windows only (245): the mouse sensitivity step takes its Windows value, then 246 sets MouseMult
+  /// to MouseMultWin.
+  /// </summary>
+  private void Relay_In_250()
+  {
+    logic_uScriptAct_SetFloat_Value_250 = MouseSensIncrementWin;
+    logic_uScriptAct_SetFloat_uScriptAct_SetFloat_250.In( logic_uScriptAct_SetFloat_Value_250, out logic_uScriptAct_SetFloat_Target_250 );
+
+    MouseSensIncrement = logic_uScriptAct_SetFloat_Target_250;
+    {
+      bool test = logic_uScriptAct_SetFloat_uScriptAct_SetFloat_250.Out;
+      if ( test == true ) Relay_In_246();
+    }
+  }
+
+  /// <summary>
+  /// Unsmoothed Y (MouseSmooth false): MouseY is scaled by the fixed timestep in 254, as the
+  /// smoothed path does in 228/227, and reaches 7 through the passthrough 238.
+  /// </summary>
+  private void Relay_In_255()
+  {
+    logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_255.In( out logic_uScriptAct_GetDeltaTime_DeltaTime_255, out logic_uScriptAct_GetDeltaTime_SmoothDeltaTime_255, out logic_uScriptAct_GetDeltaTime_FixedDeltaTime_255 );
+
+    local_253_System_Single = logic_uScriptAct_GetDeltaTime_FixedDeltaTime_255;
+    {
+      bool test = logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_255.Out;
+      if ( test == true ) Relay_In_254();
+    }
+  }
+
+  private void Relay_In_254()
+  {
+  // Set the inputs.
+  System.Collections.Generic.List<float> logic_uScriptAct_MultiplyFloat_A_254_list = new System.Collections.Generic.List<float>();
+  logic_uScriptAct_MultiplyFloat_A_254_list.Add(local_MouseY_System_Single);
+  logic_uScriptAct_MultiplyFloat_A_254 = logic_uScriptAct_MultiplyFloat_A_254_list.ToArray();
+            System.Collections.Generic.List<float> logic_uScriptAct_MultiplyFloat_B_254_list = new System.Collections.Generic.List<float>();
+  logic_uScriptAct_MultiplyFloat_B_254_list.Add(local_253_System_Single);
+  logic_uScriptAct_MultiplyFloat_B_254 = logic_uScriptAct_MultiplyFloat_B_254_list.ToArray();
+    logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_254.In( logic_uScriptAct_MultiplyFloat_A_254, logic_uScriptAct_MultiplyFloat_B_254, out logic_uScriptAct_MultiplyFloat_FloatResult_254, out logic_uScriptAct_MultiplyFloat_IntResult_254 );
+
+    local_MYA_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_254;
+    {
+      bool test = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_254.Out;
+      if ( test == true ) Relay_In_238();
+    }
+  }
+
+  /// <summary>
+  /// Unsmoothed X: as the Y path, MouseX times the fixed timestep (257), then 241 to Abs_1.
+  /// </summary>
+  private void Relay_In_259()
+  {
+    logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_259.In( out logic_uScriptAct_GetDeltaTime_DeltaTime_259, out logic_uScriptAct_GetDeltaTime_SmoothDeltaTime_259, out logic_uScriptAct_GetDeltaTime_FixedDeltaTime_259 );
+
+    local_260_System_Single = logic_uScriptAct_GetDeltaTime_FixedDeltaTime_259;
+    {
+      bool test = logic_uScriptAct_GetDeltaTime_uScriptAct_GetDeltaTime_259.Out;
+      if ( test == true ) Relay_In_257();
+    }
+  }
+
+  private void Relay_In_257()
+  {
+  // Set the inputs.
+  System.Collections.Generic.List<float> logic_uScriptAct_MultiplyFloat_A_257_list = new System.Collections.Generic.List<float>();
+  logic_uScriptAct_MultiplyFloat_A_257_list.Add(local_MouseX_System_Single);
+  logic_uScriptAct_MultiplyFloat_A_257 = logic_uScriptAct_MultiplyFloat_A_257_list.ToArray();
+            System.Collections.Generic.List<float> logic_uScriptAct_MultiplyFloat_B_257_list = new System.Collections.Generic.List<float>();
+  logic_uScriptAct_MultiplyFloat_B_257_list.Add(local_260_System_Single);
+  logic_uScriptAct_MultiplyFloat_B_257 = logic_uScriptAct_MultiplyFloat_B_257_list.ToArray();
+    logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_257.In( logic_uScriptAct_MultiplyFloat_A_257, logic_uScriptAct_MultiplyFloat_B_257, out logic_uScriptAct_MultiplyFloat_FloatResult_257, out logic_uScriptAct_MultiplyFloat_IntResult_257 );
+
+    local_MXA_System_Single = logic_uScriptAct_MultiplyFloat_FloatResult_257;
+    {
+      bool test = logic_uScriptAct_MultiplyFloat_uScriptAct_MultiplyFloat_257.Out;
+      if ( test == true ) Relay_In_241();
+    }
+  }
+
+  private void Relay_In_265()
+  {
+  // Get a reference to the specified Vector3 variable.
+  logic_uScriptAct_GetComponentsVector3_InputVector3_265 = property_localEulerAngles_Detox_ScriptEditor_Parameter_localEulerAngles_264_Get_Refresh();
+    logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_265.In( logic_uScriptAct_GetComponentsVector3_InputVector3_265, out logic_uScriptAct_GetComponentsVector3_X_265, out logic_uScriptAct_GetComponentsVector3_Y_265, out logic_uScriptAct_GetComponentsVector3_Z_265 );
+  }
+
+  private void Relay_In_275()
+  {
+    logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_275.In( logic_uScriptAct_OnInputEventFilter_KeyCode_275 );
+  }
+
+  private void Relay_In_276()
+  {
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_276.In( logic_uScriptCon_CompareBool_Bool_276 );
+  }
+
+  /// <summary>
+  /// SpaceSwitch 5: read the thoughts of the object in front of the player.
+  /// </summary>
+  private void Relay_In_288()
+  {
+    logic_ReadThoughts_ReadThoughts_288.In();
+  }
+
+  private void Relay_In_291()
+  {
+    logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_291.In( logic_uScriptCon_CompareGameObjects_A_291, logic_uScriptCon_CompareGameObjects_B_291, logic_uScriptCon_CompareGameObjects_CompareByTag_291, logic_uScriptCon_CompareGameObjects_CompareByName_291, logic_uScriptCon_CompareGameObjects_ReportNull_291 );
+  }
+
+  private void Relay_In_297()
+  {
+    logic_uScriptAct_Passthrough_uScriptAct_Passthrough_297.In();
+  }
+
+  private void Relay_In_302()
+  {
+    logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_302.In( logic_uScriptCon_CompareGameObjects_A_302, logic_uScriptCon_CompareGameObjects_B_302, logic_uScriptCon_CompareGameObjects_CompareByTag_302, logic_uScriptCon_CompareGameObjects_CompareByName_302, logic_uScriptCon_CompareGameObjects_ReportNull_302 );
+  }
+
+  private void Relay_False_309()
+  {
+    logic_uScriptAct_SetBool_uScriptAct_SetBool_309.False( out logic_uScriptAct_SetBool_Target_309 );
+  }
+
+  private void Relay_In_311()
+  {
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_311.In( logic_uScriptAct_SetGameObject_Value_311, out logic_uScriptAct_SetGameObject_TargetGameObject_311 );
+  }
+
+  private void Relay_In_317()
+  {
+    logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_317.In( logic_uScriptCon_CompareGameObjects_A_317, logic_uScriptCon_CompareGameObjects_B_317, logic_uScriptCon_CompareGameObjects_CompareByTag_317, logic_uScriptCon_CompareGameObjects_CompareByName_317, logic_uScriptCon_CompareGameObjects_ReportNull_317 );
+  }
+
+  private void Relay_In_323()
+  {
+    logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_323.In( logic_uScriptCon_CompareGameObjects_A_323, logic_uScriptCon_CompareGameObjects_B_323, logic_uScriptCon_CompareGameObjects_CompareByTag_323, logic_uScriptCon_CompareGameObjects_CompareByName_323, logic_uScriptCon_CompareGameObjects_ReportNull_323 );
+  }
+
+  private void Relay_In_326()
+  {
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_326.In( logic_uScriptAct_SetGameObject_Value_326, out logic_uScriptAct_SetGameObject_TargetGameObject_326 );
+  }
+
+  private void Relay_Out_332()
+  {
+  }
+}

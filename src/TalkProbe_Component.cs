@@ -1,0 +1,69 @@
+using UnityEngine;
+
+[AddComponentMenu("uScript/Graphs/TalkProbe")]
+public class TalkProbe_Component : uScriptCode {
+
+   public TalkProbe ExposedVariables = new TalkProbe();
+
+
+   
+   public bool Greeting
+   {
+      get {
+         return ExposedVariables.Greeting;
+      }
+      set {
+         ExposedVariables.Greeting = value;
+      }
+   }
+   
+   
+   public GameObject[] Partners
+   {
+      get {
+         return ExposedVariables.Partners;
+      }
+      set {
+         ExposedVariables.Partners = value;
+      }
+   }
+   
+   void Awake()
+   {
+      useGUILayout = false;
+      ExposedVariables.Awake();
+      //Setting the parent to the gameobject running it for non-linked events
+      ExposedVariables.SetParent( gameObject );
+      if ( ( "1.CMR" != uScript_MasterComponent.Version ) )
+      {
+         uScriptDebug.Log( "The generated code is not compatible with your current uScript Runtime " + uScript_MasterComponent.Version, uScriptDebug.Type.Error );
+         ExposedVariables = null;
+         Debug.Break();
+      }
+   }
+   
+   void Start()
+   {
+      ExposedVariables.Start();
+   }
+   
+   void OnEnable()
+   {
+      ExposedVariables.OnEnable();
+   }
+   
+   void OnDisable()
+   {
+      ExposedVariables.OnDisable();
+   }
+   
+   void Update()
+   {
+      ExposedVariables.Update();
+   }
+   
+   void OnDestroy()
+   {
+      ExposedVariables.OnDestroy();
+   }
+}

@@ -1,0 +1,36 @@
+// Stand-in for NGUI's UILabel: keeps its text; a new text is printed as the player would read it:
+// "[label] <gameObject.name>: <text>" on UnityEngine.EngineHost.Output. No font, no drawing.
+using UnityEngine;
+
+public class UILabel : UIWidget
+{
+	public int lineWidth;
+
+	string mText;
+
+	public string text
+	{
+		get { return mText; }
+		set
+		{
+			if (value == mText) return;
+			mText = value;
+			EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + value);
+		}
+	}
+
+	// Size of the text in character cells (no font here): longest line by number of lines.
+	public Vector2 relativeSize
+	{
+		get
+		{
+			string[] lines = (mText ?? "").Split('\n');
+			int width = 0;
+			foreach (string line in lines) width = Mathf.Max(width, line.Length);
+			return new Vector2(width, lines.Length);
+		}
+	}
+
+	// NGUI sizes the widget to its source pixels; nothing is drawn here.
+	public void MakePixelPerfect() { }
+}

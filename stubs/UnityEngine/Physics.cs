@@ -1,0 +1,204 @@
+// Stand-in for UnityEngine.Physics, Collider (Box/Sphere/Capsule/Mesh), CharacterController, RaycastHit:
+// no simulation; Raycast tests rays against the colliders of active objects in the scene (box = axis-aligned
+// box, sphere = sphere; capsule, controller and mesh collider = their axis-aligned bounds).
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public enum CollisionFlags { None = 0, Sides = 1, Above = 2, Below = 4 }
+
+    public struct Bounds
+    {
+        public Vector3 center, extents;
+        public Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
+        public Vector3 size { get { return extents * 2f; } set { extents = value * 0.5f; } }
+        public Vector3 min { get { return center - extents; } }
+        public Vector3 max { get { return center + extents; } }
+        public bool Contains(Vector3 p) { Vector3 a = min, b = max; return p.x >= a.x && p.x <= b.x && p.y >= a.y && p.y <= b.y && p.z >= a.z && p.z <= b.z; }
+    }
+
+    public struct RaycastHit
+    {
+        public Vector3 point, normal;
+        public float distance;
+        public Collider collider;
+        public Transform transform { get { return collider == null ? null : collider.transform; } }
+    }
+
+    public class Collider : Component
+    {
+        public bool enabled = true;
+        public bool isTrigger;
+        public Vector3 center;
+        internal virtual Vector3 LocalSize { get { return Vector3.one; } }
+        internal Vector3 WorldCenter { get { return transform.TransformPoint(center); } }
+        public Bounds bounds
+        {
+            get
+            {
+                Vector3 s = Vector3.Scale(transform.lossyScale, LocalSize);
+                return new Bounds(WorldCenter, new Vector3(System.Math.Abs(s.x), System.Math.Abs(s.y), System.Math.Abs(s.z)));
+            }
+        }
+        // Distance along the ray to the surface, or -1 (also when the ray starts inside, as in Unity).
+        internal virtual float Intersect(Ray ray, out Vector3 normal)
+        {
+            Bounds b = bounds;
+            normal = Vector3.zero;
+            if (b.Contains(ray.origin)) return -1f;
+            float tmin = 0f, tmax = float.MaxValue;
+            for (int i = 0; i < 3; i++)
+            {
+                float o = ray.origin[i], d = ray.direction[i], lo = b.min[i], hi = b.max[i];
+                if (System.Math.Abs(d) < 1e-8f) { if (o < lo || o > hi) return -1f; continue; }
+                float t1 = (lo - o) / d, t2 = (hi - o) / d;
+                Vector3 n = Vector3.zero; n[i] = -1f;
+                if (t1 > t2) { float x = t1; t1 = t2; t2 = x; n[i] = 1f; }
+                if (t1 > tmin) { tmin = t1; normal = n; }
+                if (t2 < tmax) tmax = t2;
+                if (tmin > tmax) return -1f;
+            }
+            if (normal == Vector3.zero) normal = -ray.direction;
+            return tmin;
+        }
+    }
+
+    public class BoxCollider : Collider
+    {
+        public Vector3 size = Vector3.one;
+        internal override Vector3 LocalSize { get { return size; } }
+    }
+
+    public class SphereCollider : Collider
+    {
+        public float radius = 0.5f;
+        internal override Vector3 LocalSize { get { return Vector3.one * radius * 2f; } }
+        internal override float Intersect(Ray ray, out Vector3 normal)
+        {
+            Vector3 s = transform.lossyScale, c = WorldCenter;
+            float r = radius * System.Math.Max(System.Math.Abs(s.x), System.Math.Max(System.Math.Abs(s.y), System.Math.Abs(s.z)));
+            Vector3 oc = ray.origin - c;
+            float b = Vector3.Dot(oc, ray.direction), q = oc.sqrMagnitude - r * r, disc = b * b - q;
+            normal = Vector3.zero;
+            if (disc < 0f) return -1f;
+            float t = -b - (float)System.Math.Sqrt(disc);
+            if (t < 0f || q <= 0f) return -1f;
+            normal = (ray.GetPoint(t) - c).normalized;
+            if (normal == Vector3.zero) normal = -ray.direction;
+            return t;
+        }
+    }
+
+    public class CapsuleCollider : Collider
+    {
+        public float radius = 0.5f, height = 2f;
+        public int direction = 1;
+        internal override Vector3 LocalSize { get { Vector3 v = Vector3.one * radius * 2f; v[direction] = System.Math.Max(height, radius * 2f); return v; } }
+    }
+
+    public class MeshCollider : Collider { }
+
+    public class CharacterController : Collider
+    {
+        public float radius = 0.5f, height = 2f, slopeLimit = 45f, stepOffset = 0.3f, skinWidth = 0.08f;
+        bool grounded;
+        internal override Vector3 LocalSize { get { return new Vector3(radius * 2f, System.Math.Max(height, radius * 2f), radius * 2f); } }
+        public bool isGrounded { get { return grounded; } }
+        public Vector3 velocity;
+
+        // Moves by `motion`. Downward motion stops on the first collider below (grounded); where no collider
+        // lies below at all there is no floor modelled, so the controller stays at its height and is grounded.
+        public CollisionFlags Move(Vector3 motion)
+        {
+            Vector3 start = transform.position;
+            Vector3 flat = new Vector3(motion.x, 0f, motion.z);
+            Vector3 pos = start + flat;
+            grounded = false;
+            if (motion.y > 0f) pos.y += motion.y;
+            else
+            {
+                float half = System.Math.Max(height, radius * 2f) * 0.5f * System.Math.Abs(transform.lossyScale.y);
+                Vector3 bottom = pos + new Vector3(0f, center.y - half, 0f);
+                RaycastHit hit;
+                Ray ray = new Ray(bottom + Vector3.up * skinWidth, Vector3.down);
+                if (Physics.CastIgnoring(ray, out hit, float.MaxValue, Physics.DefaultRaycastLayers, this))
+                {
+                    float drop = System.Math.Min(-motion.y, System.Math.Max(0f, hit.distance - skinWidth));
+                    pos.y -= drop;
+                    grounded = drop < -motion.y || hit.distance - skinWidth <= skinWidth;
+                }
+                else grounded = true;
+            }
+            transform.position = pos;
+            if (Time.deltaTime > 0f) velocity = (pos - start) / Time.deltaTime;
+            return grounded ? CollisionFlags.Below : CollisionFlags.None;
+        }
+        public bool SimpleMove(Vector3 speed) { Move(speed * Time.deltaTime + Vector3.down * 0.1f); return grounded; }
+    }
+
+    public sealed class Physics
+    {
+        public const int DefaultRaycastLayers = ~(1 << 2);
+        public const int IgnoreRaycastLayer = 1 << 2;
+        public const int AllLayers = -1;
+        static readonly HashSet<KeyValuePair<Collider, Collider>> ignored = new HashSet<KeyValuePair<Collider, Collider>>();
+        public static Vector3 gravity = new Vector3(0f, -9.81f, 0f);
+
+        public static bool Raycast(Vector3 origin, Vector3 direction) { RaycastHit h; return Raycast(new Ray(origin, direction), out h, float.PositiveInfinity, DefaultRaycastLayers); }
+        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance) { RaycastHit h; return Raycast(new Ray(origin, direction), out h, maxDistance, DefaultRaycastLayers); }
+        public static bool Raycast(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) { RaycastHit h; return Raycast(new Ray(origin, direction), out h, maxDistance, layerMask); }
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo) { return Raycast(new Ray(origin, direction), out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance) { return Raycast(new Ray(origin, direction), out hitInfo, maxDistance, DefaultRaycastLayers); }
+        public static bool Raycast(Vector3 origin, Vector3 direction, out RaycastHit hitInfo, float maxDistance, int layerMask) { return Raycast(new Ray(origin, direction), out hitInfo, maxDistance, layerMask); }
+        public static bool Raycast(Ray ray) { RaycastHit h; return Raycast(ray, out h, float.PositiveInfinity, DefaultRaycastLayers); }
+        public static bool Raycast(Ray ray, float maxDistance) { RaycastHit h; return Raycast(ray, out h, maxDistance, DefaultRaycastLayers); }
+        public static bool Raycast(Ray ray, float maxDistance, int layerMask) { RaycastHit h; return Raycast(ray, out h, maxDistance, layerMask); }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo) { return Raycast(ray, out hitInfo, float.PositiveInfinity, DefaultRaycastLayers); }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance) { return Raycast(ray, out hitInfo, maxDistance, DefaultRaycastLayers); }
+        public static bool Raycast(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask) { return CastIgnoring(ray, out hitInfo, maxDistance, layerMask, null); }
+
+        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance, int layerMask)
+        {
+            List<RaycastHit> hits = Hits(ray, maxDistance, layerMask, null);
+            return hits.ToArray();
+        }
+        public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray, float.PositiveInfinity, DefaultRaycastLayers); }
+        public static RaycastHit[] RaycastAll(Ray ray, float maxDistance) { return RaycastAll(ray, maxDistance, DefaultRaycastLayers); }
+        public static RaycastHit[] RaycastAll(Vector3 origin, Vector3 direction, float maxDistance, int layerMask) { return RaycastAll(new Ray(origin, direction), maxDistance, layerMask); }
+
+        internal static bool CastIgnoring(Ray ray, out RaycastHit hitInfo, float maxDistance, int layerMask, Collider self)
+        {
+            List<RaycastHit> hits = Hits(ray, maxDistance, layerMask, self);
+            hitInfo = new RaycastHit();
+            if (hits.Count == 0) return false;
+            hitInfo = hits[0];
+            foreach (RaycastHit h in hits) if (h.distance < hitInfo.distance) hitInfo = h;
+            return true;
+        }
+        static List<RaycastHit> Hits(Ray ray, float maxDistance, int layerMask, Collider self)
+        {
+            List<RaycastHit> r = new List<RaycastHit>();
+            foreach (GameObject go in GameObject.all.ToArray())
+            {
+                if (!go.activeInHierarchy || ((1 << go.layer) & layerMask) == 0) continue;
+                foreach (Component c in go.components)
+                {
+                    Collider col = c as Collider;
+                    if ((object)col == null || !col.enabled || col == self) continue;
+                    if ((object)self != null && (ignored.Contains(new KeyValuePair<Collider, Collider>(self, col)) || ignored.Contains(new KeyValuePair<Collider, Collider>(col, self)))) continue;
+                    Vector3 n;
+                    float t = col.Intersect(ray, out n);
+                    if (t >= 0f && t <= maxDistance) r.Add(new RaycastHit { point = ray.GetPoint(t), normal = n, distance = t, collider = col });
+                }
+            }
+            return r;
+        }
+
+        public static void IgnoreCollision(Collider collider1, Collider collider2) { IgnoreCollision(collider1, collider2, true); }
+        public static void IgnoreCollision(Collider collider1, Collider collider2, bool ignore)
+        {
+            KeyValuePair<Collider, Collider> pair = new KeyValuePair<Collider, Collider>(collider1, collider2);
+            if (ignore) ignored.Add(pair); else { ignored.Remove(pair); ignored.Remove(new KeyValuePair<Collider, Collider>(collider2, collider1)); }
+        }
+    }
+}

@@ -1,0 +1,20 @@
+// Stand-in for the uScript visibility event component: BecameVisible / BecameInvisible from the renderer calls.
+using UnityEngine;
+
+public class uScript_Visibility : uScriptEvent
+{
+   public delegate void uScriptEventHandler(object sender, System.EventArgs args);
+
+   public event uScriptEventHandler BecameVisible;
+   public event uScriptEventHandler BecameInvisible;
+
+   void OnBecameVisible()
+   {
+      if (BecameVisible != null) BecameVisible(this, new System.EventArgs());
+   }
+
+   void OnBecameInvisible()
+   {
+      if (BecameInvisible != null) BecameInvisible(this, new System.EventArgs());
+   }
+}
