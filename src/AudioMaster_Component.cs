@@ -5,6 +5,17 @@ public class AudioMaster_Component : uScriptCode {
 
    public AudioMaster ExposedVariables = new AudioMaster();
 
+   
+   public float ReadingVolMult
+   {
+      get {
+         return ExposedVariables.ReadingVolMult;
+      }
+      set {
+         ExposedVariables.ReadingVolMult = value;
+      }
+   }
+
 
    
    public float VolAbsorb

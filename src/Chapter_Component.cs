@@ -5,6 +5,138 @@ public class Chapter_Component : uScriptCode {
 
    public Chapter ExposedVariables = new Chapter();
 
+   
+   public string Summary
+   {
+      get {
+         return ExposedVariables.Summary;
+      }
+      set {
+         ExposedVariables.Summary = value;
+      }
+   }
+
+   
+   public string EndThoughtLanvodexNeg
+   {
+      get {
+         return ExposedVariables.EndThoughtLanvodexNeg;
+      }
+      set {
+         ExposedVariables.EndThoughtLanvodexNeg = value;
+      }
+   }
+
+   
+   public string EndThoughtLanvodexPos
+   {
+      get {
+         return ExposedVariables.EndThoughtLanvodexPos;
+      }
+      set {
+         ExposedVariables.EndThoughtLanvodexPos = value;
+      }
+   }
+
+   
+   public string EndThoughtLindaNeg
+   {
+      get {
+         return ExposedVariables.EndThoughtLindaNeg;
+      }
+      set {
+         ExposedVariables.EndThoughtLindaNeg = value;
+      }
+   }
+
+   
+   public string EndThoughtLindaPos
+   {
+      get {
+         return ExposedVariables.EndThoughtLindaPos;
+      }
+      set {
+         ExposedVariables.EndThoughtLindaPos = value;
+      }
+   }
+
+   
+   public string EndThoughtLindaNegFamVar
+   {
+      get {
+         return ExposedVariables.EndThoughtLindaNegFamVar;
+      }
+      set {
+         ExposedVariables.EndThoughtLindaNegFamVar = value;
+      }
+   }
+
+   
+   public string EndThoughtLindaPosFamVar
+   {
+      get {
+         return ExposedVariables.EndThoughtLindaPosFamVar;
+      }
+      set {
+         ExposedVariables.EndThoughtLindaPosFamVar = value;
+      }
+   }
+
+   
+   public string EndThoughtTommyNeg
+   {
+      get {
+         return ExposedVariables.EndThoughtTommyNeg;
+      }
+      set {
+         ExposedVariables.EndThoughtTommyNeg = value;
+      }
+   }
+
+   
+   public string EndThoughtTommyPos
+   {
+      get {
+         return ExposedVariables.EndThoughtTommyPos;
+      }
+      set {
+         ExposedVariables.EndThoughtTommyPos = value;
+      }
+   }
+
+   
+   public string EndThoughtTommyNegFamVar
+   {
+      get {
+         return ExposedVariables.EndThoughtTommyNegFamVar;
+      }
+      set {
+         ExposedVariables.EndThoughtTommyNegFamVar = value;
+      }
+   }
+
+   
+   public string EndThoughtTommyPosFamVar
+   {
+      get {
+         return ExposedVariables.EndThoughtTommyPosFamVar;
+      }
+      set {
+         ExposedVariables.EndThoughtTommyPosFamVar = value;
+      }
+   }
+
+   
+   public UnityEngine.GameObject PayoffLanvodex
+   {
+      get {
+         return ExposedVariables.PayoffLanvodex;
+      }
+      set {
+         ExposedVariables.PayoffLanvodex = value;
+      }
+   }
+
 
    
    public bool Completed

@@ -18,12 +18,12 @@ public partial class DioramaOwner : uScriptLogic
     string logic_uScriptCon_CompareString_B_1 = "";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_1 = new uScriptCon_CompareString();
     System.String local_5_System_String = "";
-    UnityEngine.GameObject event_UnityEngine_GameObject_EventName_6 = default(UnityEngine.GameObject);
+    string event_UnityEngine_GameObject_EventName_6 = "";
     string logic_uScriptCon_CompareString_A_9 = "";
     string logic_uScriptCon_CompareString_B_9 = "";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_9 = new uScriptCon_CompareString();
     System.String local_10_System_String = "";
-    UnityEngine.GameObject event_UnityEngine_GameObject_EventName_11 = default(UnityEngine.GameObject);
+    string event_UnityEngine_GameObject_EventName_11 = "";
     uScriptCon_IntEquality logic_uScriptCon_IntEquality_uScriptCon_IntEquality_13 = new uScriptCon_IntEquality( );
     int logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_15 = (int)-1;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_15 = (bool)true;
@@ -35,7 +35,7 @@ public partial class DioramaOwner : uScriptLogic
     string logic_uScriptCon_CompareString_A_22 = "";
     string logic_uScriptCon_CompareString_B_22 = "";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_22 = new uScriptCon_CompareString();
-    UnityEngine.GameObject event_UnityEngine_GameObject_EventName_24 = default(UnityEngine.GameObject);
+    string event_UnityEngine_GameObject_EventName_24 = "";
     UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_25 = new UnityEngine.GameObject[] { };
     uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_25 = new uScriptAct_ForEachListGameObject( );
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28 = new uScriptCon_CompareBool();
@@ -87,7 +87,7 @@ public partial class DioramaOwner : uScriptLogic
     string logic_uScriptCon_CompareString_A_93 = "";
     string logic_uScriptCon_CompareString_B_93 = "";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_93 = new uScriptCon_CompareString();
-    UnityEngine.GameObject event_UnityEngine_GameObject_EventName_94 = default(UnityEngine.GameObject);
+    string event_UnityEngine_GameObject_EventName_94 = "";
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_96 = new uScriptCon_CompareBool();
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_97 = new uScriptCon_CompareBool();
     System.String logic_uScriptAct_GetAnimationState_animationName_100 = string.Empty;
@@ -144,7 +144,7 @@ public partial class DioramaOwner : uScriptLogic
     float logic_uScriptCon_FloatEquality_B_135 = (float)0;
     uScriptCon_FloatEquality logic_uScriptCon_FloatEquality_uScriptCon_FloatEquality_135 = new uScriptCon_FloatEquality( );
     uScriptCon_FloatEquality logic_uScriptCon_FloatEquality_uScriptCon_FloatEquality_137 = new uScriptCon_FloatEquality( );
-    UnityEngine.GameObject event_UnityEngine_GameObject_EventName_138 = default(UnityEngine.GameObject);
+    string event_UnityEngine_GameObject_EventName_138 = "";
     string logic_uScriptCon_CompareString_A_139 = "";
     string logic_uScriptCon_CompareString_B_139 = "";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_139 = new uScriptCon_CompareString();

@@ -5,6 +5,39 @@ public class HumanAI_Component : uScriptCode {
 
    public HumanAI ExposedVariables = new HumanAI();
 
+   
+   public UnityEngine.Vector3 BlobOffset
+   {
+      get {
+         return ExposedVariables.BlobOffset;
+      }
+      set {
+         ExposedVariables.BlobOffset = value;
+      }
+   }
+
+   
+   public UnityEngine.GameObject SkelRoot
+   {
+      get {
+         return ExposedVariables.SkelRoot;
+      }
+      set {
+         ExposedVariables.SkelRoot = value;
+      }
+   }
+
+   
+   public UnityEngine.Vector3 SmartAlignOffset
+   {
+      get {
+         return ExposedVariables.SmartAlignOffset;
+      }
+      set {
+         ExposedVariables.SmartAlignOffset = value;
+      }
+   }
+
 
    
    public bool AlreadySpooked

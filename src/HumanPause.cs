@@ -1,7 +1,6 @@
 using UnityEngine;
 using System;
 using System.Collections.Generic;
-using Detox.ScriptEditor;
 
 /// <summary>
 /// Graph node with two entry points, Pause and Resume, each taking a character GameObject. Each

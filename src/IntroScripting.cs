@@ -126,7 +126,7 @@ public partial class IntroScripting : uScriptLogic
     /// back, with a 0.25 s pause at each turn, and keeps going until stopped. All other blends here
     /// play once, with loopType none.
     /// </summary>
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_39 = uScript_Lerper.LoopType.pingpongLoop;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_39 = uScript_Lerper.LoopType.PingPong;
     /// <summary>
     /// A 0.25 s pause at each end of a ping-pong swing. For example, with a time of 1 s, one full
     /// round trip lasts about 1 + 0.25 + 1 + 0.25 = 2.5 s.
@@ -141,14 +141,14 @@ public partial class IntroScripting : uScriptLogic
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_42 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_42;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_42;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_42 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_42 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_42 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_42;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_42 = (bool)false;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_45 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_45;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_45;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_45 = uScript_Lerper.LoopType.pingpongLoop;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_45 = uScript_Lerper.LoopType.PingPong;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_45 = (float)0.25f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_45;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_45 = (bool)false;
@@ -176,20 +176,20 @@ public partial class IntroScripting : uScriptLogic
     /// one time without the other makes the two blends finish at different moments.
     /// </summary>
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_68 = (float)5.7f;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_68 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_68 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_68 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_68;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_68 = (bool)false;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_69 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_69 = (float)5.7f;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_69 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_69 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_69 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_69;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_69 = (bool)false;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_73 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_73;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_73;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_73 = uScript_Lerper.LoopType.pingpongLoop;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_73 = uScript_Lerper.LoopType.PingPong;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_73 = (float)0.25f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_73;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_73 = (bool)false;
@@ -212,14 +212,14 @@ public partial class IntroScripting : uScriptLogic
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_94 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_94;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_94;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_94 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_94 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_94 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_94;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_94 = (bool)false;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_99 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_99;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_99;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_99 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_99 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_99 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_99;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_99 = (bool)false;
@@ -249,7 +249,7 @@ public partial class IntroScripting : uScriptLogic
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_135 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_135;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_135;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_135 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_135 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_135 = (float)0.0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_135;
     System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_135 = (bool)false;

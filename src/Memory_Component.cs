@@ -5,6 +5,17 @@ public class Memory_Component : uScriptCode {
 
    public Memory ExposedVariables = new Memory();
 
+   
+   public float MemTransTime
+   {
+      get {
+         return ExposedVariables.MemTransTime;
+      }
+      set {
+         ExposedVariables.MemTransTime = value;
+      }
+   }
+
 
    
    public bool InMemory

@@ -186,28 +186,28 @@ public partial class PlayerPossess : uScriptLogic
    /// <summary>
    /// LoopType.none with Driven false: each ramp runs once from startValue to endValue.
    /// </summary>
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_176 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_176 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_176 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_176;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_176 = (bool) false;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_177 = (float) 1;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_177 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_177 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_177 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_177 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_177 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_177;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_177 = (bool) false;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_179 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_179 = (float) 1;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_179 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_179 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_179 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_179 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_179;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_179 = (bool) false;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_180 = (float) 1;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_180 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_180 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_180 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_180 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_180 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_180;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_180 = (bool) false;
@@ -218,7 +218,7 @@ public partial class PlayerPossess : uScriptLogic
    private System.Int32 logic_uScriptAct_InterpolateIntLinearSmooth_startValue_181 = (System.Int32) 100;
    private System.Int32 logic_uScriptAct_InterpolateIntLinearSmooth_endValue_181 = (System.Int32) 0;
    private System.Single logic_uScriptAct_InterpolateIntLinearSmooth_time_181 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateIntLinearSmooth_loopType_181 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateIntLinearSmooth_loopType_181 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateIntLinearSmooth_loopDelay_181 = (float) 0;
    private System.Boolean logic_uScriptAct_InterpolateIntLinearSmooth_smooth_181 = (bool) true;
    private System.Int32 logic_uScriptAct_InterpolateIntLinearSmooth_currentValue_181;
@@ -231,21 +231,21 @@ public partial class PlayerPossess : uScriptLogic
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_182 = (float) 80;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_182 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_182 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_182 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_182 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_182 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_182;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_182 = (bool) false;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_183 = (float) 1;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_183 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_183 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_183 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_183 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_183 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_183;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_183 = (bool) false;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_185 = (float) 0.01;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_185 = (float) 0.5;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_185 = (float) 10;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_185 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_185 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_185 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_185;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_185 = (bool) false;
@@ -255,7 +255,7 @@ public partial class PlayerPossess : uScriptLogic
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_186 = (float) 0.5;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_186 = (float) 0.01;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_186 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_186 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_186 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_186 = (float) 0;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_186;
    private System.Boolean logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_186 = (bool) false;
@@ -268,7 +268,7 @@ public partial class PlayerPossess : uScriptLogic
    private System.Int32 logic_uScriptAct_InterpolateIntLinearSmooth_startValue_187 = (System.Int32) 10;
    private System.Int32 logic_uScriptAct_InterpolateIntLinearSmooth_endValue_187 = (System.Int32) 0;
    private System.Single logic_uScriptAct_InterpolateIntLinearSmooth_time_187 = (float) 2;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateIntLinearSmooth_loopType_187 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateIntLinearSmooth_loopType_187 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateIntLinearSmooth_loopDelay_187 = (float) 0;
    private System.Boolean logic_uScriptAct_InterpolateIntLinearSmooth_smooth_187 = (bool) true;
    private System.Int32 logic_uScriptAct_InterpolateIntLinearSmooth_currentValue_187;

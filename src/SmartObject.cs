@@ -5,7 +5,6 @@ using UnityEngine;
 
 using ECS = UnityEngine.EventSystems;
 using Path = System.IO.Path;
-using uScriptInternal;
 
 
 //uScript Generated Code - Build 1.0.31271

@@ -466,7 +466,7 @@ logic_AITimer_AITimer_205.Full_Stop(logic_AITimer_Delay_205);
     
     private void Relay_In_206() {
 
-logic_uScriptAct_GetAnimationState_target_206 = (UnityEngine.Animation)property_Skel_Detox_ScriptEditor_Parameter_Skel_209_Get_Refresh();
+logic_uScriptAct_GetAnimationState_target_206 = property_Skel_Detox_ScriptEditor_Parameter_Skel_209_Get_Refresh();
 // The length looked up is that of CurAnim. The clip started in Relay_In_202 is AnimDownChair, so
 // the stored length matches that clip only when CurAnim holds the same name.
 logic_uScriptAct_GetAnimationState_animationName_206 = (System.String)property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_211_Get_Refresh();
@@ -562,7 +562,7 @@ logic_HumanAnim_HumanAnim_217.Stop(logic_HumanAnim_Owner__217, logic_HumanAnim_A
     
     private void Relay_In_219() {
 
-logic_uScriptAct_GetAnimationState_target_219 = (UnityEngine.Animation)property_Skel_Detox_ScriptEditor_Parameter_Skel_212_Get_Refresh();
+logic_uScriptAct_GetAnimationState_target_219 = property_Skel_Detox_ScriptEditor_Parameter_Skel_212_Get_Refresh();
 // As in Relay_In_206, the length comes from CurAnim rather than from the AnimUpChair clip started
 // in Relay_In_217.
 logic_uScriptAct_GetAnimationState_animationName_219 = (System.String)property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_218_Get_Refresh();
@@ -671,7 +671,7 @@ logic_AITimer_AITimer_230.Full_Stop(logic_AITimer_Delay_230);
     
     private void Relay_In_232() {
 
-logic_uScriptAct_GetAnimationState_target_232 = (UnityEngine.Animation)property_Skel_Detox_ScriptEditor_Parameter_Skel_228_Get_Refresh();
+logic_uScriptAct_GetAnimationState_target_232 = property_Skel_Detox_ScriptEditor_Parameter_Skel_228_Get_Refresh();
 logic_uScriptAct_GetAnimationState_animationName_232 = (System.String)property_CurAnim_Detox_ScriptEditor_Parameter_CurAnim_227_Get_Refresh();
 logic_uScriptAct_GetAnimationState_uScriptAct_GetAnimationState_232.In(logic_uScriptAct_GetAnimationState_target_232, logic_uScriptAct_GetAnimationState_animationName_232, out logic_uScriptAct_GetAnimationState_weight_232, out logic_uScriptAct_GetAnimationState_normalizedPosition_232, out logic_uScriptAct_GetAnimationState_animLength_232, out logic_uScriptAct_GetAnimationState_speed_232, out logic_uScriptAct_GetAnimationState_layer_232, out logic_uScriptAct_GetAnimationState_wrapMode_232);
 local_229_System_Single = (System.Single) logic_uScriptAct_GetAnimationState_animLength_232;

@@ -157,7 +157,7 @@ public partial class SmartObjectBehavior : uScriptLogic
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_231 = new uScriptCon_CompareBool();
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_232 = new uScriptCon_CompareBool();
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_233 = new uScriptCon_CompareBool();
-    private UnityEngine.GameObject event_UnityEngine_GameObject_EventName_237 = default(UnityEngine.GameObject);
+    private string event_UnityEngine_GameObject_EventName_237 = "";
     private System.String local_239_System_String = "";
     private string logic_uScriptCon_CompareString_A_240 = "";
     private string logic_uScriptCon_CompareString_B_240 = "";

@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Detox.ScriptEditor;
 #pragma warning disable
 /// <summary>
 /// Hides its owner when the chapter in Chapter no longer fits the story state. The check waits for

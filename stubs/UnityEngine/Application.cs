@@ -18,17 +18,20 @@ namespace UnityEngine
         public static float realtimeSinceStartup { get { return unscaledTimeValue; } }
         public static float timeSinceLevelLoad { get { return timeValue - levelLoadTime; } }
         public static float fixedDeltaTime = 0.02f;
+        public static float maximumDeltaTime = 1f / 3f;
+        // the time of the last fixed step (no physics runs; the steps are counted from time)
+        public static float fixedTime { get { return fixedDeltaTime > 0f ? (float)System.Math.Floor(timeValue / fixedDeltaTime) * fixedDeltaTime : timeValue; } }
         public static int frameCount { get { return frames; } }
     }
 
     public sealed class Debug
     {
         public static bool isDebugBuild { get { return false; } }
-        public static void Log(object message) { EngineHost.Output.WriteLine("[log] " + message); }
+        public static void Log(object message) { EngineHost.Output.WriteLine("[log] " + (message ?? "Null")); }
         public static void Log(object message, Object context) { Log(message); }
-        public static void LogWarning(object message) { EngineHost.Output.WriteLine("[warn] " + message); }
+        public static void LogWarning(object message) { EngineHost.Output.WriteLine("[warn] " + (message ?? "Null")); }
         public static void LogWarning(object message, Object context) { LogWarning(message); }
-        public static void LogError(object message) { EngineHost.Output.WriteLine("[error] " + message); }
+        public static void LogError(object message) { EngineHost.Output.WriteLine("[error] " + (message ?? "Null")); }
         public static void LogError(object message, Object context) { LogError(message); }
         public static void LogException(Exception exception) { LogError(exception); }
         // Pauses the editor in Unity; a player ignores it.

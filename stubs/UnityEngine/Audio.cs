@@ -71,7 +71,8 @@ namespace UnityEngine
         public void Pause() { if (playing) { pausedAt = time; playing = false; } }
         public void UnPause() { if (!playing && clipValue != null) { playing = true; time = pausedAt; } }
 
-        void Awake() { if (playOnAwake && clipValue != null) Play(); }
+        // Unity starts a playOnAwake source each time it becomes enabled.
+        void OnEnable() { if (playOnAwake && clipValue != null) Play(); }
     }
 
     public sealed class AudioListener : Behaviour

@@ -1,5 +1,5 @@
-// Stand-ins for the uScript custom event listener components: uScriptCustomEvent.Broadcast* finds them
-// on the target objects and they raise their event with the name, sender and data of the send.
+// Stand-ins for the uScript custom event listener components: they register with uScriptCustomEvent while
+// enabled, and uScriptCustomEvent.Broadcast* makes them raise their event with the name, sender and data of the send.
 using UnityEngine;
 
 public class uScript_CustomEvent : uScriptEvent
@@ -13,6 +13,9 @@ public class uScript_CustomEvent : uScriptEvent
    public delegate void uScriptEventHandler(object sender, CustomEventBoolArgs args);
 
    public event uScriptEventHandler OnCustomEvent;
+
+   void OnEnable() { uScriptCustomEvent.Register(this); }
+   void OnDisable() { uScriptCustomEvent.Unregister(this); }
 
    public void Raise(string eventName, GameObject sender)
    {
@@ -33,6 +36,9 @@ public class uScript_CustomEventString : uScriptEvent
 
    public event uScriptEventHandler OnCustomEventString;
 
+   void OnEnable() { uScriptCustomEvent.Register(this); }
+   void OnDisable() { uScriptCustomEvent.Unregister(this); }
+
    public void Raise(string eventName, string data, GameObject sender)
    {
       if (OnCustomEventString != null) OnCustomEventString(this, new CustomEventStringArgs(eventName, data, sender));
@@ -52,6 +58,9 @@ public class uScript_CustomEventGameObject : uScriptEvent
 
    public event uScriptEventHandler OnCustomEventGameObject;
 
+   void OnEnable() { uScriptCustomEvent.Register(this); }
+   void OnDisable() { uScriptCustomEvent.Unregister(this); }
+
    public void Raise(string eventName, GameObject data, GameObject sender)
    {
       if (OnCustomEventGameObject != null) OnCustomEventGameObject(this, new CustomEventGameObjectArgs(eventName, data, sender));
@@ -70,6 +79,9 @@ public class uScript_CustomEventFloat : uScriptEvent
    public delegate void uScriptEventHandler(object sender, CustomEventFloatArgs args);
 
    public event uScriptEventHandler OnCustomEventFloat;
+
+   void OnEnable() { uScriptCustomEvent.Register(this); }
+   void OnDisable() { uScriptCustomEvent.Unregister(this); }
 
    public void Raise(string eventName, float data, GameObject sender)
    {

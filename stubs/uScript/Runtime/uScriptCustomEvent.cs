@@ -1,5 +1,7 @@
-// Stand-in for the uScript custom event dispatcher: SendCustomEvent* nodes call Broadcast, which
-// raises the event on every uScript_CustomEvent* component of the target (and parents/children per group).
+// Stand-in for the uScript custom event dispatcher. The uScript_CustomEvent* listener components register
+// here while enabled; Broadcast (called by the SendCustomEvent* nodes) hands the event to the listeners on
+// the sender's object (Self), on it and its parents (Parents), on it and its children (Children), or to
+// every listener in the scene (All).
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -7,57 +9,58 @@ public class uScriptCustomEvent
 {
    public enum SendGroup { Parents = 0, Children = 1, All = 2, Self = 3 }
 
-   // Objects reached by a send: the target itself, plus its parents and/or children per group.
-   public static List<GameObject> Targets(GameObject target, SendGroup group)
+   static List<MonoBehaviour> listeners = new List<MonoBehaviour>();
+
+   public static void Register(MonoBehaviour listener)
    {
-      List<GameObject> list = new List<GameObject>();
-      if (null == target) return list;
-      list.Add(target);
-      if (group == SendGroup.Parents || group == SendGroup.All)
+      if (!listeners.Contains(listener)) listeners.Add(listener);
+   }
+
+   public static void Unregister(MonoBehaviour listener)
+   {
+      listeners.Remove(listener);
+   }
+
+   // Listeners of type T reached from sender by group, in registration order.
+   public static List<T> Listeners<T>(GameObject sender, SendGroup group) where T : MonoBehaviour
+   {
+      listeners.RemoveAll(l => l == null);
+      List<T> list = new List<T>();
+      foreach (MonoBehaviour l in listeners)
       {
-         for (Transform t = target.transform.parent; null != t; t = t.parent) list.Add(t.gameObject);
-      }
-      if (group == SendGroup.Children || group == SendGroup.All)
-      {
-         AddChildren(target.transform, list);
+         T t = l as T;
+         if (t == null) continue;
+         if (group == SendGroup.All || Reaches(sender, l.gameObject, group)) list.Add(t);
       }
       return list;
    }
 
-   static void AddChildren(Transform t, List<GameObject> list)
+   static bool Reaches(GameObject sender, GameObject target, SendGroup group)
    {
-      foreach (Transform c in t)
-      {
-         list.Add(c.gameObject);
-         AddChildren(c, list);
-      }
+      if (sender == null) return false;
+      if (target == sender) return true;
+      if (group == SendGroup.Parents) return sender.transform.IsChildOf(target.transform);
+      if (group == SendGroup.Children) return target.transform.IsChildOf(sender.transform);
+      return false;
    }
 
-   public static void Broadcast(string eventName, SendGroup group, GameObject sender, GameObject target)
+   public static void Broadcast(string eventName, SendGroup group, GameObject sender)
    {
-      foreach (GameObject go in Targets(target, group))
-         foreach (uScript_CustomEvent c in go.GetComponents<uScript_CustomEvent>())
-            c.Raise(eventName, sender);
+      foreach (uScript_CustomEvent c in Listeners<uScript_CustomEvent>(sender, group)) c.Raise(eventName, sender);
    }
 
-   public static void BroadcastString(string eventName, string data, SendGroup group, GameObject sender, GameObject target)
+   public static void BroadcastString(string eventName, string data, SendGroup group, GameObject sender)
    {
-      foreach (GameObject go in Targets(target, group))
-         foreach (uScript_CustomEventString c in go.GetComponents<uScript_CustomEventString>())
-            c.Raise(eventName, data, sender);
+      foreach (uScript_CustomEventString c in Listeners<uScript_CustomEventString>(sender, group)) c.Raise(eventName, data, sender);
    }
 
-   public static void BroadcastGameObject(string eventName, GameObject data, SendGroup group, GameObject sender, GameObject target)
+   public static void BroadcastGameObject(string eventName, GameObject data, SendGroup group, GameObject sender)
    {
-      foreach (GameObject go in Targets(target, group))
-         foreach (uScript_CustomEventGameObject c in go.GetComponents<uScript_CustomEventGameObject>())
-            c.Raise(eventName, data, sender);
+      foreach (uScript_CustomEventGameObject c in Listeners<uScript_CustomEventGameObject>(sender, group)) c.Raise(eventName, data, sender);
    }
 
-   public static void BroadcastFloat(string eventName, float data, SendGroup group, GameObject sender, GameObject target)
+   public static void BroadcastFloat(string eventName, float data, SendGroup group, GameObject sender)
    {
-      foreach (GameObject go in Targets(target, group))
-         foreach (uScript_CustomEventFloat c in go.GetComponents<uScript_CustomEventFloat>())
-            c.Raise(eventName, data, sender);
+      foreach (uScript_CustomEventFloat c in Listeners<uScript_CustomEventFloat>(sender, group)) c.Raise(eventName, data, sender);
    }
 }

@@ -3,12 +3,10 @@ using UnityEngine;
 
 public static class uScriptDebug
 {
-   public enum Type { Message, Warning, Error }
+   public enum Type { Error }
 
    public static void Log(string message, Type type)
    {
-      if (type == Type.Error) Debug.LogError(message);
-      else if (type == Type.Warning) Debug.LogWarning(message);
-      else Debug.Log(message);
+      Debug.LogError(message);
    }
 }

@@ -1,0 +1,187 @@
+using UnityEngine;
+
+public partial class Chapter : uScriptLogic
+{
+   private void Relay_In_173()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_173.In();
+   }
+
+   private void Relay_OnOut_174()
+   {
+   }
+
+   private void Relay_OffOut_174()
+   {
+   }
+
+   private void Relay_ToggleOut_174()
+   {
+   }
+
+   private void Relay_TurnOff_174()
+   {
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_174.TurnOff( logic_uScriptAct_Toggle_Target_174, logic_uScriptAct_Toggle_IgnoreChildren_174 );
+   }
+
+   /// <summary>
+   /// StartNewChapter clears flag 175 and goes on to the Current check in Relay_In_11.
+   /// </summary>
+   private void Relay_False_175()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_175.False( out logic_uScriptAct_SetBool_Target_175 );
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_175.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_11();
+      }
+   }
+
+   private void Relay_True_177()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_177.True( out logic_uScriptAct_SetBool_Target_177 );
+   }
+
+   private void Relay_In_179()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_179.In( logic_uScriptCon_CompareBool_Bool_179 );
+   }
+
+   /// <summary>
+   /// Not Current: the Cur key (local_84, as written by Relay_In_85) is deleted, and the flow
+   /// joins the Completed part at Relay_In_88.
+   /// </summary>
+   private void Relay_In_186()
+   {
+      logic_uScriptAct_DeletePreferenceKey_KeyName_186 = local_84_System_String;
+      logic_uScriptAct_DeletePreferenceKey_uScriptAct_DeletePreferenceKey_186.In( logic_uScriptAct_DeletePreferenceKey_KeyName_186 );
+      bool test_0 = logic_uScriptAct_DeletePreferenceKey_uScriptAct_DeletePreferenceKey_186.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_88();
+      }
+   }
+
+   /// <summary>
+   /// SavePurge: no key is written; the flow joins the end of the save at Relay_In_105.
+   /// </summary>
+   private void Relay_In_187()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_187.In();
+      bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_187.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_105();
+      }
+   }
+
+   private void Relay_True_189()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True( out logic_uScriptAct_SetBool_Target_189 );
+   }
+
+   private void Relay_In_192()
+   {
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_192.In( logic_uScriptCon_CompareBool_Bool_192 );
+   }
+
+   /// <summary>
+   /// Not Completed: the Com key is left as it is, and the flow joins Relay_In_89's exit at
+   /// Relay_In_105.
+   /// </summary>
+   private void Relay_In_199()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_199.In();
+      bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_199.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_105();
+      }
+   }
+
+   private void Relay_OnOut_203()
+   {
+   }
+
+   private void Relay_OffOut_203()
+   {
+   }
+
+   private void Relay_ToggleOut_203()
+   {
+   }
+
+   private void Relay_Out_205()
+   {
+   }
+
+   private void Relay_In_205()
+   {
+      logic_ActBreakThoughts_ActBreakThoughts_205.In();
+   }
+
+   private void Relay_Out_208()
+   {
+   }
+
+   private void Relay_In_209()
+   {
+      logic_uScriptCon_CompareBool_Bool_209 = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_210_Get_Refresh();
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_209.In( logic_uScriptCon_CompareBool_Bool_209 );
+   }
+
+   private void Relay_Out_211()
+   {
+   }
+
+   private void Relay_In_218()
+   {
+      logic_uScriptAct_Delay_uScriptAct_Delay_218.In( logic_uScriptAct_Delay_Duration_218, logic_uScriptAct_Delay_SingleFrame_218 );
+      logic_uScriptAct_Delay_DrivenDelay_218 = true;
+   }
+
+   private void Relay_DrivenDelay_218()
+   {
+      logic_uScriptAct_Delay_DrivenDelay_218 = logic_uScriptAct_Delay_uScriptAct_Delay_218.DrivenDelay( );
+   }
+
+   private void Relay_OnOut_220()
+   {
+   }
+
+   private void Relay_OffOut_220()
+   {
+   }
+
+   private void Relay_ToggleOut_220()
+   {
+   }
+
+   private void Relay_OnOut_221()
+   {
+   }
+
+   private void Relay_OffOut_221()
+   {
+   }
+
+   private void Relay_ToggleOut_221()
+   {
+   }
+
+   private void Relay_In_223()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_223.In();
+   }
+
+   private void Relay_In_226()
+   {
+      logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_226.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_226, out logic_uScriptAct_ForEachListGameObject_go_226, out logic_uScriptAct_ForEachListGameObject_currentIndex_226 );
+   }
+
+   private void Relay_In_228()
+   {
+      logic_uScriptCon_CompareBool_Bool_228 = property_StoryObjCheat_Detox_ScriptEditor_Parameter_StoryObjCheat_229_Get_Refresh();
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_228.In( logic_uScriptCon_CompareBool_Bool_228 );
+   }
+}

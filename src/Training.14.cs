@@ -1,0 +1,234 @@
+using System;
+using UnityEngine;
+
+public partial class Training : uScriptLogic
+{
+    private void Relay_TurnOn_2()
+    {
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_2.TurnOn( logic_uScriptAct_Toggle_Target_2, logic_uScriptAct_Toggle_IgnoreChildren_2 );
+    }
+
+    private void Relay_Unpause_4()
+    {
+        logic_HumanPauseNonMem_HumanPauseNonMem_4.Unpause();
+    }
+
+    private void Relay_In_5()
+    {
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_5.In( logic_uScriptAct_SetFloat_Value_5, out logic_uScriptAct_SetFloat_Target_5 );
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_6 = logic_uScriptAct_SetFloat_Target_5;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_6_Set_Refresh();
+    }
+
+    private void Relay_SendCustomEvent_8()
+    {
+        logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_8.SendCustomEvent( logic_uScriptAct_SendCustomEvent_EventName_8, logic_uScriptAct_SendCustomEvent_sendGroup_8, logic_uScriptAct_SendCustomEvent_EventSender_8 );
+    }
+
+    private void Relay_In_11()
+    {
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_11.In( logic_uScriptAct_SetFloat_Value_11, out logic_uScriptAct_SetFloat_Target_11 );
+    }
+
+    private void Relay_In_28()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.In( logic_uScriptCon_CompareBool_Bool_28 );
+    }
+
+    private void Relay_In_34()
+    {
+        logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_34.In( logic_uScriptAct_SetPreferenceKeyBool_KeyName_34, logic_uScriptAct_SetPreferenceKeyBool_Value_34 );
+    }
+
+    private void Relay_In_35()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_35.In();
+    }
+
+    private void Relay_In_81()
+    {
+        logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81 = Flicker;
+        logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_81.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_81, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81, out logic_uScriptAct_GetPreferenceKeyBool_Value_81 );
+        Flicker = logic_uScriptAct_GetPreferenceKeyBool_Value_81;
+    }
+
+    private void Relay_In_84()
+    {
+        logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84 = FindMoreClues;
+        logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_84.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_84, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84, out logic_uScriptAct_GetPreferenceKeyBool_Value_84 );
+        FindMoreClues = logic_uScriptAct_GetPreferenceKeyBool_Value_84;
+    }
+
+    private void Relay_In_86()
+    {
+        logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86 = Movement;
+        logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_86.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_86, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86, out logic_uScriptAct_GetPreferenceKeyBool_Value_86 );
+        Movement = logic_uScriptAct_GetPreferenceKeyBool_Value_86;
+    }
+
+    private void Relay_In_96()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_96.In();
+    }
+
+    private void Relay_In_108()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_108.In();
+    }
+
+    private void Relay_In_110()
+    {
+        logic_uScriptAct_Concatenate_uScriptAct_Concatenate_110.In( logic_uScriptAct_Concatenate_A_110, logic_uScriptAct_Concatenate_B_110, logic_uScriptAct_Concatenate_Separator_110, out logic_uScriptAct_Concatenate_Result_110 );
+    }
+
+    private void Relay_True_112()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_112.True( out logic_uScriptAct_SetBool_Target_112 );
+    }
+
+    private void Relay_In_115()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.In( logic_uScriptCon_CompareBool_Bool_115 );
+    }
+
+    private void Relay_In_133()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_133.In( logic_uScriptAct_SetString_Value_133, logic_uScriptAct_SetString_ToUpperCase_133, logic_uScriptAct_SetString_ToLowerCase_133, logic_uScriptAct_SetString_TrimWhitespace_133, out logic_uScriptAct_SetString_Target_133 );
+    }
+
+    private void Relay_In_139()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_139.In( logic_uScriptCon_CompareBool_Bool_139 );
+    }
+
+    private void Relay_In_145()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.In( logic_uScriptCon_CompareBool_Bool_145 );
+    }
+
+    private void Relay_In_151()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_151.In( logic_uScriptCon_CompareBool_Bool_151 );
+    }
+
+    private void Relay_In_156()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_156.In( logic_uScriptCon_CompareBool_Bool_156 );
+    }
+
+    private void Relay_In_163()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_163.In( logic_uScriptAct_SetString_Value_163, logic_uScriptAct_SetString_ToUpperCase_163, logic_uScriptAct_SetString_ToLowerCase_163, logic_uScriptAct_SetString_TrimWhitespace_163, out logic_uScriptAct_SetString_Target_163 );
+    }
+
+    private void Relay_In_194()
+    {
+        logic_uScriptAct_SetString_uScriptAct_SetString_194.In( logic_uScriptAct_SetString_Value_194, logic_uScriptAct_SetString_ToUpperCase_194, logic_uScriptAct_SetString_ToLowerCase_194, logic_uScriptAct_SetString_TrimWhitespace_194, out logic_uScriptAct_SetString_Target_194 );
+    }
+
+    private void Relay_True_216()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_216.True( out logic_uScriptAct_SetBool_Target_216 );
+    }
+
+    private void Relay_In_505()
+    {
+        logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_505 = BuildNotes;
+        logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_505.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_505, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_505, out logic_uScriptAct_GetPreferenceKeyBool_Value_505 );
+        BuildNotes = logic_uScriptAct_GetPreferenceKeyBool_Value_505;
+    }
+
+    private void Relay_In_510()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_510.In( logic_uScriptCon_CompareBool_Bool_510 );
+    }
+
+    private void Relay_In_516()
+    {
+        logic_uScriptAct_Passthrough_uScriptAct_Passthrough_516.In();
+    }
+
+    private void Relay_In_550()
+    {
+        logic_uScriptCon_Gate_uScriptCon_Gate_550.In( logic_uScriptCon_Gate_StartOpen_550, logic_uScriptCon_Gate_AutoCloseCount_550, out logic_uScriptCon_Gate_IsOpen_550 );
+    }
+
+    private void Relay_Close_550()
+    {
+        logic_uScriptCon_Gate_uScriptCon_Gate_550.Close( logic_uScriptCon_Gate_StartOpen_550, logic_uScriptCon_Gate_AutoCloseCount_550, out logic_uScriptCon_Gate_IsOpen_550 );
+    }
+
+    private void Relay_Out_550()
+    {
+        Relay_False_320();
+    }
+
+    private void Relay_In_551()
+    {
+        logic_uScriptAct_Delay_uScriptAct_Delay_551.In( logic_uScriptAct_Delay_Duration_551, logic_uScriptAct_Delay_SingleFrame_551 );
+        logic_uScriptAct_Delay_DrivenDelay_551 = true;
+        if ( logic_uScriptAct_Delay_uScriptAct_Delay_551.AfterDelay == true )
+        {
+            Relay_In_347();
+        }
+    }
+
+    private void Relay_DrivenDelay_551()
+    {
+        logic_uScriptAct_Delay_DrivenDelay_551 = logic_uScriptAct_Delay_uScriptAct_Delay_551.DrivenDelay();
+        if ( logic_uScriptAct_Delay_DrivenDelay_551 && logic_uScriptAct_Delay_uScriptAct_Delay_551.AfterDelay )
+        {
+            Relay_In_347();
+        }
+    }
+
+    private void Relay_In_554()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_554.In( logic_uScriptCon_CompareBool_Bool_554 );
+    }
+
+    private void Relay_In_559()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_559.In( logic_uScriptCon_CompareBool_Bool_559 );
+    }
+
+    private void Relay_In_565()
+    {
+        logic_uScriptCon_Gate_uScriptCon_Gate_565.In( logic_uScriptCon_Gate_StartOpen_565, logic_uScriptCon_Gate_AutoCloseCount_565, out logic_uScriptCon_Gate_IsOpen_565 );
+    }
+
+    private void Relay_Close_565()
+    {
+        logic_uScriptCon_Gate_uScriptCon_Gate_565.Close( logic_uScriptCon_Gate_StartOpen_565, logic_uScriptCon_Gate_AutoCloseCount_565, out logic_uScriptCon_Gate_IsOpen_565 );
+    }
+
+    private void Relay_True_574()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_574.True( out logic_uScriptAct_SetBool_Target_574 );
+    }
+
+    private void Relay_In_577()
+    {
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_577.In( logic_uScriptCon_CompareBool_Bool_577 );
+    }
+
+    private void Relay_OnCustomEvent_25()
+    {
+    }
+
+    private void Relay_OnCustomEventString_12()
+    {
+    }
+
+    private void Relay_KeyEvent_101()
+    {
+    }
+
+    private void Relay_uScriptStart_14()
+    {
+    }
+
+    private void Relay_uScriptLateStart_14()
+    {
+    }
+}
