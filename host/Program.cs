@@ -29,6 +29,8 @@ namespace Host
          EngineHost.Reset();
          EngineHost.Output = output;
          EngineHost.LoadLevelHandler = Scenes.Build;
+         // The project's script execution order: uScript's start events come after the graphs' own Start.
+         EngineHost.ExecutionOrder["uScript_Global"] = 100;
       }
 
       public bool Quit { get { return EngineHost.QuitRequested; } }
