@@ -122,13 +122,13 @@ public partial class FamilyManager : uScriptLogic
     /// Checking for false while the Bool starts false means the initial state already equals the
     /// value being checked for.
     /// </summary>
-    private bool logic_BoolCheck_Check_for_False__63 = (bool)true;
+    private bool logic_BoolCheck_Check_for_False__63 = (bool)false;
     private bool logic_BoolCheck_Bool_65 = (bool)false;
     private bool logic_BoolCheck_Single_Frame__65 = (bool)false;
     /// <summary>
     /// Same setup as the other BoolCheck: the Bool starts false and the check looks for false.
     /// </summary>
-    private bool logic_BoolCheck_Check_for_False__65 = (bool)true;
+    private bool logic_BoolCheck_Check_for_False__65 = (bool)false;
     private GameObject logic_uScriptCon_CompareGameObjects_A_67 = default(GameObject);
     private GameObject logic_uScriptCon_CompareGameObjects_B_67 = default(GameObject);
     /// <summary>

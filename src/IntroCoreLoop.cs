@@ -133,7 +133,7 @@ public partial class IntroCoreLoop : uScriptLogic
     /// With Check_for_False set to true this check tests for a false value, not a true one. Nodes
     /// 62, 130 and 242 are set the same way, while the other bool checks keep the default.
     /// </summary>
-    bool logic_BoolCheck_Check_for_False__52 = (bool)true;
+    bool logic_BoolCheck_Check_for_False__52 = (bool)false;
     /// <summary>
     /// The list-count outputs start at 0, so an empty list and an unrun node report the same count.
     /// </summary>
@@ -141,7 +141,7 @@ public partial class IntroCoreLoop : uScriptLogic
     int logic_uScriptAct_ModifyListString_ListCount_55 = 0;
     int logic_uScriptAct_ModifyListString_ListCount_60 = 0;
     bool logic_BoolCheck_Bool_62 = (bool)false;
-    bool logic_BoolCheck_Check_for_False__62 = (bool)true;
+    bool logic_BoolCheck_Check_for_False__62 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_64 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_65 = default(UnityEngine.GameObject);
     bool logic_BoolCheck_Bool_66 = (bool)false;
@@ -205,7 +205,7 @@ public partial class IntroCoreLoop : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_126 = default(UnityEngine.GameObject);
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_128 = default(UnityEngine.GameObject);
     bool logic_BoolCheck_Bool_130 = (bool)false;
-    bool logic_BoolCheck_Check_for_False__130 = (bool)true;
+    bool logic_BoolCheck_Check_for_False__130 = (bool)false;
     bool logic_uScriptAct_Toggle_IgnoreChildren_131 = (bool)true;
     bool logic_BoolCheck_Bool_134 = (bool)false;
     bool logic_uScriptCon_CompareBool_Bool_136 = (bool)false;
@@ -287,7 +287,7 @@ public partial class IntroCoreLoop : uScriptLogic
     bool logic_TrainingMessage_Bool_240 = false;
     bool logic_BoolCheck_Bool_242 = (bool)false;
     bool logic_BoolCheck_Single_Frame__242 = (bool)false;
-    bool logic_BoolCheck_Check_for_False__242 = (bool)true;
+    bool logic_BoolCheck_Check_for_False__242 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_245 = default(UnityEngine.GameObject);
     /// <summary>
     /// The list index starts at 0, which is also the first valid slot. Reading it before the list

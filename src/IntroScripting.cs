@@ -233,7 +233,7 @@ public partial class IntroScripting : uScriptLogic
     /// true. Nodes 109, 145, 157, 193 and 204 are inverted this way, while node 124 checks for
     /// true.
     /// </summary>
-    System.Boolean logic_BoolCheck_Check_for_False__109 = (bool)true;
+    System.Boolean logic_BoolCheck_Check_for_False__109 = (bool)false;
     System.Boolean logic_uScriptAct_SetBool_Target_112 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_115 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_116 = (bool)false;
@@ -258,7 +258,7 @@ public partial class IntroScripting : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_143 = null;
     System.Boolean logic_BoolCheck_Bool_145;
     System.Boolean logic_BoolCheck_Single_Frame__145 = (bool)false;
-    System.Boolean logic_BoolCheck_Check_for_False__145 = (bool)true;
+    System.Boolean logic_BoolCheck_Check_for_False__145 = (bool)false;
     System.Boolean logic_BoolCheck_Bool_147;
     System.Single logic_BoolCheck_Interval_147 = (float)0f;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_148 = null;
@@ -268,7 +268,7 @@ public partial class IntroScripting : uScriptLogic
     System.Boolean logic_uScriptCon_CompareBool_Bool_154 = (bool)true;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_156 = (bool)false;
     System.Boolean logic_BoolCheck_Bool_157;
-    System.Boolean logic_BoolCheck_Check_for_False__157 = (bool)true;
+    System.Boolean logic_BoolCheck_Check_for_False__157 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_159 = (bool)false;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_161 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEventString_EventSender_164 = null;
@@ -297,7 +297,7 @@ public partial class IntroScripting : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_190 = null;
     System.Boolean logic_BoolCheck_Bool_193;
     System.Boolean logic_BoolCheck_Single_Frame__193 = (bool)false;
-    System.Boolean logic_BoolCheck_Check_for_False__193 = (bool)true;
+    System.Boolean logic_BoolCheck_Check_for_False__193 = (bool)false;
     /// <summary>
     /// A fixed one-second delay. It is the only delay with a non-zero duration set in code.
     /// </summary>
@@ -324,7 +324,7 @@ public partial class IntroScripting : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_203 = null;
     System.Boolean logic_BoolCheck_Bool_204;
     System.Single logic_BoolCheck_Interval_204;
-    System.Boolean logic_BoolCheck_Check_for_False__204 = (bool)true;
+    System.Boolean logic_BoolCheck_Check_for_False__204 = (bool)false;
     UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_208 = null;
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_209 = (bool)false;
     System.Boolean logic_uScriptAct_SetBool_Target_212 = (bool)false;

@@ -125,7 +125,7 @@ public partial class MenuTutorialCheck : uScriptLogic
         /// Check_for_False starts true, which sets BoolCheck node 51 to check for a false value
         /// rather than a true one.
         /// </summary>
-        private bool logic_BoolCheck_Check_for_False__51 = (bool)true;
+        private bool logic_BoolCheck_Check_for_False__51 = (bool)false;
         private bool logic_uScriptAct_SetBool_Target_55 = (bool)false;
         private bool logic_uScriptAct_Toggle_IgnoreChildren_56 = (bool)false;
         private bool logic_uScriptAct_Toggle_IgnoreChildren_62 = (bool)false;

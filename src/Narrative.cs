@@ -241,15 +241,11 @@ public partial class Narrative : uScriptLogic
 		bool logic_uScriptCon_CompareGameObjects_CompareByName_282 = (bool)true;
 		bool logic_uScriptCon_CompareGameObjects_ReportNull_282 = (bool)false;
 		bool logic_BoolCheck_Bool_287 = (bool)false;
-		/// <summary>
-		/// Every BoolCheck here has Check_for_False set to true, so each test passes on a false
-		/// input rather than a true one.
-		/// </summary>
-		bool logic_BoolCheck_Check_for_False__287 = (bool)true;
+		bool logic_BoolCheck_Check_for_False__287 = (bool)false;
 		bool logic_BoolCheck_Bool_288 = (bool)false;
-		bool logic_BoolCheck_Check_for_False__288 = (bool)true;
+		bool logic_BoolCheck_Check_for_False__288 = (bool)false;
 		bool logic_BoolCheck_Bool_290 = (bool)false;
-		bool logic_BoolCheck_Check_for_False__290 = (bool)true;
+		bool logic_BoolCheck_Check_for_False__290 = (bool)false;
 		GameObject logic_uScriptCon_CompareGameObjects_A_306 = null;
 		GameObject logic_uScriptCon_CompareGameObjects_B_306 = null;
 		bool logic_uScriptCon_CompareGameObjects_CompareByTag_306 = (bool)false;
@@ -364,7 +360,7 @@ public partial class Narrative : uScriptLogic
 		int logic_uScriptAct_ForEachListGameObject_currentIndex_402 = 0;
 		string logic_uScriptAct_GetPreferenceKeyString_Value_403 = "";
 		bool logic_BoolCheck_Bool_406 = (bool)false;
-		bool logic_BoolCheck_Check_for_False__406 = (bool)true;
+		bool logic_BoolCheck_Check_for_False__406 = (bool)false;
 		GameObject logic_uScriptAct_SetGameObject_Value_409 = null;
 		GameObject logic_uScriptAct_SetGameObject_TargetGameObject_409 = null;
 		GameObject logic_uScriptCon_CompareGameObjects_A_419 = null;

@@ -377,9 +377,9 @@ public partial class Reading : uScriptLogic
    /// the case being tested.
    /// </summary>
    private bool logic_BoolCheck_Bool_211 = (bool)false;
-   private bool logic_BoolCheck_Check_for_False__211 = (bool)true;
+   private bool logic_BoolCheck_Check_for_False__211 = (bool)false;
    private bool logic_BoolCheck_Bool_214 = (bool)false;
-   private bool logic_BoolCheck_Check_for_False__214 = (bool)true;
+   private bool logic_BoolCheck_Check_for_False__214 = (bool)false;
    private float logic_uScriptAct_SetComponentsVector3_X_220;
    private float logic_uScriptAct_SetComponentsVector3_Y_220;
    private Vector3 logic_uScriptAct_SetComponentsVector3_OutputVector3_220 = new Vector3( (float)0, (float)0, (float)0 );

@@ -363,7 +363,7 @@ public partial class Training : uScriptLogic
     /// BoolCheck 326 is set to check for false, so its true branch fires when the tested value is
     /// false.
     /// </summary>
-    bool logic_BoolCheck_Check_for_False__326 = (bool)true;
+    bool logic_BoolCheck_Check_for_False__326 = (bool)false;
     bool logic_uScriptAct_SetString_ToUpperCase_330 = (bool)false;
     bool logic_uScriptAct_SetString_ToLowerCase_330 = (bool)false;
     bool logic_uScriptAct_SetString_TrimWhitespace_330 = (bool)false;
