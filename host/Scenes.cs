@@ -1,5 +1,5 @@
-// Builds each level the game loads by name from the plain table in scenes.txt: what Unity's scene file
-// would hold for the graphs (objects named as the graphs find them, their tags, parents, active state and
+// Builds each level the game loads by name from the plain tables in scenes/ (read in name order): what
+// Unity's scene file would hold for the graphs (objects named as the graphs find them, their tags, parents, active state and
 // the components the graphs read), no art.
 //
 // A line:  SCENE  PATH  [tag=TAG] [inactive] [Component ...] [Component.Member=value ...]
@@ -21,11 +21,11 @@ namespace Host
 {
    public static class Scenes
    {
-      public static string TablePath = Path.Combine(AppContext.BaseDirectory, "scenes.txt");
+      public static string TableFolder = Path.Combine(AppContext.BaseDirectory, "scenes");
 
       public static void Build(string scene)
       {
-         List<string[]> rows = File.ReadAllLines(TablePath)
+         List<string[]> rows = Directory.GetFiles(TableFolder, "*.txt").OrderBy(f => f, StringComparer.Ordinal).SelectMany(File.ReadAllLines)
             .Select(l => Regex.Matches(l.Split('#')[0], "(?:[^\\s\"]+|\"[^\"]*\")+").Select(m => m.Value.Replace("\"", "")).ToArray())
             .Where(w => w.Length >= 2 && (w[0] == scene || w[0] == "*")).ToList();
          Dictionary<string, GameObject> made = new Dictionary<string, GameObject>();
@@ -72,7 +72,7 @@ namespace Host
             Type t = Assembly.Load(assembly).GetType(name) ?? Assembly.Load(assembly).GetType("UnityEngine." + name);
             if (t != null) return t;
          }
-         throw new ArgumentException("scenes.txt names no type " + name);
+         throw new ArgumentException("scenes/ names no type " + name);
       }
 
       // Component.Member=value: a wrapper's property or a component's field (Member may be a path:
