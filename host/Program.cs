@@ -64,8 +64,8 @@ namespace Host
             case "quit": EngineHost.QuitRequested = true; return;
             case "wait": Wait(float.Parse(arg, CultureInfo.InvariantCulture)); return;
             case "axis":
-               string[] a = arg.Split(' ');
-               EngineHost.SetAxis(a[0], float.Parse(a[1], CultureInfo.InvariantCulture));
+               int cut = arg.LastIndexOf(' ');
+               EngineHost.SetAxis(arg.Substring(0, cut), float.Parse(arg.Substring(cut + 1), CultureInfo.InvariantCulture));
                break;
             case "mouse": EngineHost.PressMouse(int.Parse(arg)); break;
             case "click": Send(arg, "OnClick", null); break;

@@ -7,7 +7,8 @@
 // the object in every scene. A word with spaces is quoted ("Main Camera"). A component is named by its type
 // (UnityEngine's without the namespace); a member may be a path (X_Component.ExposedVariables.Field).
 // A value names an object ("@Name": one of this level's, else found by name), or is a number, true/false,
-// text, a vector or list with commas ("0,1,-6", "@A,@B"), or a placeholder clip "NAME:SECONDS".
+// text, a vector or list with commas ("0,1,-6", "@A,@B"), a layer mask as its number, or a placeholder clip
+// "NAME:SECONDS".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -87,6 +88,7 @@ namespace Host
          string member = members[members.Length - 1];
          PropertyInfo p = target.GetType().GetProperty(member);
          FieldInfo f = p == null ? target.GetType().GetField(member) : null;
+         if (p == null && f == null) throw new ArgumentException("scenes/ sets a member that " + go.name + " lacks: " + word);
          Type type = p != null ? p.PropertyType : f.FieldType;
          object value = Value(type, text, made);
          if (p != null) p.SetValue(target, value); else f.SetValue(target, value);
@@ -123,6 +125,7 @@ namespace Host
             string[] c = text.Split(':');
             return new AudioClip(c[0], float.Parse(c[1], CultureInfo.InvariantCulture));
          }
+         if (type == typeof(LayerMask)) return (LayerMask)int.Parse(text, CultureInfo.InvariantCulture);
          if (type == typeof(string)) return text;
          if (type.IsEnum) return Enum.Parse(type, text);
          return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);

@@ -515,11 +515,13 @@ public partial class Chapter : uScriptLogic
 		{
 		logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_261.In(logic_uScriptCon_GameObjectHasTag_GameObject_261, logic_uScriptCon_GameObjectHasTag_Tag_261);
 		}
-		if ( logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_261.HasAllTags == true )
+		bool test_0 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_261.HasAllTags;
+		bool test_1 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_261.MissingTags;
+		if ( test_0 == true )
 		{
 			Relay_In_264();
 		}
-		if ( logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_261.MissingTags == true )
+		if ( test_1 == true )
 		{
 			Relay_In_266();
 		}

@@ -2,9 +2,18 @@ using UnityEngine;
 
 public partial class Chapter : uScriptLogic
 {
+   /// <summary>
+   /// Lanvodex's clue is not enabled: on to the cutoff checks at Relay_In_66, where his clue branch
+   /// (AddToList_367) also ends, as Linda's passthrough 372 goes on to Relay_In_73.
+   /// </summary>
    private void Relay_In_173()
    {
       logic_uScriptAct_Passthrough_uScriptAct_Passthrough_173.In();
+      bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_173.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_66();
+      }
    }
 
    private void Relay_OnOut_174()
@@ -75,9 +84,18 @@ public partial class Chapter : uScriptLogic
       }
    }
 
+   /// <summary>
+   /// A History chapter, once the runner is set, stages the beds (BedSetup), then walks its books
+   /// (Relay_In_157), hides and pauses the humans and goes on to ActBreakThoughts.
+   /// </summary>
    private void Relay_True_189()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True( out logic_uScriptAct_SetBool_Target_189 );
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_189.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_211();
+      }
    }
 
    private void Relay_In_192()
@@ -111,8 +129,13 @@ public partial class Chapter : uScriptLogic
    {
    }
 
+   /// <summary>
+   /// The act-break thoughts are set: unused assets are unloaded, then WrapupAssignment,
+   /// SuitcaseSetup and StartNewSong follow (Relay_UnloadUnusedAssets_404 on).
+   /// </summary>
    private void Relay_Out_205()
    {
+      Relay_UnloadUnusedAssets_404();
    }
 
    private void Relay_In_205()
@@ -120,18 +143,47 @@ public partial class Chapter : uScriptLogic
       logic_ActBreakThoughts_ActBreakThoughts_205.In();
    }
 
+   /// <summary>
+   /// DarkEndingSetup goes on to the walk of the chapter's books (Relay_In_5).
+   /// </summary>
    private void Relay_Out_208()
    {
+      Relay_In_5();
    }
 
+   private void Relay_In_208()
+   {
+      logic_DarkEndingSetup_DarkEndingSetup_208.In();
+   }
+
+   /// <summary>
+   /// Not History: DarkEndingSetup in the dark ending; then, as for any other chapter, the walk of
+   /// the chapter's books (Relay_In_5).
+   /// </summary>
    private void Relay_In_209()
    {
       logic_uScriptCon_CompareBool_Bool_209 = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_210_Get_Refresh();
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_209.In( logic_uScriptCon_CompareBool_Bool_209 );
+      bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_209.True;
+      bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_209.False;
+      if ( test_0 == true )
+      {
+         Relay_In_208();
+      }
+      if ( test_1 == true )
+      {
+         Relay_In_5();
+      }
    }
 
    private void Relay_Out_211()
    {
+      Relay_In_157();
+   }
+
+   private void Relay_In_211()
+   {
+      logic_BedSetup_BedSetup_211.In();
    }
 
    private void Relay_In_218()

@@ -86,6 +86,12 @@ public partial class ClueManager : uScriptLogic
       logic_uScriptCon_CompareBool_Bool_105 = property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_107_Get_Refresh();
       
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.In( logic_uScriptCon_CompareBool_Bool_105 );
+      bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.True;
+      bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.False;
+      if ( true == test_0 || true == test_1 )
+      {
+         Relay_In_12();
+      }
    }
 
    /// <summary>

@@ -98,11 +98,11 @@ public partial class HumanChapterData : uScriptLogic
 	private int logic_uScriptAct_AccessListInt_Value_92 = 	0;
 	/// <summary>
 	/// The SetInt targets start at different values, 4 here and 0 for the one numbered 103. The
-	/// SetInt value numbered 103 is 1.
+	/// SetInt value numbered 103 starts Dex at the first (0-based) entry of the zone and weight lists.
 	/// </summary>
 	private int logic_uScriptAct_SetInt_Target_96 = 	4;
 	private int logic_uScriptAct_ModifyListGameObject_ListCount_100 = 	0;
-	private int logic_uScriptAct_SetInt_Value_103 = 	1;
+	private int logic_uScriptAct_SetInt_Value_103 = 	0;
 	private int logic_uScriptAct_SetInt_Target_103 = 	0;
 	/// <summary>
 	/// Each AddInt node keeps both an int result and a float result, and both start at zero.

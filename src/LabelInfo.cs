@@ -37,8 +37,21 @@ public class LabelInfo : uScriptLogic
    {
       m_RegisteredForEvents = false;
    }
+   /// <summary>
+   /// A label not yet sized for the screen (at start, or after MenuOptions clears Sized on a new
+   /// resolution) is fitted to its text by NGUI and marked Sized, which Reading waits for.
+   /// </summary>
    public void Update()
    {
+      if (!Sized)
+      {
+         UILabel label = parentGameObject.GetComponent<UILabel>();
+         if (null != label)
+         {
+            label.MakePixelPerfect();
+         }
+         Sized = true;
+      }
    }
    public void OnDestroy()
    {

@@ -60,11 +60,7 @@ public partial class MenuTutorialCheck : uScriptLogic
         /// below, which start at 0.0.
         /// </summary>
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_0 = (float)1;
-        /// <summary>
-        /// PingPong looping on an interpolation of length 1 would run forward and then back. With
-        /// loop delay 0 there is no pause between legs.
-        /// </summary>
-        private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_0 = uScript_Lerper.LoopType.PingPong;
+        private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_0 = uScript_Lerper.LoopType.None;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_0 = (float)0;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_0 = (float)0f;
             /// <summary>
@@ -77,12 +73,12 @@ public partial class MenuTutorialCheck : uScriptLogic
         private UnityEngine.GameObject logic_uScriptAct_SendCustomEvent_EventSender_5 = null;
         private bool logic_uScriptAct_Toggle_IgnoreChildren_17 = (bool)false;
         /// <summary>
-        /// Node 18 interpolates from 0.0 to 1.0 over .5.
+        /// Node 18 fades the panel out to 0.0 over .5 (MenuNewGame sets it back to 1 before showing it).
         /// </summary>
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_18 = (float)0.0;
-        private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_18 = (float)1.0;
+        private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_18 = (float)0.0;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_18 = (float).5;
-        private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_18 = uScript_Lerper.LoopType.PingPong;
+        private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_18 = uScript_Lerper.LoopType.None;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_18 = (float)0;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_18 = (float)0f;
             bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_18 = false;
@@ -107,13 +103,12 @@ public partial class MenuTutorialCheck : uScriptLogic
         private int logic_uScriptAct_ForEachListGameObject_currentIndex_33 = (int)0;
         private UnityEngine.GameObject logic_HumanPause_Human_36 = default(UnityEngine.GameObject);
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_41 = (float)0.0;
-        private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_41 = (float)1.0;
+        private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_41 = (float)0.0;
         /// <summary>
-        /// Node 41 interpolates from 0.0 to 1.0 over .6, so its PingPong cycle would be .6 out and
-        /// .6 back, 1.2 in all.
+        /// Node 41 fades the volume out to 0.0 over .6, as MenuQuit does before it quits.
         /// </summary>
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_41 = (float).6;
-        private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_41 = uScript_Lerper.LoopType.PingPong;
+        private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_41 = uScript_Lerper.LoopType.None;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_41 = (float)0;
         private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_41 = (float)0f;
             bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_41 = false;

@@ -2,8 +2,9 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Graph node that sounds one piano note clip as a one-shot, so notes ring over each other, and
-/// raises Out as soon as the note has been struck (a chord's top note follows its bass note).
+/// Graph node that sounds one piano note clip on a piano key source (Pianist.PianoKeys on the master,
+/// whose volume the music settings set), so notes ring over each other, and raises Out as soon as the
+/// note has been struck (a chord's top note follows its bass note).
 /// </summary>
 [NodePath("Graphs")]
 [Serializable]
@@ -15,11 +16,6 @@ public class PlayNote : uScriptLogic
 
    [FriendlyName("Out")]
    public event uScriptEventHandler Out;
-
-   /// <summary>
-   /// The note source is made on the first Play and kept for the node's lifetime.
-   /// </summary>
-   AudioSource local_Source_UnityEngine_AudioSource = null;
 
    public override void SetParent(GameObject g)
    {
@@ -51,13 +47,13 @@ public class PlayNote : uScriptLogic
    [FriendlyName("Play", "")]
    public void Play([FriendlyName("Clip", "")] AudioClip Clip)
    {
-      if (null == local_Source_UnityEngine_AudioSource)
+      // The first key source that is silent takes the note; with every key sounding, the first one.
+      GameObject[] keys = uScript_MasterComponent.LatestMaster.GetComponent<Pianist_Component>().PianoKeys;
+      if (null != Clip && keys.Length > 0)
       {
-         local_Source_UnityEngine_AudioSource = new GameObject("PlayNote").AddComponent<AudioSource>();
-      }
-      if (null != Clip)
-      {
-         local_Source_UnityEngine_AudioSource.PlayOneShot(Clip);
+         AudioSource source = (System.Array.Find(keys, k => !k.GetComponent<AudioSource>().isPlaying) ?? keys[0]).GetComponent<AudioSource>();
+         source.clip = Clip;
+         source.Play();
       }
       if (Out != null) { Out(this, new LogicEventArgs()); }
    }

@@ -402,6 +402,24 @@ public partial class PlayerInput : uScriptLogic
   private void Relay_In_180()
   {
     logic_uScriptAct_Passthrough_uScriptAct_Passthrough_180.In();
+    {
+      bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_180.Out;
+      if ( test == true ) Relay_In_273();
+    }
+  }
+
+  /// <summary>
+  /// The left mouse button (the "Memory" axis, MemB) goes to the LMBSwitch at 158, as Possess goes to 156.
+  /// </summary>
+  private void Relay_In_273()
+  {
+    logic_uScriptCon_CompareBool_Bool_273 = local_MemB_System_Boolean;
+    logic_uScriptCon_CompareBool_uScriptCon_CompareBool_273.In( logic_uScriptCon_CompareBool_Bool_273 );
+
+    {
+      bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_273.True;
+      if ( test == true ) Relay_In_158();
+    }
   }
 
   private void Relay_In_181()

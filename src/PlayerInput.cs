@@ -175,28 +175,25 @@ public partial class PlayerInput : uScriptLogic
     float logic_uScriptAct_SetGameObjectRotation_YDegrees_43 = (float) 0;
     float logic_uScriptAct_SetGameObjectRotation_ZDegrees_43 = (float) 0;
     /// <summary>
-    /// All three axis-ignore flags start true, so with no later change no axis is touched. AsOffset
-    /// also starts true.
+    /// The pitch (X) and the player's yaw (Y) are set, the roll is kept. The relays feed the world
+    /// angles read off the camera and the Player, so the rotation is set in world space, not as an
+    /// offset; the block with suffix 45 uses the same settings.
     /// </summary>
-    bool logic_uScriptAct_SetGameObjectRotation_IgnoreX_43 = (bool) true;
-    bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_43 = (bool) true;
+    bool logic_uScriptAct_SetGameObjectRotation_IgnoreX_43 = (bool) false;
+    bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_43 = (bool) false;
     bool logic_uScriptAct_SetGameObjectRotation_IgnoreZ_43 = (bool) true;
-    /// <summary>
-    /// Rotation is set in the object's own space, not world space; the block with suffix 45 uses
-    /// the same setting.
-    /// </summary>
-    Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_43 = Space.Self;
-    bool logic_uScriptAct_SetGameObjectRotation_AsOffset_43 = (bool) true;
+    Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_43 = Space.World;
+    bool logic_uScriptAct_SetGameObjectRotation_AsOffset_43 = (bool) false;
     float logic_uScriptCon_CompareFloat_A_44 = (float) 0;
     float logic_uScriptCon_CompareFloat_B_44 = (float) 0;
     float logic_uScriptAct_SetGameObjectRotation_XDegrees_45 = (float) 0;
     float logic_uScriptAct_SetGameObjectRotation_YDegrees_45 = (float) 0;
     float logic_uScriptAct_SetGameObjectRotation_ZDegrees_45 = (float) 0;
-    bool logic_uScriptAct_SetGameObjectRotation_IgnoreX_45 = (bool) true;
-    bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_45 = (bool) true;
+    bool logic_uScriptAct_SetGameObjectRotation_IgnoreX_45 = (bool) false;
+    bool logic_uScriptAct_SetGameObjectRotation_IgnoreY_45 = (bool) false;
     bool logic_uScriptAct_SetGameObjectRotation_IgnoreZ_45 = (bool) true;
-    Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_45 = Space.Self;
-    bool logic_uScriptAct_SetGameObjectRotation_AsOffset_45 = (bool) true;
+    Space logic_uScriptAct_SetGameObjectRotation_CoordinateSystem_45 = Space.World;
+    bool logic_uScriptAct_SetGameObjectRotation_AsOffset_45 = (bool) false;
     bool logic_uScriptCon_CompareBool_Bool_55 = (bool) false;
     float logic_uScriptAct_AddFloat_FloatResult_56 = (float) 0;
     int logic_uScriptAct_AddFloat_IntResult_56 = (int) 0;

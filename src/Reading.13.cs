@@ -168,7 +168,7 @@ public partial class Reading : uScriptLogic
 
    private void property_alpha_Detox_ScriptEditor_Parameter_alpha_124_Set_Refresh()
    {
-      UISprite component = local_Sprite_UnityEngine_GameObject.GetComponent<UISprite>();
+      UISprite component = local_120_UnityEngine_GameObject.GetComponent<UISprite>();
       if (null != component)
       {
          component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_124;
@@ -365,7 +365,7 @@ public partial class Reading : uScriptLogic
 
    private void property_localScale_Detox_ScriptEditor_Parameter_localScale_134_Set_Refresh()
    {
-      UnityEngine.Transform component = local_Sprite_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
+      UnityEngine.Transform component = local_120_UnityEngine_GameObject.GetComponent<UnityEngine.Transform>();
       if (null != component)
       {
          component.localScale = property_localScale_Detox_ScriptEditor_Parameter_localScale_134;

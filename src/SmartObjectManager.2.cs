@@ -837,11 +837,13 @@ public partial class SmartObjectManager : uScriptLogic
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_120.True(out logic_uScriptAct_SetBool_Target_120);
       ChapStart = logic_uScriptAct_SetBool_Target_120;
-      if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetTrue)
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetTrue;
+      bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetFalse;
+      if (true == test_0)
       {
          Relay_Regular_172();
       }
-      if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetFalse)
+      if (true == test_1)
       {
          Relay_SendCustomEvent_121();
       }
@@ -850,11 +852,13 @@ public partial class SmartObjectManager : uScriptLogic
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_120.False(out logic_uScriptAct_SetBool_Target_120);
       ChapStart = logic_uScriptAct_SetBool_Target_120;
-      if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetTrue)
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetTrue;
+      bool test_1 = logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetFalse;
+      if (true == test_0)
       {
          Relay_Regular_172();
       }
-      if (true == logic_uScriptAct_SetBool_uScriptAct_SetBool_120.SetFalse)
+      if (true == test_1)
       {
          Relay_SendCustomEvent_121();
       }

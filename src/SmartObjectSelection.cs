@@ -371,7 +371,7 @@ public class SmartObjectSelection : uScriptLogic
     /// This flag is passed to the shuffle node on every call. The node's own code decides what it
     /// means.
     /// </summary>
-    private bool logic_ShuffledGameObjectList_Empty_Source__137 = (bool)true;
+    private bool logic_ShuffledGameObjectList_Empty_Source__137 = (bool)false;
     private UnityEngine.GameObject[] logic_ShuffledGameObjectList_Shuffled_List_137 = new UnityEngine.GameObject[] {};
     /// <summary>
     /// This holds the shuffled candidate list of the current zone. The shuffle Out handler fills

@@ -52,6 +52,7 @@ namespace UnityEngine
     public sealed class Application
     {
         internal static string pendingLevel;
+        internal static bool pendingAdditive;
         public static string loadedLevelName = "";
         public static int loadedLevel;
         public static bool runInBackground;
@@ -74,6 +75,8 @@ namespace UnityEngine
         // The load happens at the end of the frame (EngineHost.Frame).
         public static void LoadLevel(string name) { pendingLevel = name; }
         public static AsyncOperation LoadLevelAsync(string name) { pendingLevel = name; return new AsyncOperation(); }
+        // Builds the level's objects beside the others: nothing is destroyed.
+        public static void LoadLevelAdditive(string name) { pendingLevel = name; pendingAdditive = true; }
         public static void Quit() { EngineHost.QuitRequested = true; }
     }
 
@@ -99,7 +102,12 @@ namespace UnityEngine
             new Resolution { width = 1280, height = 720, refreshRate = 60 },
             new Resolution { width = 1920, height = 1080, refreshRate = 60 } };
         public static Resolution currentResolution { get { return new Resolution { width = w, height = h, refreshRate = 60 }; } }
-        public static void SetResolution(int width, int height, bool fullscreen) { w = width; h = height; full = fullscreen; }
+        // The window the player sees changes: "[screen] W x H fullscreen|windowed".
+        public static void SetResolution(int width, int height, bool fullscreen)
+        {
+            w = width; h = height; full = fullscreen;
+            EngineHost.Output.WriteLine("[screen] " + width + " x " + height + (fullscreen ? " fullscreen" : " windowed"));
+        }
         public static void SetResolution(int width, int height, bool fullscreen, int preferredRefreshRate) { SetResolution(width, height, fullscreen); }
     }
 

@@ -18,7 +18,20 @@ namespace UnityEngine
         public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
         public static bool anyKey { get { return down.Count > 0; } }
         public static bool anyKeyDown { get { return down.Count > 0; } }
-        public static float GetAxis(string axisName) { float v; return axes.TryGetValue(axisName, out v) ? v : 0f; }
+        // The project's Input Manager: these axes also read the keys held (positive keys first, then negative);
+        // "Possess" is Space and "Memory" mouse button 0 (see uScript_ManagedInputGhost).
+        static readonly Dictionary<string, KeyCode[][]> axisKeys = new Dictionary<string, KeyCode[][]> {
+            { "Horizontal", new[] { new[] { KeyCode.D, KeyCode.RightArrow }, new[] { KeyCode.A, KeyCode.LeftArrow } } },
+            { "Vertical", new[] { new[] { KeyCode.W, KeyCode.UpArrow }, new[] { KeyCode.S, KeyCode.DownArrow } } },
+            { "Possess", new[] { new[] { KeyCode.Space }, new KeyCode[0] } },
+            { "Memory", new[] { new[] { KeyCode.Mouse0 }, new KeyCode[0] } } };
+        public static float GetAxis(string axisName)
+        {
+            float v; KeyCode[][] k;
+            if (axes.TryGetValue(axisName, out v) && v != 0f) return v;
+            if (!axisKeys.TryGetValue(axisName, out k)) return 0f;
+            return (System.Array.Exists(k[0], GetKey) ? 1f : 0f) - (System.Array.Exists(k[1], GetKey) ? 1f : 0f);
+        }
         public static float GetAxisRaw(string axisName) { return GetAxis(axisName); }
         public static bool GetButton(string buttonName) { return GetAxis(buttonName) != 0f; }
         public static Vector3 mousePosition { get { return mouse; } }

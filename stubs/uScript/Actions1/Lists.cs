@@ -25,10 +25,13 @@ public class uScriptAct_ForEachListGameObject : uScriptLogic
       else m_List = null;
    }
 
+   // Rewinds only: the next In starts over with the list it is given; Reset itself hands out no item.
    public void Reset(GameObject[] GameObjectList, out GameObject go, out int currentIndex)
    {
       m_List = null;
-      In(GameObjectList, out go, out currentIndex);
+      m_Iteration = m_Done = false;
+      go = null;
+      currentIndex = 0;
    }
 }
 

@@ -11,7 +11,7 @@ public class uScriptAct_LoadLevel : uScriptLogic
 
    public void In(string name, bool destroyOtherObjects, bool blockUntilLoaded)
    {
-      Application.LoadLevel(name);
+      if (destroyOtherObjects) Application.LoadLevel(name); else Application.LoadLevelAdditive(name);
       m_Loading = true;
    }
 

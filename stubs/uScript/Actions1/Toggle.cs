@@ -12,11 +12,12 @@ public class uScriptAct_Toggle : uScriptLogic
 
    public bool Out { get { return true; } }
 
+   // The whole hierarchy changes before the object's own enable/disable messages, as Unity's
+   // SetActiveRecursively does: a listener on the object sees its children already switched.
    static void SetActive(GameObject go, bool value, bool ignoreChildren)
    {
+      if (!ignoreChildren) foreach (Transform child in go.transform) SetActive(child.gameObject, value, false);
       go.SetActive(value);
-      if (ignoreChildren) return;
-      foreach (Transform child in go.transform) SetActive(child.gameObject, value, false);
    }
 
    public void TurnOn(GameObject[] Target, bool IgnoreChildren)

@@ -1,5 +1,5 @@
 // Stand-ins for the stock uScript preference nodes for float, string and Vector3 keys and for deleting
-// every key: they read and write PlayerPrefs (a Vector3 is kept as three float keys KEY.x, KEY.y, KEY.z).
+// every key: they read and write PlayerPrefs (a Vector3 is kept as one key, the string "x,y,z").
 using UnityEngine;
 
 public class uScriptAct_GetPreferenceKeyFloat : uScriptLogic
@@ -31,7 +31,10 @@ public class uScriptAct_GetPreferenceKeyVector3 : uScriptLogic
    public bool Out { get { return true; } }
    public void In(string KeyName, Vector3 DefaultValue, out Vector3 Value)
    {
-      Value = new Vector3(PlayerPrefs.GetFloat(KeyName + ".x", DefaultValue.x), PlayerPrefs.GetFloat(KeyName + ".y", DefaultValue.y), PlayerPrefs.GetFloat(KeyName + ".z", DefaultValue.z));
+      if (!PlayerPrefs.HasKey(KeyName)) { Value = DefaultValue; return; }
+      string[] v = PlayerPrefs.GetString(KeyName).Split(',');
+      System.Globalization.CultureInfo c = System.Globalization.CultureInfo.InvariantCulture;
+      Value = new Vector3(float.Parse(v[0], c), float.Parse(v[1], c), float.Parse(v[2], c));
    }
 }
 
@@ -40,9 +43,7 @@ public class uScriptAct_SetPreferenceKeyVector3 : uScriptLogic
    public bool Out { get { return true; } }
    public void In(string KeyName, Vector3 Value)
    {
-      PlayerPrefs.SetFloat(KeyName + ".x", Value.x);
-      PlayerPrefs.SetFloat(KeyName + ".y", Value.y);
-      PlayerPrefs.SetFloat(KeyName + ".z", Value.z);
+      PlayerPrefs.SetString(KeyName, string.Format(System.Globalization.CultureInfo.InvariantCulture, "{0:R},{1:R},{2:R}", Value.x, Value.y, Value.z));
    }
 }
 

@@ -1,0 +1,134 @@
+using System.IO;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+   // The ghost (issue 20): move and look, possess and emerge, flicker.
+   public class GhostTests
+   {
+      static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
+      static PlayerInput_Component Input { get { return Master.GetComponent<PlayerInput_Component>(); } }
+      static Transform Player { get { return GameObject.Find("Player").transform; } }
+
+      // A new game from the host's start. The chapter start (Chapter/Reading) does not report
+      // CurChapterReady/ScreenReady yet, so SaveAndLoad's LoadingComplete is set as it would set it, and the
+      // menu's "StartGame" is sent as the New Game button would: the prologue then starts inside the luggage.
+      static GameHost NewGame(StringWriter output)
+      {
+         GameHost host = Play.Start(output);
+         Master.GetComponent<SaveAndLoad_Component>().LoadingComplete = true;
+         host.Wait(1);
+         uScriptCustomEvent.Broadcast("StartGame", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(6);
+         return host;
+      }
+
+      [Fact]
+      public void NewGameStartsInsideTheLuggageAndWEmergesOntoTheFloor()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output);
+         Assert.True(Input.Possessing);
+         Assert.Equal("IntroLuggage", Input.PossCurrent.name);
+         Assert.Equal(new Vector3(0, 1, -5), Player.position);
+         Assert.True(GameObject.Find("Main Camera").GetComponent<GrayscaleEffect>().enabled);
+         Assert.Contains("[label] Label-TrainingNonModal: W: Emerge", output.ToString());
+
+         host.Run(new StringReader("W\nwait 3\n"));
+         Assert.False(Input.Possessing);
+         Assert.True(Player.position.y < 1f && Mathf.Abs(Player.position.x) > 1f);
+         Assert.False(GameObject.Find("Main Camera").GetComponent<GrayscaleEffect>().enabled);
+         Assert.True(GameObject.Find("Player").GetComponent<PlayerScript_Component>().Seeable);
+      }
+
+      [Fact]
+      public void WithNoFloorBesideTheObjectTheGhostStaysInside()
+      {
+         GameHost host = NewGame(new StringWriter());
+         Object.DestroyImmediate(GameObject.Find("Floor"));
+         host.Run(new StringReader("W\nwait 3\n"));
+         Assert.True(Input.Possessing);
+         Assert.Equal(new Vector3(0, 1, -5), Player.position);
+      }
+
+      [Fact]
+      public void TheGhostWalksTurnsAndRuns()
+      {
+         GameHost host = NewGame(new StringWriter());
+         host.Run(new StringReader("W\nwait 3\n"));
+         Vector3 start = Player.position;
+         host.Run(new StringReader("axis Vertical 1\nwait 1\naxis Vertical 0\nwait 0.5\n"));
+         Assert.InRange(Player.position.z - start.z, 5f, 7f);
+
+         EngineHost.SetAxis("Mouse X", 3);
+         host.Wait(0.5f);
+         EngineHost.SetAxis("Mouse X", 0);
+         Assert.InRange(Player.eulerAngles.y, 10f, 90f);
+
+         host.Give("LeftShift");
+         Assert.Equal(9f, Input.MovSpeed);
+         host.Wait(0.5f);
+         Assert.Equal(6f, Input.MovSpeed);
+      }
+
+      [Theory]
+      [InlineData(3f)]
+      [InlineData(-3f)]
+      public void LookingUpOrDownStopsAtTheClamps(float mouseY)
+      {
+         GameHost host = NewGame(new StringWriter());
+         host.Run(new StringReader("W\nwait 3\n"));
+         EngineHost.SetAxis("Mouse Y", mouseY);
+         host.Wait(5);
+         float pitch = GameObject.Find("Main Camera").transform.localEulerAngles.x;
+         // It turns a step a frame while the pitch is inside the allowed range, so it stops within a step of the clamp.
+         float clamp = mouseY > 0 ? Input.ExposedVariables.High_Clamp : Input.ExposedVariables.Low_Clamp;
+         Assert.InRange(pitch, clamp - 5f, clamp + 5f);
+         // From the clamp it turns back.
+         EngineHost.SetAxis("Mouse Y", -mouseY);
+         host.Wait(0.5f);
+         Assert.InRange(Mathf.Abs(GameObject.Find("Main Camera").transform.localEulerAngles.x - clamp), 10f, 60f);
+      }
+
+      // Inside the luggage the hall lamp is straight ahead. The intro enables possessing and the prompt once the
+      // journal is read, the menu is down and flickering taught: set here as those graphs would set them.
+      [Fact]
+      public void FacingALampShowsItsPromptAndSpacePossessesItAndTheMouseFlickersIt()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output);
+         Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
+         Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
+         Input.UsePromptEnabled = true;
+         Master.GetComponent<Training_Component>().Flicker = true;
+         host.Wait(0.5f);
+         GameObject lamp = GameObject.Find("LampHall");
+         Assert.Contains("[label] Label-Use: Space: Possess / LMB: Flicker", output.ToString());
+         Assert.True(lamp.GetComponent<HighlightableObject>().constantly);
+
+         host.Run(new StringReader("Space\nwait 2\nmouse 0\nwait 0.1\n"));
+         Assert.True(Input.Possessing);
+         Assert.Equal(lamp, Input.PossCurrent);
+         Assert.True(GameObject.Find("Player").GetComponent<PlayerFlicker_Component>().ExposedVariables.Flickering);
+      }
+
+      [Fact]
+      public void AFlickerMarksTheSpotBelowAndASecondWithinTheCooldownDoesNothing()
+      {
+         GameHost host = NewGame(new StringWriter());
+         PlayerFlicker flicker = GameObject.Find("Player").GetComponent<PlayerFlicker_Component>().ExposedVariables;
+         uScriptCustomEvent.Broadcast("PlayerFlicker", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(0.1f);
+         Assert.True(flicker.Working && flicker.Flickering);
+         host.Wait(6);
+         Assert.False(flicker.Flickering);
+         Assert.Equal(new Vector3(0, 0, -5), flicker.FlickerSpot);
+
+         uScriptCustomEvent.Broadcast("PlayerFlicker", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(0.1f);
+         Assert.False(flicker.Flickering);
+      }
+   }
+}

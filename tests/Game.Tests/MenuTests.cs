@@ -1,0 +1,155 @@
+using System.IO;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+   // Jobs A1-A4, A6, A7 (issues 12, 13): the start, the title menu, new game and quit, driven as a player does.
+   public class MenuTests
+   {
+      // A prefs file holding the given keys, as an earlier start would have left it.
+      internal static string Prefs(params (string key, object value)[] keys)
+      {
+         EngineHost.Reset();
+         EngineHost.PrefsPath = Path.GetTempFileName();
+         foreach (var (key, value) in keys)
+            if (value is float f) PlayerPrefs.SetFloat(key, f); else PlayerPrefs.SetInt(key, (int)value);
+         return EngineHost.PrefsPath;
+      }
+
+      // Starts the program and waits until the title menu has faded in.
+      internal static GameHost Title(StringWriter output, string prefs = null)
+      {
+         GameHost host = Play.Start(output, prefs);
+         host.Wait(2f);
+         return host;
+      }
+
+      [Fact]
+      public void StartLoadsTheHouseAndShowsTheTitleMenu()
+      {
+         StringWriter output = new StringWriter();
+         Title(output);
+         string text = output.ToString();
+         int splash = text.IndexOf("[sprite] SplashSprite shown"), level = text.IndexOf("[level] House_Gameplay");
+         Assert.True(text.IndexOf("[screen] 1920 x 1080 fullscreen") < splash && splash < level && level < text.IndexOf("[sprite] SplashSprite hidden"));
+         Assert.Contains("[panel] Panel-MainMenu shown: Button-NewGame, Button-Options, Button-Credits, Button-Help, Button-Quit", text);
+         Assert.Equal(1920, PlayerPrefs.GetInt("ScreenWidth"));
+      }
+
+      // ResolutionManager: a saved size at least 800 x 600 comes back; otherwise the middle 16:9 mode is picked and saved.
+      [Theory]
+      [InlineData(1280, 720, 0, "[screen] 1280 x 720 windowed")]
+      [InlineData(640, 480, 0, "[screen] 1920 x 1080 fullscreen")]
+      public void SecondStartReadsTheSavedResolution(int width, int height, int full, string shown)
+      {
+         string prefs = Prefs(("ScreenWidth", width), ("ScreenHeight", height), ("ScreenFull", full));
+         StringWriter output = new StringWriter();
+         Play.Start(output, prefs);
+         Assert.Contains(shown, output.ToString());
+         Assert.Equal(shown.Contains("1280") ? 1280 : 1920, PlayerPrefs.GetInt("ScreenWidth"));
+      }
+
+      [Fact]
+      public void NewGameSkippingTheTutorialWipesTheSaveAndStarts()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output, Prefs(("StatLin", 3)));
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 2\n"));
+         Assert.Contains("[panel] Panel-NewGame shown", output.ToString());
+         Assert.Contains("[panel] Panel-TutorialCheck shown", output.ToString());
+         Assert.False(PlayerPrefs.HasKey("StatLin"));
+         Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
+         Assert.Equal(1, PlayerPrefs.GetInt("CoreLoopDone"));
+         Assert.Equal(1, PlayerPrefs.GetInt("Casual"));
+      }
+
+      // With a started game past its intro the title shows Continue, and New Game asks first; No goes back to the menu.
+      [Fact]
+      public void NewGameOverAStartedGameAsksFirst()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output, Prefs(("GameStarted", 1), ("IntroDone", 1)));
+         Assert.Contains("[panel] Panel-MainMenu shown: Button-Continue, Button-NewGame", output.ToString());
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick NewGameCheck-ButtonNo\nwait 1\n"));
+         string text = output.ToString();
+         Assert.Contains("[panel] Panel-NewGameCheck shown", text);
+         Assert.DoesNotContain("[panel] Panel-NewGame shown", text);
+         Assert.True(text.LastIndexOf("[panel] Panel-MainMenu shown") > text.IndexOf("[panel] Panel-NewGameCheck shown"));
+      }
+
+      // A saved game past its intro: Continue fades the title out, the saved story state is back and play starts.
+      internal static GameHost Continued(StringWriter output)
+      {
+         GameHost host = Title(output, Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("StatLin", 2)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
+         return host;
+      }
+
+      [Fact]
+      public void ContinueResumesTheSavedGame()
+      {
+         StringWriter output = new StringWriter();
+         Continued(output);
+         GameObject master = uScript_MasterComponent.LatestMaster;
+         Assert.Contains("[panel] Panel-MainMenu hidden", output.ToString());
+         Assert.Equal(2, master.GetComponent<Narrative_Component>().StatusLinda);
+         Assert.True(master.GetComponent<PlayerInput_Component>().InputEnabled);
+      }
+
+      // Escape in play pauses under the menu with input off; Escape again resumes.
+      [Fact]
+      public void EscapePausesAndEscapeResumes()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Continued(output);
+         GameObject master = uScript_MasterComponent.LatestMaster;
+         int hidden = output.ToString().IndexOf("[panel] Panel-MainMenu hidden");
+         host.Run(new StringReader("Escape\nwait 2\n"));
+         Assert.True(output.ToString().LastIndexOf("[panel] Panel-MainMenu shown") > hidden);
+         Assert.True(master.GetComponent<General_Component>().Paused);
+         Assert.False(master.GetComponent<PlayerInput_Component>().InputEnabled);
+         host.Run(new StringReader("Escape\nwait 3\n"));
+         Assert.False(master.GetComponent<General_Component>().Paused);
+         Assert.True(master.GetComponent<PlayerInput_Component>().InputEnabled);
+      }
+
+      // While a human sees the player (PlayerScript.Visible), Escape stops game time with a message instead; Space resumes.
+      [Fact]
+      public void EscapeWhileSeenIsATimePause()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Continued(output);
+         GameObject.Find("Player").GetComponent<PlayerScript_Component>().Visible = true;
+         host.Give("Escape");
+         Assert.Contains("[label] Label-TrainingModal: Press [Esc] to continue", output.ToString());
+         Assert.Equal(0f, Time.timeScale);
+         host.Run(new StringReader("Space\nwait 1\n"));
+         Assert.Equal(1f, Time.timeScale);
+         Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>().InputEnabled);
+      }
+
+      [Fact]
+      public void QuitSavesAndEndsTheProgram()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output);
+         host.Run(new StringReader("click Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 3\n"));
+         Assert.True(host.Quit);
+         Assert.True(PlayerPrefs.HasKey("VolMusic"));
+         Assert.True(PlayerPrefs.HasKey("GameStarted"));
+      }
+
+      [Fact]
+      public void QuitNoReturnsToTheMenu()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output);
+         host.Run(new StringReader("click Button-Quit\nwait 1\nclick Quit-ButtonNo\nwait 1\n"));
+         string text = output.ToString();
+         Assert.False(host.Quit);
+         Assert.True(text.LastIndexOf("[panel] Panel-MainMenu shown") > text.IndexOf("[panel] Panel-Quit shown"));
+      }
+   }
+}
