@@ -20,17 +20,5 @@ namespace Game.Tests
          Assert.True(lines.Count(l => l.StartsWith("[label] Label-CenterTitle: ") && l.Trim().Length > "[label] Label-CenterTitle:".Length) > 5);
          Assert.Contains("[label] Label-TrainingNonModal: W: Emerge", output.ToString());
       }
-
-      [Fact(Skip = "Training: the relays after the TrainingModal compare (Relay_In_554 on) stop; not recoverable from the code")]
-      public void TrainingModalShowsATopicOnceAndSpaceClosesIt()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         uScriptCustomEvent.BroadcastString("TrainingModal", "Saving", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
-         host.Wait(1f);
-         Assert.Contains("[label] Label-TrainingModal: ", output.ToString());
-         host.Give("Space");
-         Assert.Equal(1, PlayerPrefs.GetInt("TrainSaving"));
-      }
    }
 }

@@ -24,7 +24,7 @@ namespace Game.Tests
          Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<Memory_Component>().InMemory);
       }
 
-      [Fact(Skip = "ExitMemory recurses without end in Pianist (Relay_In_268/270/27/28/29/33): audio part")]
+      [Fact]
       public void ExitMemoryLeavesIt()
       {
          GameHost host = Play.Start(new StringWriter());

@@ -26,7 +26,7 @@ namespace Game.Tests
          Assert.True(GameObject.Find("LanvodexDraft").GetComponent<Common_Component>().Used);
       }
 
-      [Fact(Skip = "Not yet run: the shared tree hangs or overflows during start and DisplayBook (Chapter 15-16-278-22-21 loop, SmartObjectSelection 137/ShuffledGameObjectList); ClueManager 105 -> 12 is written")]
+      [Fact]
       public void AClueShowsTheCountOfCluesFoundInTheObjectiveUpdate()
       {
          StringWriter output = new StringWriter();
@@ -36,7 +36,7 @@ namespace Game.Tests
          Assert.Contains("[label] Label-ObjectiveUpdate: Lanvodex\n1 of ", output.ToString());
       }
 
-      [Fact(Skip = "Reading shows a book only while MainMenu.PauseAllowed is true (set by the title menu path, MENUS); HideBook then recurses without end in ShuffledGameObjectList via SmartObjectSelection")]
+      [Fact]
       public void ReadingABookShowsItsTextOnItsBackgroundAndPauses()
       {
          StringWriter output = new StringWriter();
