@@ -1,6 +1,6 @@
 // Stand-ins for the stock uScript string nodes (GetStringLength, SplitString, GetSubString, TrimString,
 // ChangeCase, IntToString) and for PrintText, which shows a line of text on screen: with no screen here the
-// shown text is written to EngineHost.Output as "[print] <text>" when ShowLabel is called.
+// shown text is written to EngineHost.Output as "[print] <text>" when ShowLabel shows a new text.
 using System.Globalization;
 using UnityEngine;
 
@@ -81,9 +81,9 @@ public class uScriptAct_PrintText : uScriptLogic
    // Shows Text; time > 0 hides it after that many seconds, else it stays until HideLabel.
    public void ShowLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, int EdgePadding, float time)
    {
+      if (m_Text != Text) EngineHost.Output.WriteLine("[print] " + Text);
       m_Text = Text;
       m_HideAt = time > 0f ? Time.time + time : -1f;
-      EngineHost.Output.WriteLine("[print] " + Text);
    }
 
    public void HideLabel(string Text, int FontSize, FontStyle FontStyle, Color FontColor, TextAnchor textAnchor, int EdgePadding, float time)
