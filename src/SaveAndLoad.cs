@@ -162,6 +162,7 @@ public class SaveAndLoad : uScriptLogic
       if (!LoadingComplete && local_ChapterStarted_System_Boolean && CurChapterReady && ScreenReady)
       {
          LoadingComplete = true;
+         Debug.Log("Loading complete");
       }
    }
    public void OnDestroy()

@@ -34,6 +34,7 @@ namespace Game.Tests
          string text = output.ToString();
          int splash = text.IndexOf("[sprite] SplashSprite shown"), level = text.IndexOf("[level] House_Gameplay");
          Assert.True(text.IndexOf("[screen] 1920 x 1080 fullscreen") < splash && splash < level && level < text.IndexOf("[sprite] SplashSprite hidden"));
+         Assert.True(level < text.IndexOf("[log] Loading complete"));
          Assert.Contains("[panel] Panel-MainMenu shown: Button-NewGame, Button-Options, Button-Credits, Button-Help, Button-Quit", text);
          Assert.Equal(1920, PlayerPrefs.GetInt("ScreenWidth"));
       }
