@@ -14,6 +14,7 @@ namespace Game.Tests
       {
          GameHost host = new GameHost(output);
          EngineHost.PrefsPath = prefs ?? Path.GetTempFileName();
+         UnityEngine.Random.seed = 1; // the same draws each run
          host.Start();
          return host;
       }
