@@ -72,6 +72,7 @@ public partial class Credits : uScriptLogic
     {
         logic_Play2DSFX_Play2DSFX_130.Awake();
         logic_Play2DSFX_Play2DSFX_130.Out += new Play2DSFX.uScriptEventHandler(Play2DSFX_Out_130);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_41.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_41);
     }
 
     public void Start()
@@ -100,6 +101,10 @@ public partial class Credits : uScriptLogic
         SyncEventListeners();
         logic_Play2DSFX_Play2DSFX_130.Update();
         logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_88.Update();
+        if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_51 == true)
+        {
+            Relay_Driven_51();
+        }
         if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_52 == true)
         {
             Relay_Driven_52();
@@ -134,6 +139,7 @@ public partial class Credits : uScriptLogic
     {
         logic_Play2DSFX_Play2DSFX_130.OnDestroy();
         logic_Play2DSFX_Play2DSFX_130.Out -= new Play2DSFX.uScriptEventHandler(Play2DSFX_Out_130);
+        logic_uScriptAct_Toggle_uScriptAct_Toggle_41.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_41);
     }
 
     void SyncUnityHooks()
@@ -145,11 +151,11 @@ public partial class Credits : uScriptLogic
         }
         if (null == property_lineWidth_Detox_ScriptEditor_Parameter_Instance_6 || m_RegisteredForEvents == false)
         {
-            property_lineWidth_Detox_ScriptEditor_Parameter_Instance_6 = parentGameObject;
+            property_lineWidth_Detox_ScriptEditor_Parameter_Instance_6 = GameObject.Find("Label-Credits");
         }
         if (null == property_localScale_Detox_ScriptEditor_Parameter_Instance_10 || m_RegisteredForEvents == false)
         {
-            property_localScale_Detox_ScriptEditor_Parameter_Instance_10 = parentGameObject;
+            property_localScale_Detox_ScriptEditor_Parameter_Instance_10 = GameObject.Find("Label-Credits");
         }
         if (null == property_pixelHeight_Detox_ScriptEditor_Parameter_Instance_18 || m_RegisteredForEvents == false)
         {
@@ -157,19 +163,19 @@ public partial class Credits : uScriptLogic
         }
         if (null == property_localPosition_Detox_ScriptEditor_Parameter_Instance_26 || m_RegisteredForEvents == false)
         {
-            property_localPosition_Detox_ScriptEditor_Parameter_Instance_26 = parentGameObject;
+            property_localPosition_Detox_ScriptEditor_Parameter_Instance_26 = GameObject.Find("Label-Credits");
         }
         if (null == property_localPosition_Detox_ScriptEditor_Parameter_Instance_33 || m_RegisteredForEvents == false)
         {
-            property_localPosition_Detox_ScriptEditor_Parameter_Instance_33 = parentGameObject;
+            property_localPosition_Detox_ScriptEditor_Parameter_Instance_33 = GameObject.Find("Label-Credits");
         }
         if (null == property_alpha_Detox_ScriptEditor_Parameter_Instance_35 || m_RegisteredForEvents == false)
         {
-            property_alpha_Detox_ScriptEditor_Parameter_Instance_35 = parentGameObject;
+            property_alpha_Detox_ScriptEditor_Parameter_Instance_35 = GameObject.Find("Label-Credits");
         }
         if (null == property_alpha_Detox_ScriptEditor_Parameter_Instance_37 || m_RegisteredForEvents == false)
         {
-            property_alpha_Detox_ScriptEditor_Parameter_Instance_37 = parentGameObject;
+            property_alpha_Detox_ScriptEditor_Parameter_Instance_37 = GameObject.Find("Label-Credits");
         }
         if (null == property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_38 || m_RegisteredForEvents == false)
         {
@@ -181,7 +187,7 @@ public partial class Credits : uScriptLogic
         }
         if (null == property_alpha_Detox_ScriptEditor_Parameter_Instance_43 || m_RegisteredForEvents == false)
         {
-            property_alpha_Detox_ScriptEditor_Parameter_Instance_43 = parentGameObject;
+            property_alpha_Detox_ScriptEditor_Parameter_Instance_43 = GameObject.Find("Panel-MainMenu");
         }
         if (null == property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_44 || m_RegisteredForEvents == false)
         {
@@ -189,15 +195,19 @@ public partial class Credits : uScriptLogic
         }
         if (null == property_alpha_Detox_ScriptEditor_Parameter_Instance_45 || m_RegisteredForEvents == false)
         {
-            property_alpha_Detox_ScriptEditor_Parameter_Instance_45 = parentGameObject;
+            property_alpha_Detox_ScriptEditor_Parameter_Instance_45 = GameObject.Find("Sprite-WhiteFade");
         }
         if (null == property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46 || m_RegisteredForEvents == false)
         {
             property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_Instance_46 = uScript_MasterComponent.LatestMaster;
         }
+        if (null == logic_uScriptAct_Toggle_Target_41[0] || m_RegisteredForEvents == false)
+        {
+            logic_uScriptAct_Toggle_Target_41[0] = GameObject.Find("Panel-MainMenu");
+        }
         if (null == property_relativeSize_Detox_ScriptEditor_Parameter_Instance_48 || m_RegisteredForEvents == false)
         {
-            property_relativeSize_Detox_ScriptEditor_Parameter_Instance_48 = parentGameObject;
+            property_relativeSize_Detox_ScriptEditor_Parameter_Instance_48 = GameObject.Find("Label-Credits");
         }
         if (null == property_volume_Detox_ScriptEditor_Parameter_Instance_58 || m_RegisteredForEvents == false)
         {
@@ -237,7 +247,7 @@ public partial class Credits : uScriptLogic
         }
         if (null == property_alpha_Detox_ScriptEditor_Parameter_Instance_91 || m_RegisteredForEvents == false)
         {
-            property_alpha_Detox_ScriptEditor_Parameter_Instance_91 = parentGameObject;
+            property_alpha_Detox_ScriptEditor_Parameter_Instance_91 = GameObject.Find("Label-Credits");
         }
         if (null == property_isPlaying_Detox_ScriptEditor_Parameter_Instance_93 || m_RegisteredForEvents == false)
         {
@@ -367,6 +377,11 @@ public partial class Credits : uScriptLogic
         Relay_Out_130();
     }
 
+    private void uScriptAct_Toggle_OnOut_41(object o, EventArgs e)
+    {
+        Relay_OnOut_41();
+    }
+
     private void Relay_OnCustomEvent_0()
     {
         Relay_In_2();
@@ -429,6 +444,50 @@ public partial class Credits : uScriptLogic
     private void Relay_TurnOn_41()
     {
         logic_uScriptAct_Toggle_uScriptAct_Toggle_41.TurnOn(logic_uScriptAct_Toggle_Target_41, logic_uScriptAct_Toggle_IgnoreChildren_41);
+    }
+
+    // The menu is back on: it fades in again (51) and the white fade goes back to the menu's level (52).
+    private void Relay_OnOut_41()
+    {
+        Relay_Begin_51();
+        Relay_Begin_52();
+    }
+
+    private void Relay_Begin_51()
+    {
+        logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_51 = property_alpha_Detox_ScriptEditor_Parameter_alpha_43_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_time_51 = property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_42_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_51.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_51, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_51, logic_uScriptAct_InterpolateFloatLinearSmooth_time_51, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_51, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_51, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_51, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_51, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_51);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_51 = true;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_43 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_51;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_43_Set_Refresh();
+    }
+
+    private void Relay_Driven_51()
+    {
+        logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_51 = property_alpha_Detox_ScriptEditor_Parameter_alpha_43_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_time_51 = property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_42_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_51 = logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_51.Driven(out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_51);
+        if (logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_51 == true)
+        {
+            property_alpha_Detox_ScriptEditor_Parameter_alpha_43 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_51;
+            property_alpha_Detox_ScriptEditor_Parameter_alpha_43_Set_Refresh();
+        }
+    }
+
+    private void Relay_Begin_52()
+    {
+        logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_52 = property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_52 = property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_MainMenuWhiteAlpha_44_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_time_52 = property_MainMenuFadeTime_Detox_ScriptEditor_Parameter_MainMenuFadeTime_46_Get_Refresh();
+        logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_52.Begin(logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_52, logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_52, logic_uScriptAct_InterpolateFloatLinearSmooth_time_52, logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_52, logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_52, logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_52, logic_uScriptAct_InterpolateFloatLinearSmooth_loopCount_52, out logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_52);
+        logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_52 = true;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_45 = logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_52;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_45_Set_Refresh();
+        if (logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_52.Started == true)
+        {
+            Relay_TurnOff_47();
+        }
     }
 
     private void Relay_TurnOff_47()

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs A1-A4, A6, A7 (issues 12, 13): the start, the title menu, new game and quit, driven as a player does.
+   // Jobs A1-A4, A6, A7, A19, A20 (issues 12, 13): the start, the title menu, new game and quit, driven as a player does.
    public class MenuTests
    {
       // A prefs file holding the given keys, as an earlier start would have left it.
@@ -14,7 +14,7 @@ namespace Game.Tests
          EngineHost.Reset();
          EngineHost.PrefsPath = Path.GetTempFileName();
          foreach (var (key, value) in keys)
-            if (value is float f) PlayerPrefs.SetFloat(key, f); else PlayerPrefs.SetInt(key, (int)value);
+            if (value is float f) PlayerPrefs.SetFloat(key, f); else if (value is string t) PlayerPrefs.SetString(key, t); else PlayerPrefs.SetInt(key, (int)value);
          return EngineHost.PrefsPath;
       }
 
@@ -129,6 +129,36 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 1\n"));
          Assert.Equal(1f, Time.timeScale);
          Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>().InputEnabled);
+      }
+
+      // A save with one chapter played (Linda chosen): Recap lists it with the chapter's recap lines; Escape goes back.
+      [Fact]
+      public void RecapListsThePlayedChapterAndEscapeReturns()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output, Prefs(("GameStarted", 1), ("IntroDone", 1), ("ChapList", "WritersBlock"), ("ChosenChars", "Linda"), ("ChosenCharOpts", "MiscNoChar")));
+         host.Run(new StringReader("click Button-Recap\nwait 2\n"));
+         Assert.StartsWith(" : I: Writer's Block setup : Writer's Block Linda.\n", GameObject.Find("Label-Recap").GetComponent<UILabel>().text);
+         int recap = output.ToString().IndexOf("[panel] Panel-Recap shown");
+         host.Run(new StringReader("Escape\nwait 1\n"));
+         Assert.Null(GameObject.Find("Panel-Recap"));
+         Assert.True(output.ToString().LastIndexOf("[panel] Panel-MainMenu shown") > recap);
+      }
+
+      // The credits roll over the faded-out menu; Escape stops them and the menu fades back in.
+      [Fact]
+      public void CreditsRollAndEscapeReturnsToTheMenu()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output);
+         host.Run(new StringReader("click Button-Credits\nwait 5\n"));
+         Credits_Component credits = uScript_MasterComponent.LatestMaster.GetComponent<Credits_Component>();
+         Assert.True(credits.Rolling);
+         Assert.True(GameObject.Find("Label-Credits").transform.localPosition.y > 0f);
+         int hidden = output.ToString().LastIndexOf("[panel] Panel-MainMenu hidden");
+         host.Run(new StringReader("Escape\nwait 2\n"));
+         Assert.False(credits.Rolling);
+         Assert.True(output.ToString().LastIndexOf("[panel] Panel-MainMenu shown") > hidden);
       }
 
       [Fact]

@@ -9,9 +9,18 @@ public class uScript_GameObject : uScriptEvent
    public event uScriptEventHandler DisableEvent;
    public event uScriptEventHandler DestroyEvent;
 
+   bool missed;
+
+   // A graph hooks its owner's events in its Start, after the owner's OnEnable (it adds this component
+   // there): an enable that no one heard is reported at this component's Start.
    void OnEnable()
    {
-      if (EnableEvent != null) EnableEvent(this, new System.EventArgs());
+      if (EnableEvent != null) EnableEvent(this, new System.EventArgs()); else missed = true;
+   }
+
+   void Start()
+   {
+      if (missed && EnableEvent != null) EnableEvent(this, new System.EventArgs());
    }
 
    void OnDisable()
