@@ -85,12 +85,15 @@ public partial class Chapter : uScriptLogic
    }
 
    /// <summary>
-   /// A History chapter, once the runner is set, stages the beds (BedSetup), then walks its books
-   /// (Relay_In_157), hides and pauses the humans and goes on to ActBreakThoughts.
+   /// A History chapter, once the runner is set, sets Narrative's History (190), stages the beds
+   /// (BedSetup), then walks its books (Relay_In_157), hides and pauses the humans and goes on to
+   /// ActBreakThoughts.
    /// </summary>
    private void Relay_True_189()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_189.True( out logic_uScriptAct_SetBool_Target_189 );
+      property_History_Detox_ScriptEditor_Parameter_History_190 = logic_uScriptAct_SetBool_Target_189;
+      property_History_Detox_ScriptEditor_Parameter_History_190_Set_Refresh();
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_189.Out;
       if ( test_0 == true )
       {

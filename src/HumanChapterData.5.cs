@@ -146,9 +146,8 @@ public partial class HumanChapterData : uScriptLogic
 
    private void Relay_In_34()
    {
-      // This deletes the key held in local_9 before Relay_In_40 writes the clue count. The write
-      // therefore always replaces the stored value instead of coexisting with older data under
-      // that key.
+      // StoryClueEnabled is false: its ClueEnabled key (local_9) is deleted, then Relay_In_40 writes
+      // the clue count.
       this.logic_uScriptAct_DeletePreferenceKey_KeyName_34 = local_9_System_String;
       logic_uScriptAct_DeletePreferenceKey_uScriptAct_DeletePreferenceKey_34.In(logic_uScriptAct_DeletePreferenceKey_KeyName_34);
       if ( logic_uScriptAct_DeletePreferenceKey_uScriptAct_DeletePreferenceKey_34.Out == true )

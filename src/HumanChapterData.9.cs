@@ -358,12 +358,14 @@ public partial class HumanChapterData : uScriptLogic
    {
       event_UnityEngine_GameObject_Sender_2 = e.Sender;
       event_UnityEngine_GameObject_EventName_2 = e.EventName;
+      Relay_OnCustomEvent_2();
    }
 
    void Instance_OnCustomEvent_23(object o, uScript_CustomEvent.CustomEventBoolArgs e)
    {
       event_UnityEngine_GameObject_Sender_23 = e.Sender;
       event_UnityEngine_GameObject_EventName_23 = e.EventName;
+      Relay_OnCustomEvent_23();
    }
 
    void Instance_OnCustomEvent_35(object o, uScript_CustomEvent.CustomEventBoolArgs e)
@@ -404,10 +406,94 @@ public partial class HumanChapterData : uScriptLogic
 
    void Instance_uScriptStart_11(object o, System.EventArgs e)
    {
+      Relay_uScriptStart_11();
    }
 
    void Instance_uScriptLateStart_11(object o, System.EventArgs e)
    {
+      Relay_uScriptLateStart_11();
+   }
+
+   private void Relay_OnCustomEvent_2()
+   {
+      Relay_In_5();
+   }
+
+   private void Relay_In_5()
+   {
+      logic_uScriptCon_CompareString_A_5 = event_UnityEngine_GameObject_EventName_2;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_5.In(logic_uScriptCon_CompareString_A_5, logic_uScriptCon_CompareString_B_5);
+      logic_uScriptCon_CompareString_Same_5 = logic_uScriptCon_CompareString_uScriptCon_CompareString_5.Same;
+      logic_uScriptCon_CompareString_Different_5 = logic_uScriptCon_CompareString_uScriptCon_CompareString_5.Different;
+      if ( logic_uScriptCon_CompareString_Same_5 == true )
+      {
+         Relay_In_161();
+      }
+   }
+
+   private void Relay_uScriptStart_11()
+   {
+      Relay_In_163();
+   }
+
+   private void Relay_uScriptLateStart_11()
+   {
+   }
+
+   private void Relay_OnCustomEvent_23()
+   {
+      Relay_In_21();
+   }
+
+   private void Relay_In_21()
+   {
+      logic_uScriptCon_CompareString_A_21 = event_UnityEngine_GameObject_EventName_23;
+      logic_uScriptCon_CompareString_uScriptCon_CompareString_21.In(logic_uScriptCon_CompareString_A_21, logic_uScriptCon_CompareString_B_21);
+      logic_uScriptCon_CompareString_Same_21 = logic_uScriptCon_CompareString_uScriptCon_CompareString_21.Same;
+      logic_uScriptCon_CompareString_Different_21 = logic_uScriptCon_CompareString_uScriptCon_CompareString_21.Different;
+      if ( logic_uScriptCon_CompareString_Same_21 == true )
+      {
+         Relay_In_165();
+      }
+   }
+
+   private void Relay_In_10()
+   {
+      logic_uScriptAct_SetPreferenceKeyBool_KeyName_10 = local_4_System_String;
+      logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_10.In(logic_uScriptAct_SetPreferenceKeyBool_KeyName_10, logic_uScriptAct_SetPreferenceKeyBool_Value_10);
+      logic_uScriptAct_SetPreferenceKeyBool_Out_10 = logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_10.Out;
+      if ( logic_uScriptAct_SetPreferenceKeyBool_Out_10 == true )
+      {
+         Relay_In_40();
+      }
+   }
+
+   private void Relay_In_18()
+   {
+      logic_uScriptAct_GetPreferenceKeyBool_KeyName_18 = local_14_System_String;
+      logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_18.In(logic_uScriptAct_GetPreferenceKeyBool_KeyName_18, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_18, out logic_uScriptAct_GetPreferenceKeyBool_Value_18);
+      StoryClueEnabled = logic_uScriptAct_GetPreferenceKeyBool_Value_18;
+      logic_uScriptAct_GetPreferenceKeyBool_Out_18 = logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_18.Out;
+      if ( logic_uScriptAct_GetPreferenceKeyBool_Out_18 == true )
+      {
+         Relay_In_49();
+      }
+   }
+
+   private void Relay_In_20()
+   {
+      logic_uScriptCon_CompareBool_Bool_20 = StoryClueEnabled;
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_20.In(logic_uScriptCon_CompareBool_Bool_20);
+      logic_uScriptCon_CompareBool_True_20 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_20.True;
+      logic_uScriptCon_CompareBool_False_20 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_20.False;
+      if ( logic_uScriptCon_CompareBool_True_20 == true )
+      {
+         Relay_In_10();
+      }
+      if ( logic_uScriptCon_CompareBool_False_20 == true )
+      {
+         Relay_In_34();
+      }
    }
 
    void Instance_uScriptStart_64(object o, System.EventArgs e)
@@ -429,6 +515,11 @@ public partial class HumanChapterData : uScriptLogic
       }
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_6.In(logic_uScriptAct_Concatenate_A_6, logic_uScriptAct_Concatenate_B_6, logic_uScriptAct_Concatenate_Separator_6, out logic_uScriptAct_Concatenate_Result_6);
       local_4_System_String = logic_uScriptAct_Concatenate_Result_6;
+      local_9_System_String = logic_uScriptAct_Concatenate_Result_6;
+      if ( logic_uScriptAct_Concatenate_Out_6 == true )
+      {
+         Relay_In_20();
+      }
    }
 
    private void Relay_In_15()
@@ -440,5 +531,9 @@ public partial class HumanChapterData : uScriptLogic
       }
       logic_uScriptAct_Concatenate_uScriptAct_Concatenate_15.In(logic_uScriptAct_Concatenate_A_15, logic_uScriptAct_Concatenate_B_15, logic_uScriptAct_Concatenate_Separator_15, out logic_uScriptAct_Concatenate_Result_15);
       local_14_System_String = logic_uScriptAct_Concatenate_Result_15;
+      if ( logic_uScriptAct_Concatenate_Out_15 == true )
+      {
+         Relay_In_18();
+      }
    }
 }

@@ -170,11 +170,8 @@ public partial class HumanChapterData : uScriptLogic
 	private bool logic_uScriptAct_GetPreferenceKeyBool_Value_219 = true;
 	private string logic_uScriptAct_Concatenate_Result_221 = 	"";
 	private string logic_uScriptAct_Concatenate_Result_224 = 	"";
-	/// <summary>
-	/// Check_for_False is true, and the bool being checked starts false.
-	/// </summary>
 	private bool logic_BoolCheck_Bool_233 = false;
-	private bool logic_BoolCheck_Check_for_False__233 = true;
+	private bool logic_BoolCheck_Check_for_False__233 = false;
 	/// <summary>
 	/// This target vector starts at (0, -50, 0), which is 50 units down the Y axis.
 	/// </summary>

@@ -983,16 +983,15 @@ public class HumanOutfit : uScriptLogic
       logic_LoadIntList_Key_Name_21 = local_20_System_String;
       //assign property value of node to library node
       {
-         // A fresh copy of UsedOutfits is handed to the node by ref. The result is written back,
-         // and LoadIntList_Out_21 then sets it again from the event args.
+         // A fresh copy of UsedOutfits is handed to the node by ref. LoadIntList_Out_21 sets it from
+         // the event args, and the pick runs from there inside In: no write-back after In, which
+         // would drop that pick from the used list.
          System.Collections.Generic.List<System.Int32> logic_LoadIntList_List_21_uScriptCreatedList = new System.Collections.Generic.List<System.Int32>( );
          logic_LoadIntList_List_21_uScriptCreatedList.AddRange(UsedOutfits);
          logic_LoadIntList_List_21 = logic_LoadIntList_List_21_uScriptCreatedList.ToArray();
       }
       //pass local reference value to library node
       logic_LoadIntList_LoadIntList_21.In(logic_LoadIntList_Key_Name_21, ref logic_LoadIntList_List_21);
-      //set property value with output data slot of node
-      UsedOutfits = logic_LoadIntList_List_21;
    }
    
    /// <summary>

@@ -466,6 +466,12 @@ public partial class Memory : uScriptLogic
       logic_BoolCheck_BoolCheck_119.True += new BoolCheck.uScriptEventHandler(BoolCheck_True_119);
       logic_TrainingMessage_TrainingMessage_124.Awake();
       logic_TrainingMessage_TrainingMessage_124.Out += new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_124);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_70.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_70);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_70.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_70);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_70.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_70);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_94.OnOut += new System.EventHandler(uScriptAct_ToggleComponent_OnOut_94);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_94.OffOut += new System.EventHandler(uScriptAct_ToggleComponent_OffOut_94);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_94.ToggleOut += new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_94);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_142.ToggleOut += new System.EventHandler(uScriptAct_Toggle_ToggleOut_142);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_142.OffOut += new System.EventHandler(uScriptAct_Toggle_OffOut_142);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_142.OnOut += new System.EventHandler(uScriptAct_Toggle_OnOut_142);
@@ -604,6 +610,12 @@ public partial class Memory : uScriptLogic
       logic_BoolCheck_BoolCheck_119.True -= new BoolCheck.uScriptEventHandler(BoolCheck_True_119);
       logic_TrainingMessage_TrainingMessage_124.OnDestroy();
       logic_TrainingMessage_TrainingMessage_124.Out -= new TrainingMessage.uScriptEventHandler(TrainingMessage_Out_124);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_70.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_70);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_70.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_70);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_70.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_70);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_94.OnOut -= new System.EventHandler(uScriptAct_ToggleComponent_OnOut_94);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_94.OffOut -= new System.EventHandler(uScriptAct_ToggleComponent_OffOut_94);
+      logic_uScriptAct_ToggleComponent_uScriptAct_ToggleComponent_94.ToggleOut -= new System.EventHandler(uScriptAct_ToggleComponent_ToggleOut_94);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_142.ToggleOut -= new System.EventHandler(uScriptAct_Toggle_ToggleOut_142);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_142.OffOut -= new System.EventHandler(uScriptAct_Toggle_OffOut_142);
       logic_uScriptAct_Toggle_uScriptAct_Toggle_142.OnOut -= new System.EventHandler(uScriptAct_Toggle_OnOut_142);
@@ -727,6 +739,36 @@ public partial class Memory : uScriptLogic
    void TrainingMessage_Out_124(object o, TrainingMessage.LogicEventArgs e)
    {
       Relay_Out_124();
+   }
+
+   void uScriptAct_ToggleComponent_OnOut_70(object o, System.EventArgs e)
+   {
+      Relay_OnOut_70();
+   }
+
+   void uScriptAct_ToggleComponent_OffOut_70(object o, System.EventArgs e)
+   {
+      Relay_OffOut_70();
+   }
+
+   void uScriptAct_ToggleComponent_ToggleOut_70(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_70();
+   }
+
+   void uScriptAct_ToggleComponent_OnOut_94(object o, System.EventArgs e)
+   {
+      Relay_OnOut_94();
+   }
+
+   void uScriptAct_ToggleComponent_OffOut_94(object o, System.EventArgs e)
+   {
+      Relay_OffOut_94();
+   }
+
+   void uScriptAct_ToggleComponent_ToggleOut_94(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_94();
    }
 
    void uScriptAct_Toggle_OffOut_142(object o, System.EventArgs e)

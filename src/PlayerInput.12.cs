@@ -133,9 +133,47 @@ public partial class PlayerInput : uScriptLogic
     logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_311.In( logic_uScriptAct_SetGameObject_Value_311, out logic_uScriptAct_SetGameObject_TargetGameObject_311 );
   }
 
+  /// <summary>
+  /// SpaceSwitch 2 (the chapter's end prompt): an empty UseObj is only logged (318); a story object
+  /// becomes the choice (403), anything else is logged (320).
+  /// </summary>
   private void Relay_In_317()
   {
+  logic_uScriptCon_CompareGameObjects_A_317 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_316_Get_Refresh();
     logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_317.In( logic_uScriptCon_CompareGameObjects_A_317, logic_uScriptCon_CompareGameObjects_B_317, logic_uScriptCon_CompareGameObjects_CompareByTag_317, logic_uScriptCon_CompareGameObjects_CompareByName_317, logic_uScriptCon_CompareGameObjects_ReportNull_317 );
+
+    {
+      bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_317.Same;
+      bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_317.Different;
+      if ( testSame == true ) Relay_In_318();
+      if ( testDifferent == true ) Relay_In_315();
+    }
+  }
+
+  private void Relay_In_318()
+  {
+    logic_uScriptAct_Log_uScriptAct_Log_318.In( logic_uScriptAct_Log_Prefix_318, logic_uScriptAct_Log_Target_318, logic_uScriptAct_Log_Postfix_318 );
+  }
+
+  private void Relay_In_315()
+  {
+  logic_uScriptCon_GameObjectHasTag_GameObject_315 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_314_Get_Refresh();
+    logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_315.In( logic_uScriptCon_GameObjectHasTag_GameObject_315, logic_uScriptCon_GameObjectHasTag_Tag_315 );
+
+    {
+      bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_315.HasAllTags;
+      bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_315.MissingTags;
+      if ( test == true ) Relay_In_403();
+      if ( testM == true ) Relay_In_320();
+    }
+  }
+
+  private void Relay_In_320()
+  {
+  System.Collections.Generic.List<System.Object> logic_uScriptAct_Log_Target_320_list = new System.Collections.Generic.List<System.Object>();
+  logic_uScriptAct_Log_Target_320_list.Add(property_UseObj_Detox_ScriptEditor_Parameter_UseObj_319_Get_Refresh());
+  logic_uScriptAct_Log_Target_320 = logic_uScriptAct_Log_Target_320_list.ToArray();
+    logic_uScriptAct_Log_uScriptAct_Log_320.In( logic_uScriptAct_Log_Prefix_320, logic_uScriptAct_Log_Target_320, logic_uScriptAct_Log_Postfix_320 );
   }
 
   private void Relay_In_323()
@@ -143,9 +181,22 @@ public partial class PlayerInput : uScriptLogic
     logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_323.In( logic_uScriptCon_CompareGameObjects_A_323, logic_uScriptCon_CompareGameObjects_B_323, logic_uScriptCon_CompareGameObjects_CompareByTag_323, logic_uScriptCon_CompareGameObjects_CompareByName_323, logic_uScriptCon_CompareGameObjects_ReportNull_323 );
   }
 
+  /// <summary>
+  /// The choice is made (ChoiceCheck off, or confirmed by CompChoice): as Training's own confirmation
+  /// (442, 439, 444), the owner of ChoiceObject (143) becomes Narrative's Char (187), then 122 turns
+  /// input off and whispers.
+  /// </summary>
   private void Relay_In_326()
   {
+  logic_uScriptAct_SetGameObject_Value_326 = property_Owner_Detox_ScriptEditor_Parameter_Owner_143_Get_Refresh();
     logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_326.In( logic_uScriptAct_SetGameObject_Value_326, out logic_uScriptAct_SetGameObject_TargetGameObject_326 );
+
+    property_Char_Detox_ScriptEditor_Parameter_Char_187 = logic_uScriptAct_SetGameObject_TargetGameObject_326;
+    property_Char_Detox_ScriptEditor_Parameter_Char_187_Set_Refresh();
+    {
+      bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_326.Out;
+      if ( test == true ) Relay_False_122();
+    }
   }
 
   private void Relay_Out_332()

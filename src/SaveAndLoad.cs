@@ -137,7 +137,8 @@ public class SaveAndLoad : uScriptLogic
    }
    /// <summary>
    /// Polls the readiness reports every frame, in order: audio and humans counts, then the chapter
-   /// start, then loading complete. Every human (tag "Human") counts itself once in NumReadyHumans.
+   /// start, then loading complete. Every human (tag "Human", HumanAI) counts itself once in
+   /// NumReadyHumans, and so does every HumanChapterData that restores its save (not a HistoryImage).
    /// </summary>
    public void Update()
    {
@@ -146,9 +147,14 @@ public class SaveAndLoad : uScriptLogic
       {
          AudioReady = true;
       }
-      if (!HumansReady && NumReadyHumans > 0 && NumReadyHumans >= GameObject.FindGameObjectsWithTag("Human").Length)
+      if (!HumansReady && NumReadyHumans > 0)
       {
-         HumansReady = true;
+         int humans = GameObject.FindGameObjectsWithTag("Human").Length;
+         foreach (HumanChapterData_Component data in UnityEngine.Object.FindObjectsOfType<HumanChapterData_Component>())
+         {
+            if (!data.HistoryImage) humans++;
+         }
+         HumansReady = NumReadyHumans >= humans;
       }
       if (!local_ChapterStarted_System_Boolean && GeneralReady && NarReady && AudioReady && HumansReady)
       {

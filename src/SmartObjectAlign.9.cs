@@ -6,8 +6,8 @@ public partial class SmartObjectAlign : uScriptLogic
 {
    /// <summary>
    /// All four posture flags (Seated, StandingUp, SitTrans, StandTrans) take the same value from
-   /// one false target, so they always leave this node equal. Flow then continues to
-   /// Relay_Connection_350.
+   /// one false target, so they always leave this node equal. The NavMeshAgent that Align turned
+   /// off (toggle 2) is turned back on, and flow continues to Relay_Connection_350 (Got_Up).
    /// </summary>
    void Relay_False_351()
    {
@@ -25,6 +25,7 @@ public partial class SmartObjectAlign : uScriptLogic
             bool test = logic_uScriptAct_SetBool_uScriptAct_SetBool_351.Out;
             if ( test == true )
             {
+               Relay_TurnOn_2();
                Relay_Connection_350();
             }
          }

@@ -382,6 +382,8 @@ public partial class Training : uScriptLogic
 
     private void ChoiceCheck_Out_477(object o, ChoiceCheck.LogicEventArgs e)
     {
+        logic_ChoiceCheck_Training_Text_477 = e.Training_Text;
+        TrainingText = logic_ChoiceCheck_Training_Text_477;
         Relay_Out_477();
     }
 

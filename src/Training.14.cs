@@ -18,6 +18,10 @@ public partial class Training : uScriptLogic
         logic_uScriptAct_SetFloat_uScriptAct_SetFloat_5.In( logic_uScriptAct_SetFloat_Value_5, out logic_uScriptAct_SetFloat_Target_5 );
         property_alpha_Detox_ScriptEditor_Parameter_alpha_6 = logic_uScriptAct_SetFloat_Target_5;
         property_alpha_Detox_ScriptEditor_Parameter_alpha_6_Set_Refresh();
+        if ( logic_uScriptAct_SetFloat_uScriptAct_SetFloat_5.Out == true )
+        {
+            Relay_False_310();
+        }
     }
 
     private void Relay_SendCustomEvent_8()
@@ -69,16 +73,37 @@ public partial class Training : uScriptLogic
     private void Relay_In_96()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_96.In();
+        if ( logic_uScriptAct_Passthrough_uScriptAct_Passthrough_96.Out == true )
+        {
+            Relay_In_239();
+        }
     }
 
     private void Relay_In_108()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_108.In();
+        if ( logic_uScriptAct_Passthrough_uScriptAct_Passthrough_108.Out == true )
+        {
+            Relay_In_228();
+            Relay_In_370();
+            Relay_In_402();
+            Relay_In_434();
+            Relay_In_492();
+            Relay_In_197();
+        }
     }
 
     private void Relay_In_110()
     {
+        logic_uScriptAct_Concatenate_A_110 = new System.Collections.Generic.List<System.Object>() { (System.Object)TrainingText }.ToArray();
+        logic_uScriptAct_Concatenate_B_110 = new System.Collections.Generic.List<System.Object>() { (System.Object)MessagePostfix }.ToArray();
         logic_uScriptAct_Concatenate_uScriptAct_Concatenate_110.In( logic_uScriptAct_Concatenate_A_110, logic_uScriptAct_Concatenate_B_110, logic_uScriptAct_Concatenate_Separator_110, out logic_uScriptAct_Concatenate_Result_110 );
+        property_text_Detox_ScriptEditor_Parameter_text_109 = logic_uScriptAct_Concatenate_Result_110;
+        property_text_Detox_ScriptEditor_Parameter_text_109_Set_Refresh();
+        if ( logic_uScriptAct_Concatenate_uScriptAct_Concatenate_110.Out == true )
+        {
+            Relay_In_281();
+        }
     }
 
     private void Relay_True_112()
@@ -123,7 +148,43 @@ public partial class Training : uScriptLogic
 
     private void Relay_In_194()
     {
+        logic_uScriptAct_SetString_Value_194 = PossessMessage;
         logic_uScriptAct_SetString_uScriptAct_SetString_194.In( logic_uScriptAct_SetString_Value_194, logic_uScriptAct_SetString_ToUpperCase_194, logic_uScriptAct_SetString_ToLowerCase_194, logic_uScriptAct_SetString_TrimWhitespace_194, out logic_uScriptAct_SetString_Target_194 );
+        TrainingText = logic_uScriptAct_SetString_Target_194;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_194.Out == true )
+        {
+            Relay_In_96();
+        }
+    }
+
+    private void Relay_True_196()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_196.True( out logic_uScriptAct_SetBool_Target_196 );
+        Possess = logic_uScriptAct_SetBool_Target_196;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_196.Out == true )
+        {
+            Relay_In_332();
+        }
+    }
+
+    private void Relay_In_197()
+    {
+        logic_uScriptCon_CompareString_A_197 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_197.In( logic_uScriptCon_CompareString_A_197, logic_uScriptCon_CompareString_B_197 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_197.Same == true )
+        {
+            Relay_In_198();
+        }
+    }
+
+    private void Relay_In_198()
+    {
+        logic_uScriptCon_CompareBool_Bool_198 = Possess;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.In( logic_uScriptCon_CompareBool_Bool_198 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_198.False == true )
+        {
+            Relay_True_196();
+        }
     }
 
     private void Relay_True_216()
@@ -185,6 +246,10 @@ public partial class Training : uScriptLogic
     private void Relay_In_554()
     {
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_554.In( logic_uScriptCon_CompareBool_Bool_554 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_554.False == true )
+        {
+            Relay_True_247();
+        }
     }
 
     private void Relay_In_559()
@@ -222,6 +287,27 @@ public partial class Training : uScriptLogic
 
     private void Relay_KeyEvent_101()
     {
+        Relay_In_102();
+    }
+
+    private void Relay_In_102()
+    {
+        logic_uScriptAct_OnInputEventFilter_KeyCode_102 = PromptKey;
+        logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_102.In( logic_uScriptAct_OnInputEventFilter_KeyCode_102 );
+        if ( logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_102.KeyDown == true )
+        {
+            Relay_In_103();
+        }
+    }
+
+    private void Relay_In_103()
+    {
+        logic_uScriptCon_CompareBool_Bool_103 = TrainingUp;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.In( logic_uScriptCon_CompareBool_Bool_103 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_103.True == true )
+        {
+            Relay_In_271();
+        }
     }
 
     private void Relay_uScriptStart_14()

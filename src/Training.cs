@@ -324,10 +324,10 @@ public partial class Training : uScriptLogic
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_285 = (float)1f;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_285 = (bool)false;
     /// <summary>
-    /// Fade 287 runs from 0 to 1 over 0.5 seconds, so it reaches about 0.5 at 0.25 s.
+    /// Fade 287 hides the training background: it runs down to 0 over 0.5 seconds.
     /// </summary>
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_287 = (float)0f;
-    System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_287 = (float)1f;
+    System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_287 = (float)0f;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_287 = (float)0.5f;
     uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_287 = uScript_Lerper.LoopType.None;
     System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_287 = (float)0.5f;
@@ -680,9 +680,6 @@ public partial class Training : uScriptLogic
     UnityEngine.GameObject property_MainMenuWhiteAlpha_Detox_ScriptEditor_Parameter_Instance_283 = default(UnityEngine.GameObject);
     System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_284 = (float)0;
     UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_284 = default(UnityEngine.GameObject);
-    /// <summary>
-    /// This alpha starts at 1, the level fade 287 ends on.
-    /// </summary>
     System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_288 = (float)1f;
     UnityEngine.GameObject property_alpha_Detox_ScriptEditor_Parameter_Instance_288 = default(UnityEngine.GameObject);
     System.Single property_alpha_Detox_ScriptEditor_Parameter_alpha_291 = (float)0;

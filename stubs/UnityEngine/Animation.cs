@@ -81,7 +81,9 @@ namespace UnityEngine
             AnimationState s = this[animation];
             if (s == null) return false;
             foreach (AnimationState o in states) if (o != s && (mode == PlayMode.StopAll || o.layer == s.layer)) o.enabled = false;
-            if (!s.enabled) s.time = 0f;
+            // A state that ran to its end reads time 0 (rewound, as Unity stops it); one stopped and then set to a
+            // time (Animation.Stop rewinds) plays on from that time, as in Unity.
+            if (!s.enabled) s.time = s.time;
             s.enabled = true;
             return true;
         }

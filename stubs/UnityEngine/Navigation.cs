@@ -37,7 +37,8 @@ namespace UnityEngine
         public bool updateRotation = true;
 
         public Vector3 destination { get { return path ? dest : transform.position; } set { SetDestination(value); } }
-        public bool SetDestination(Vector3 target) { dest = target; path = true; return true; }
+        // A new destination sets a stopped agent walking again (the graphs Stop, then SetDestination, and never Resume).
+        public bool SetDestination(Vector3 target) { dest = target; path = true; stopped = false; return true; }
         public bool hasPath { get { return path; } }
         public bool pathPending { get { return false; } }
         public bool isOnNavMesh { get { return true; } }

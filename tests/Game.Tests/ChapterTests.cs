@@ -23,20 +23,21 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("BedroomPhone"));
       }
 
-      // PlayerInput's relays stop before it names the choice and sends Whisper: the test does that part. The first
-      // chapter is not a History chapter, so Narrative records the choice and picks the next chapter without
-      // RelationshipMath (it runs only for History chapters and the dark ending): the statuses stay.
+      // The player's choice: Space on a story object stores it as PlayerInput's ChoiceObject and E in the
+      // confirmation sends CompChoice (the use probe and the modal are other graphs': set and sent here as they
+      // would). PlayerInput names the object's owner as Narrative's Char and whispers. The first chapter is not a
+      // History chapter, so Narrative records the choice and picks the next chapter without RelationshipMath.
       [Fact]
-      public void TheChoiceWhisperedEndsTheChapterAndTheNextBegins()
+      public void TheChoiceConfirmedIsWhisperedEndsTheChapterAndTheNextBegins()
       {
          StringWriter output = new StringWriter();
          GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\nW\nwait 2\n"));
          Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         GameObject choice = GameObject.Find("LindaStoryPhone");
-         Master.GetComponent<PlayerInputUse_Component>().UseObj = choice;
-         story.Char = choice.GetComponent<Common_Component>().Owner;
-         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, Master);
+         PlayerInput_Component input = Master.GetComponent<PlayerInput_Component>();
+         input.ChoiceObject = GameObject.Find("LindaStoryPhone");
+         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
+         Assert.False(input.InputEnabled);
          host.Run(new StringReader("wait 8\n"));
          Assert.Contains("[sprite] Sprite-WhiteFade shown", output.ToString());
          Assert.Equal(new[] { "Linda" }, story.ChapChars);
@@ -46,6 +47,22 @@ namespace Game.Tests
          Assert.Equal("Vacation", story.CurrentChapter.name);
          Assert.True(Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady);
          Assert.True(GameObject.Find("LanvodexStoryTypewriter").activeInHierarchy);
+      }
+
+      // In a History chapter (its start sets Narrative's History) the choice whispered runs RelationshipMath on
+      // the chapter before it (PreviousChap): the chosen one's status goes up. Set here as that start would.
+      [Fact]
+      public void AChoiceInAHistoryChapterRaisesTheChosenOnesStatus()
+      {
+         GameHost host = Play.Start(new StringWriter());
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         story.History = true;
+         story.PreviousChap = GameObject.Find("WritersBlock");
+         Master.GetComponent<PlayerInput_Component>().ChoiceObject = GameObject.Find("LindaStoryPhone");
+         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
+         host.Run(new StringReader("wait 8\n"));
+         Assert.Equal(2, story.StatusLinda);
       }
 
       // HighEndFilter keeps a status within the relationship stages (RelLinda has 9: 0..8).

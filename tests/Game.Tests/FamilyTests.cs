@@ -14,7 +14,7 @@ namespace Game.Tests
          StringWriter output = new StringWriter();
          GameHost host = Play.Start(output);
          SaveAndLoad_Component loading = uScript_MasterComponent.LatestMaster.GetComponent<SaveAndLoad_Component>();
-         Assert.Equal(3, loading.NumReadyHumans);
+         Assert.Equal(10, loading.NumReadyHumans);
          Assert.True(loading.HumansReady);
       }
 

@@ -24,6 +24,15 @@ namespace Game.Tests
          return host;
       }
 
+      // A new game without the tutorial: the story props (under StoryProps) are shown and the first chapter begins.
+      static GameHost SkipTutorial()
+      {
+         GameHost host = Play.Start(new StringWriter());
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
+         master = uScript_MasterComponent.LatestMaster;
+         return host;
+      }
+
       // As SendCustomEvent does; a listener of another part that fails does not keep the others from it.
       static void Send(string name, GameObject value = null)
       {
@@ -72,6 +81,39 @@ namespace Game.Tests
          return notes;
       }
 
+      // ChordPunch (sent by the wrap-ups) moves to the wrap-up scale and strikes its chord: the bass note at
+      // Position and the top note WrapLength above it when that is still on the scale.
+      [Fact]
+      public void AChordPunchStrikesTheWrapUpChord()
+      {
+         GameHost host = NewGame(new StringWriter());
+         Send("StartNewSong");
+         host.Run(new StringReader("wait 2\n"));
+         Send("ChordPunch");
+         Pianist pianist = master.GetComponent<Pianist_Component>().ExposedVariables;
+         string[] chord = Struck();
+         Assert.Equal(pianist.WrapScale, pianist.CurScale);
+         int top = pianist.Position + pianist.WrapLength;
+         Assert.Subset(new System.Collections.Generic.HashSet<string>(chord), new System.Collections.Generic.HashSet<string>(
+            pianist.ScaleNotes.Where((note, i) => i == pianist.Position || (i == top && top < pianist.ScaleSize)).Select(n => n.name)));
+      }
+
+      // After ChordPunch the wrap-up run goes on until RunKill; then the music rests until StartNewSong.
+      [Fact]
+      public void RunKillStopsTheRunAndANewSongStartsAgain()
+      {
+         GameHost host = NewGame(new StringWriter());
+         Send("StartNewSong");
+         host.Run(new StringReader("wait 2\n"));
+         Send("ChordPunch");
+         Assert.True(NotesIn(host, 5) > 0);
+         Send("RunKill");
+         host.Run(new StringReader("wait 3\n")); // the run's last note lands on a chord
+         Assert.Equal(0, NotesIn(host, 5));
+         Send("StartNewSong");
+         Assert.True(NotesIn(host, 3) > 0);
+      }
+
       [Fact]
       public void EachNewSongTakesAnotherScale()
       {
@@ -118,6 +160,72 @@ namespace Game.Tests
          Possessable_Component[] lamps = new[] { "LampDen", "LampOffice", "LampHall" }.Select(n => GameObject.Find(n).GetComponent<Possessable_Component>()).ToArray();
          Assert.Equal(lit, lamps.Count(l => l.On));
          Assert.All(lamps, l => Assert.All(l.Lights, light => Assert.Equal(l.On, light.activeSelf)));
+      }
+
+      // At a new chapter the firewood is gone once Vacation was played with Lanvodex, and the paper balls
+      // (cans first, then the floor) are shown while StatusNovel + 0.5 a ball stays within 9.
+      [Fact]
+      public void TheFirewoodAndPaperBallsFollowTheStory()
+      {
+         GameHost host = SkipTutorial();
+         string[] balls = { "PaperCan1", "PaperCan2", "PaperCan3", "PaperCan4", "PaperFloor1", "PaperFloor2" };
+         Assert.True(GameObject.Find("Firewood").GetComponent<MeshRenderer>().enabled);
+         Assert.Equal(6, balls.Count(b => GameObject.Find(b) != null));
+         Narrative_Component story = master.GetComponent<Narrative_Component>();
+         GameObject.Find("Vacation").GetComponent<Chapter_Component>().Completed = true;
+         story.Chaps = new[] { "WritersBlock", "Vacation" };
+         story.ChapChars = new[] { "Linda", "Lanvodex" };
+         story.StatusNovel = 8;
+         Send("StartNewChapter");
+         host.Run(new StringReader("wait 1\n"));
+         Assert.False(GameObject.Find("Firewood").GetComponent<MeshRenderer>().enabled);
+         Assert.Equal(new[] { "PaperCan1", "PaperCan2", "PaperCan3" }, balls.Where(b => GameObject.Find(b) != null).OrderBy(b => b));
+      }
+
+      // TVScripting checks the den couches every TVCheckDelay; the smart object graphs mark a member who sits there.
+      [Fact]
+      public void SittingOnTheDenCouchTurnsTheTVOnWithItsLaughTrack()
+      {
+         GameHost host = NewGame(new StringWriter());
+         HumanAI linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>().ExposedVariables;
+         GameObject screen = GameObject.Find("Screen");
+         AudioSource tv = GameObject.Find("TV").GetComponent<AudioSource>();
+         linda.SmartObject = GameObject.Find("DenCouch1");
+         linda.UsingSmartObj = true;
+         bool laughed = false;
+         for (int i = 0; i < 150; i++) { host.Give("wait 0.03"); laughed |= tv.isPlaying && tv.clip.name.StartsWith("TVLaugh"); }
+         Assert.True(screen.activeSelf);
+         Assert.True(laughed);
+         linda.UsingSmartObj = false;
+         host.Run(new StringReader("wait 2\n"));
+         Assert.False(screen.activeSelf);
+         Assert.False(tv.isPlaying);
+      }
+
+      // The developer's soundtrack bounce (Pianist.Bounce set in the Inspector): the scene tables with that flag.
+      // The Pianist goes on after BounceScene is loaded, so the master's root is kept across the load.
+      [Fact]
+      public void TheBounceLoadsItsSceneAndLogsTheSongSettings()
+      {
+         string tables = Scenes.TableFolder, copy = Directory.CreateTempSubdirectory().FullName;
+         foreach (string table in Directory.GetFiles(tables, "*.txt")) File.Copy(table, Path.Combine(copy, Path.GetFileName(table)));
+         File.WriteAllText(Path.Combine(copy, "99-bounce.txt"), "House_Gameplay   Persistent/_uScript   Pianist_Component.ExposedVariables.Bounce=true\n");
+         Scenes.TableFolder = copy;
+         StringWriter output = new StringWriter();
+         try
+         {
+            GameHost host = Play.Start(output);
+            master = uScript_MasterComponent.LatestMaster;
+            Object.DontDestroyOnLoad(GameObject.Find("Persistent"));
+            host.Wait(10);
+         }
+         finally { Scenes.TableFolder = tables; Directory.Delete(copy, true); }
+         Assert.Contains("[label] Label-ObjectiveUpdate: Soundtrack bounce in progress ...", output.ToString());
+         Assert.False(master.GetComponent<PlayerInput_Component>().InputEnabled);
+         Assert.Equal("BounceScene", Application.loadedLevelName);
+         Assert.Equal(640, Screen.width);
+         Assert.Matches(@"\[log\] Length: [2-4]:[0-5][0-9]\b", output.ToString());
+         Assert.Contains("[log] BPM: ", output.ToString());
       }
 
       // The Player's move (as its CharacterController makes it) into a volume and out again.

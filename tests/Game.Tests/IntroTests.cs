@@ -6,9 +6,22 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Job 8: StartGame (sent by the title menu's New Game with the tutorial) plays the opening.
+   // Jobs 8, 9, 10: the opening (StartGame, sent by the title menu's New Game with the tutorial), the hints
+   // (Training) and the objectives screen (Objectives).
    public class IntroTests
    {
+      static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
+      static PlayerInput_Component Input { get { return Master.GetComponent<PlayerInput_Component>(); } }
+      static Training_Component Training { get { return Master.GetComponent<Training_Component>(); } }
+
+      // A new game from the title menu, with or without the tutorial.
+      static GameHost NewGame(StringWriter output, bool tutorial)
+      {
+         GameHost host = Play.Start(output);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-Button" + (tutorial ? "Yes" : "No") + "\nwait 5\n"));
+         return host;
+      }
+
       [Fact]
       public void StartGameTypesTheTitleAndShowsTheEmergeHint()
       {
@@ -19,6 +32,83 @@ namespace Game.Tests
          string[] lines = output.ToString().Split('\n');
          Assert.True(lines.Count(l => l.StartsWith("[label] Label-CenterTitle: ") && l.Trim().Length > "[label] Label-CenterTitle:".Length) > 5);
          Assert.Contains("[label] Label-TrainingNonModal: W: Emerge", output.ToString());
+      }
+
+      // The steps a player takes are given where the host can: the walks into the intro's trigger volumes, the
+      // letter read and the office lamp possessed are set as those graphs set them.
+      [Fact]
+      public void TheOpeningRunsToItsEndAndSavesIntroDone()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output, true);
+         host.Run(new StringReader("wait 35\nW\nwait 3\n"));
+         Transform player = GameObject.Find("Player").transform;
+         player.position = new Vector3(0, 1, -3); // IntroTriggerMovement
+         host.Wait(3);
+         Assert.Contains("[label] Label-TrainingNonModal: Go read that book, guy.", output.ToString());
+         GameObject.Find("WelcomeLetter").GetComponent<Common_Component>().Used = true;
+         host.Wait(3);
+         Input.Possessing = true;
+         Input.PossCurrent = GameObject.Find("LampOffice");
+         host.Wait(5);
+         Assert.Contains("[label] Label-TrainingModal: You can possess any light fixture", output.ToString());
+         Assert.True(Training.Possess);
+
+         host.Run(new StringReader("Space\nwait 3\n"));
+         Assert.Contains("[label] Label-TrainingNonModal: Reach the upstairs office", output.ToString());
+         player.position = new Vector3(7, 1, 7); // IntroTriggerOffice
+         host.Wait(20);
+         Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
+      }
+
+      [Fact]
+      public void AHintIsShownPausedOnceAndSpaceClosesIt()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output, false);
+         uScriptCustomEvent.BroadcastString("TrainingModal", "Spooked", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.Contains("[label] Label-TrainingModal: " + Training.SpookedMessage + Training.MessagePostfix, output.ToString());
+         Assert.Contains("[sprite] Sprite-TrainingBackground shown", output.ToString());
+         Assert.True(Training.TrainingUp);
+         Assert.False(Input.InputEnabled);
+
+         host.Run(new StringReader("Space\nwait 2\n"));
+         Assert.Contains("[sprite] Sprite-TrainingBackground hidden", output.ToString());
+         Assert.False(Training.TrainingUp);
+         Assert.True(Input.InputEnabled);
+
+         int before = output.ToString().Length;
+         uScriptCustomEvent.BroadcastString("TrainingModal", "Spooked", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.DoesNotContain("Label-TrainingModal", output.ToString().Substring(before));
+      }
+
+      [Fact]
+      public void AChoiceObjectShowsItsConfirmation()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output, false);
+         Input.ChoiceObject = GameObject.Find("LanvodexStoryNotebook");
+         uScriptCustomEvent.BroadcastString("TrainingModal", "ChoiceCheck", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.Contains("will choose Lanvodex's resolution for this chapter.", output.ToString());
+         Assert.Contains("or [E] to choose Lanvodex's outcome and finish the chapter.", output.ToString());
+         Assert.True(Training.ChoiceUp);
+      }
+
+      // Tab opens the objectives once the objectives hint has been seen (its flag is set as that hint sets it).
+      [Fact]
+      public void TabShowsTheObjectivesPausedAndTabClosesThem()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output, false);
+         Training.Objectives = true;
+         host.Run(new StringReader("Tab\nwait 2\n"));
+         Assert.Contains("[label] Label-Objectives: Writer's Block\n", output.ToString());
+         Assert.True(Master.GetComponent<General_Component>().Paused);
+         host.Run(new StringReader("Tab\nwait 2\n"));
+         Assert.False(Master.GetComponent<General_Component>().Paused);
       }
    }
 }

@@ -1,0 +1,141 @@
+using System.IO;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+   // Jobs B9-B11 (issue 21, part): the family freezes on pause and resumes, resets between chapters, dresses anew each
+   // chapter, and its voices follow the voice volume, fade in a memory and muffle out of sight.
+   public class HumanStateTests
+   {
+      static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
+
+      // A new game past the tutorial, in its first chapter (as ChapterTests).
+      static GameHost NewGame(StringWriter output)
+      {
+         GameHost host = Play.Start(output);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
+         return host;
+      }
+
+      // Linda's phone chosen and whispered: the chapter ends and the next begins (PlayerInput never sends Whisper).
+      static void NextChapter(GameHost host)
+      {
+         GameObject choice = GameObject.Find("LindaStoryPhone");
+         Master.GetComponent<PlayerInputUse_Component>().UseObj = choice;
+         Master.GetComponent<Narrative_Component>().Char = choice.GetComponent<Common_Component>().Owner;
+         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(8f);
+      }
+
+      // Escape freezes Linda mid-animation (the clip is a placeholder: no art) and Escape again carries it on from there.
+      [Fact]
+      public void EscapeFreezesTheFamilyMidAnimationAndEscapeResumesIt()
+      {
+         GameHost host = MenuTests.Continued(new StringWriter());
+         HumanAI_Component linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>();
+         Animation anim = linda.Skel.GetComponent<Animation>();
+         anim.AddClip(new AnimationClip("Typing", 10f), "Typing");
+         anim.Play("Typing");
+         host.Wait(3f);
+         linda.CurAnim = "Typing";
+         host.Run(new StringReader("Escape\nwait 2\n"));
+         Assert.True(linda.Disabled);
+         Assert.False(linda.CanSee);
+         Assert.False(anim.IsPlaying("Typing"));
+         float paused = linda.PausedAnimNorm * 10f;
+         Assert.InRange(paused, 3f, 3.5f);
+         host.Run(new StringReader("Escape\nwait 1\n"));
+         Assert.False(linda.Disabled);
+         Assert.True(anim.IsPlaying("Typing"));
+         Assert.InRange(anim["Typing"].time, paused, paused + 1.1f);
+      }
+
+      // A new chapter (Narrative's ResetHumans) calms the family and clears the clue counts.
+      [Fact]
+      public void ANewChapterClearsTheFlagsAndClueCounts()
+      {
+         GameHost host = NewGame(new StringWriter());
+         HumanAI_Component linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>();
+         HumanChapterData_Component data = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
+         linda.Spooked = linda.Suspicious = true;
+         linda.SpookCount = 3;
+         data.NumCluesFound = 2;
+         NextChapter(host);
+         Assert.False(linda.Spooked || linda.Suspicious);
+         Assert.Equal(0, linda.SpookCount);
+         Assert.Equal(0, data.NumCluesFound);
+      }
+
+      // Each chapter a new outfit from HumanOutfit.Outfits (placeholder materials: no art), none repeated until all
+      // are used; the used ones are saved under <save>UsedClothes.
+      [Fact]
+      public void EachChapterBringsAnOutfitNotWornYet()
+      {
+         GameHost host = NewGame(new StringWriter());
+         HumanOutfit outfit = GameObject.Find("Linda").GetComponent<HumanOutfit_Component>().ExposedVariables;
+         Renderer body = GameObject.Find("LindaGeo").GetComponent<SkinnedMeshRenderer>();
+         outfit.Outfits = new[] { new Material { name = "LindaOutfit0" }, new Material { name = "LindaOutfit1" }, new Material { name = "LindaOutfit2" } };
+         body.material = new Material { name = "LindaBody" };
+         int first = outfit.Dex;
+         NextChapter(host);
+         Assert.NotEqual(first, outfit.Dex);
+         Assert.Equal("LindaOutfit" + outfit.Dex, body.material.name);
+         Assert.Equal(new[] { first, outfit.Dex }, outfit.UsedOutfits);
+         uScriptCustomEvent.Broadcast("SaveTheGame", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(0.5f);
+         Assert.Equal(first + "," + outfit.Dex, PlayerPrefs.GetString("LindaUsedClothes"));
+      }
+
+      // The pick skips the saved ones; the last outfit left empties the list, so the next round may pick any.
+      [Theory]
+      [InlineData("0,2", 1)]
+      [InlineData("1,2", 0)]
+      public void TheLastUnusedOutfitIsPickedAndTheListStartsAgain(string used, int picked)
+      {
+         MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("LindaUsedClothes", used)));
+         HumanOutfit outfit = GameObject.Find("Linda").GetComponent<HumanOutfit_Component>().ExposedVariables;
+         Assert.Equal(picked, outfit.Dex);
+         Assert.Empty(outfit.UsedOutfits);
+      }
+
+      // The saved voice volume applies to each voice; a memory fades a talking voice out and leaving it brings it back.
+      [Fact]
+      public void VoicesPlayAtTheVoiceVolumeAndFadeOutDuringAMemory()
+      {
+         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("VolVoice", 0.4f)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
+         AudioSource voice = GameObject.Find("Linda").GetComponent<AudioSource>();
+         Assert.Equal(0.4f, voice.volume);
+         voice.clip = new AudioClip("LindaLaugh", 5f);
+         voice.Play();
+         GameObject.Find("Linda").GetComponent<HumanAI_Component>().Talking = true;
+         uScriptCustomEvent.BroadcastGameObject("Memory", GameObject.Find("Lanvodex"), uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(1f);
+         Assert.Equal(0f, voice.volume);
+         Assert.False(voice.isPlaying);
+         uScriptCustomEvent.Broadcast("ExitMemory", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(0.2f);
+         Assert.Equal(0.4f, voice.volume);
+         Assert.True(voice.isPlaying);
+      }
+
+      // A voice is clear while the ghost is in the speaker's sight and muffled (low-pass on) behind a wall.
+      [Fact]
+      public void AVoiceIsMuffledOutOfSight()
+      {
+         GameHost host = MenuTests.Continued(new StringWriter());
+         Transform eyes = GameObject.Find("Linda").GetComponent<HumanAI_Component>().Eyes.transform;
+         AudioLowPassFilter filter = GameObject.Find("Linda").GetComponent<AudioLowPassFilter>();
+         GameObject.Find("Player").transform.position = eyes.position + new Vector3(0, -1.5f, 4);
+         host.Wait(1f);
+         Assert.False(filter.enabled);
+         GameObject wall = new GameObject("Wall");
+         wall.AddComponent<BoxCollider>().size = new Vector3(4, 4, 0.2f);
+         wall.transform.position = eyes.position + new Vector3(0, 0, 2);
+         host.Wait(1f);
+         Assert.True(filter.enabled);
+      }
+   }
+}
