@@ -81,6 +81,11 @@ public partial class ClueManager : uScriptLogic
       logic_uScriptCon_CompareInt_uScriptCon_CompareInt_95.In( logic_uScriptCon_CompareInt_A_95, logic_uScriptCon_CompareInt_B_95 );
    }
 
+   /// <summary>
+   /// StoryClueSeen (set by ReadThoughts when the human's story clue is read, before it sends
+   /// ClueUpdate): the story object becomes Interactive (3, 23, 1, 25, 220, SaveTheGame 132).
+   /// Otherwise the count is shown (12).
+   /// </summary>
    void Relay_In_105( )
    {
       logic_uScriptCon_CompareBool_Bool_105 = property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_107_Get_Refresh();
@@ -88,7 +93,11 @@ public partial class ClueManager : uScriptLogic
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.In( logic_uScriptCon_CompareBool_Bool_105 );
       bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.True;
       bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_105.False;
-      if ( true == test_0 || true == test_1 )
+      if ( true == test_0 )
+      {
+         Relay_In_3();
+      }
+      if ( true == test_1 )
       {
          Relay_In_12();
       }
@@ -150,9 +159,19 @@ public partial class ClueManager : uScriptLogic
       logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_133.SendCustomEvent( logic_uScriptAct_SendCustomEvent_EventName_133, logic_uScriptAct_SendCustomEvent_sendGroup_133, logic_uScriptAct_SendCustomEvent_EventSender_133 );
    }
 
+   /// <summary>
+   /// All found: TotFound reaches RequiredInt. The story clue goes into the human's thoughts and
+   /// StoryClueEnabled is set (33, 37, 29, 31, SaveTheGame 133). The not-equal path is not known.
+   /// </summary>
    void Relay_In_134( )
    {
+      logic_uScriptCon_IntEquality_A_134 = TotFound;
+      logic_uScriptCon_IntEquality_B_134 = RequiredInt;
       logic_uScriptCon_IntEquality_uScriptCon_IntEquality_134.In( logic_uScriptCon_IntEquality_A_134, logic_uScriptCon_IntEquality_B_134 );
+      if ( logic_uScriptCon_IntEquality_uScriptCon_IntEquality_134.EqualTo == true )
+      {
+         Relay_AddToList_33();
+      }
    }
 
    void Relay_Out_139( )

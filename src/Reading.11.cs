@@ -505,10 +505,9 @@ public partial class Reading : uScriptLogic
       if (this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_227.True == true)
       {{
             Relay_In_308();
-         }{
-            Relay_Lower_Volume_358();
          }
       }
+      Relay_Lower_Volume_358();
    }
 
    /// <summary>

@@ -1,5 +1,5 @@
 // Stand-in for the NGUI HUD Text add-on's HUDText: Add shows a text entry as a child UILabel (so the
-// player's reading is printed like any label) and removes it when its stay time is over.
+// player's reading is printed like any label), fades it out when its stay time is over, then removes it.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -24,6 +24,9 @@ public class HUDText : MonoBehaviour
 		for (int i = mEntries.Count - 1; i >= 0; i--)
 		{
 			if (Time.time < mEnds[i]) continue;
+			UILabel label = mEntries[i].GetComponent<UILabel>();
+			label.alpha = Mathf.Clamp01(1f - (Time.time - mEnds[i]));   // fades out over a second, as NGUI's does
+			if (label.alpha > 0f) continue;
 			Destroy(mEntries[i]);
 			mEntries.RemoveAt(i);
 			mEnds.RemoveAt(i);

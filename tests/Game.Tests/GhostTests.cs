@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using Host;
 using UnityEngine;
@@ -129,6 +130,40 @@ namespace Game.Tests
          uScriptCustomEvent.Broadcast("PlayerFlicker", uScriptCustomEvent.SendGroup.All, Master);
          host.Wait(0.1f);
          Assert.False(flicker.Flickering);
+      }
+
+      // Flickering the hall lamp while Linda walks through the hall (within FlickerDist, in sight): she turns to
+      // the spot below the lamp, says "Flicker", looks around there and gives up ("FlickerGiveUp"). Lanvodex,
+      // at his desk out of range, takes no notice.
+      [Fact]
+      public void AFlickerDrawsTheMembersInSightToSearchTheSpot()
+      {
+         GameHost host = NewGame(new StringWriter());
+         Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
+         Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
+         Input.UsePromptEnabled = true;
+         Master.GetComponent<Training_Component>().Flicker = true;
+         host.Wait(0.5f);
+         host.Run(new StringReader("Space\nwait 2\nmouse 0\n"));
+         PlayerFlicker flicker = GameObject.Find("Player").GetComponent<PlayerFlicker_Component>().ExposedVariables;
+         HumanAI linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>().ExposedVariables;
+         AudioSource voice = GameObject.Find("Linda").GetComponent<AudioSource>();
+         List<string> heard = new List<string>();
+         bool came = false, lanvodexCame = false;
+         Vector3 arrived = Vector3.zero;
+         for (float t = 0; t < 10 && !(came && !linda.FlickInvest); t += EngineHost.FrameStep)
+         {
+            host.Wait(EngineHost.FrameStep);
+            if (voice.isPlaying && voice.clip != null && !heard.Contains(voice.clip.name)) heard.Add(voice.clip.name);
+            if (!came && linda.FlickArrived) arrived = GameObject.Find("Linda").transform.position;
+            came |= linda.FlickArrived;
+            lanvodexCame |= GameObject.Find("Lanvodex").GetComponent<HumanAI_Component>().ExposedVariables.FlickInvest;
+         }
+         Assert.True(came);
+         Assert.True(new Vector2(arrived.x - flicker.FlickerSpot.x, arrived.z - flicker.FlickerSpot.z).magnitude < 2.5f);
+         Assert.Contains(heard, c => c.StartsWith("LindaFlicker") && !c.Contains("GiveUp"));
+         Assert.Contains(heard, c => c.StartsWith("LindaFlickerGiveUp"));
+         Assert.False(lanvodexCame);
       }
    }
 }
