@@ -67,6 +67,7 @@ public class SetDestination : uScriptLogic
       local_Destination_UnityEngine_Vector3 = Destination;
       if (null != local_Agent_UnityEngine_NavMeshAgent)
       {
+         local_Agent_UnityEngine_NavMeshAgent.enabled = true;
          local_Agent_UnityEngine_NavMeshAgent.SetDestination(local_Destination_UnityEngine_Vector3);
       }
       if (Immediate != null) { Immediate(this, new LogicEventArgs()); }

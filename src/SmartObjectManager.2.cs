@@ -151,7 +151,14 @@ public partial class SmartObjectManager : uScriptLogic
    private float logic_BoolCheck_Interval_130 = (float)0.1;
    private bool logic_BoolCheck_Single_Frame__130 = (bool)false;
    private bool logic_BoolCheck_Check_for_False__130 = (bool)true;
+   /// <summary>
+   /// BoolCheck 142 holds the request at the head of the Queue while another is being worked.
+   /// </summary>
    private BoolCheck logic_BoolCheck_BoolCheck_142 = new BoolCheck();
+   private bool logic_BoolCheck_Bool_142 = (bool)false;
+   private float logic_BoolCheck_Interval_142 = (float)0.1;
+   private bool logic_BoolCheck_Single_Frame__142 = (bool)false;
+   private bool logic_BoolCheck_Check_for_False__142 = (bool)true;
    private BoolCheck logic_BoolCheck_BoolCheck_156 = new BoolCheck();
    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_159 = new uScriptAct_Passthrough();
    private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_161 = new uScriptAct_Passthrough();
@@ -800,7 +807,7 @@ public partial class SmartObjectManager : uScriptLogic
    }
 
    /// <summary>
-   /// Sender keeps the requesting human for the selection at node 199.
+   /// Sender keeps the requesting human; it joins the Queue that the selection at node 199 serves in turn.
    /// </summary>
    void Relay_In_44()
    {
@@ -809,6 +816,9 @@ public partial class SmartObjectManager : uScriptLogic
       Sender = logic_uScriptAct_SetGameObject_TargetGameObject_44;
       if (true == logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_44.Out)
       {
+         System.Collections.Generic.List<GameObject> queue = new System.Collections.Generic.List<GameObject>(Queue);
+         queue.Add(Sender);
+         Queue = queue.ToArray();
          Relay_In_128();
       }
    }
@@ -876,7 +886,7 @@ public partial class SmartObjectManager : uScriptLogic
    }
    void Relay_False_128()
    {
-      Relay_True_45();
+      Relay_In_142();
    }
    void Relay_In_128()
    {
@@ -914,11 +924,22 @@ public partial class SmartObjectManager : uScriptLogic
       logic_BoolCheck_BoolCheck_130.In(logic_BoolCheck_Bool_130, logic_BoolCheck_Interval_130, logic_BoolCheck_Single_Frame__130, logic_BoolCheck_Check_for_False__130);
    }
 
+   // Bool - Check For Change: the head of the Queue waits while Working; an empty Queue has been served.
    void Relay_True_142()
    {
+      Relay_In_142();
    }
    void Relay_False_142()
    {
+      if (Queue.Length > 0)
+      {
+         Relay_True_45();
+      }
+   }
+   void Relay_In_142()
+   {
+      logic_BoolCheck_Bool_142 = Working;
+      logic_BoolCheck_BoolCheck_142.In(logic_BoolCheck_Bool_142, logic_BoolCheck_Interval_142, logic_BoolCheck_Single_Frame__142, logic_BoolCheck_Check_for_False__142);
    }
    void Relay_True_156()
    {
@@ -1033,18 +1054,26 @@ public partial class SmartObjectManager : uScriptLogic
    }
 
    /// <summary>
-   /// The request's selection sends "ExplicitSmartObjectUse" itself (ChapStart is clear here).
+   /// The request's selection sends "ExplicitSmartObjectUse" itself (ChapStart is clear here); the served
+   /// human leaves the Queue and the next one is taken.
    /// </summary>
    void Relay_Regular_Out_199()
    {
+      System.Collections.Generic.List<GameObject> queue = new System.Collections.Generic.List<GameObject>(Queue);
+      queue.RemoveAt(0);
+      Queue = queue.ToArray();
       Relay_False_45();
+      if (Queue.Length > 0)
+      {
+         Relay_In_142();
+      }
    }
    void Relay_Tommy_Out_199()
    {
    }
    void Relay_Regular_199()
    {
-      logic_SmartObjectSelection_Human_199 = Sender;
+      logic_SmartObjectSelection_Human_199 = Queue[0];
       logic_SmartObjectSelection_SmartObjectSelection_199.Regular(logic_SmartObjectSelection_Human_199, logic_SmartObjectSelection_Explicit_Smart_199, logic_SmartObjectSelection_Zone_199);
    }
 

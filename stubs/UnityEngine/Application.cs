@@ -131,6 +131,14 @@ namespace UnityEngine
         public static Object Load(string path, Type systemTypeInstance)
         {
             if (systemTypeInstance.IsSubclassOf(typeof(Component))) return null;
+            // a prefab that the scene tables hold: an object under one named "Resources" (kept inactive there)
+            if (systemTypeInstance == typeof(GameObject) || systemTypeInstance == typeof(Object))
+                foreach (GameObject held in GameObject.all.ToArray())
+                {
+                    string p = held.name;
+                    for (Transform t = held.transform.parent; (object)t != null; t = t.parent) p = t.gameObject.name + "/" + p;
+                    if (!held.destroyed && ("/" + p).EndsWith("/Resources/" + path)) return held;
+                }
             string key = systemTypeInstance.FullName + ":" + path;
             Object o;
             if (!loaded.TryGetValue(key, out o))

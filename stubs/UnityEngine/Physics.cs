@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine.Physics, Collider (Box/Sphere/Capsule/Mesh), CharacterController, RaycastHit:
+// Stand-in for UnityEngine.Physics, Collider (Box/Sphere/Capsule/Mesh), CharacterController, Rigidbody, RaycastHit:
 // no simulation; Raycast tests rays against the colliders of active objects in the scene (box = axis-aligned
 // box, sphere = sphere; capsule, controller and mesh collider = their axis-aligned bounds).
 using System.Collections.Generic;
@@ -97,6 +97,9 @@ namespace UnityEngine
     }
 
     public class MeshCollider : Collider { }
+
+    // No simulation: a Rigidbody only makes its object's colliders a body for trigger messages (EngineHost).
+    public class Rigidbody : Component { }
 
     public class CharacterController : Collider
     {

@@ -202,6 +202,27 @@ namespace Game.Tests
          Assert.False(tv.isPlaying);
       }
 
+      // Lanvodex's office is his own zone: settling at his desk there shuts the door (with its sound); when his
+      // next activity is elsewhere (the office is not Repeatable here) the door opens as he goes.
+      [Fact]
+      public void AMembersDoorClosesBehindHimAndOpensWhenHeLeaves()
+      {
+         GameHost host = Play.Start(new StringWriter());
+         master = uScript_MasterComponent.LatestMaster;
+         GameObject door = GameObject.Find("OfficeDoor"), office = GameObject.Find("ZoneOffice");
+         HumanAI lanvodex = GameObject.Find("Lanvodex").GetComponent<HumanAI_Component>().ExposedVariables;
+         office.GetComponent<Zone_Component>().Repeatable = false;
+         Send("NewChapSmarts");
+         for (int i = 0; i < 900 && !(lanvodex.UsingSmartObj && lanvodex.SmartObject.transform.parent.gameObject == office); i++) host.Wait(0.03f);
+         host.Wait(1.5f); // DoorTime
+         Assert.Equal(90f, door.transform.localEulerAngles.y, 1);
+         Assert.Equal("DoorClose", door.GetComponent<AudioSource>().clip.name);
+         for (int i = 0; i < 900 && lanvodex.SmartObject.transform.parent.gameObject == office; i++) host.Wait(0.03f);
+         host.Wait(1.5f);
+         Assert.NotEqual(office, lanvodex.SmartObject.transform.parent.gameObject);
+         Assert.Equal(0f, door.transform.localEulerAngles.y, 1);
+      }
+
       // The developer's soundtrack bounce (Pianist.Bounce set in the Inspector): the scene tables with that flag.
       // The Pianist goes on after BounceScene is loaded, so the master's root is kept across the load.
       [Fact]

@@ -7,22 +7,40 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // J7: the family's routines at smart objects. The chapter start (Chapter's "NewChapSmarts") is sent
-   // from the test, as the game's chapter flow would send it.
+   // J7/J8/A21: the family's routines at smart objects, greetings, family time. The chapter start (Chapter's
+   // "NewChapSmarts") and "FamilyTime" are sent from the test where a test needs them at a given moment.
    public class RoutineTests
    {
       static readonly string[] Family = { "Lanvodex", "Linda", "Tommy" };
 
       static HumanAI AI(string name) { return GameObject.Find(name).GetComponent<HumanAI_Component>().ExposedVariables; }
 
-      static GameHost StartChapter(List<string> events)
+      static void Listen(List<string> events)
       {
-         GameHost host = Play.Start(new StringWriter());
          GameObject ear = new GameObject("TestEar");
          ear.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName + ":" + (e.Sender ? e.Sender.name : ""));
          ear.AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) => events.Add(e.EventName + "=" + e.EventData);
+      }
+
+      static GameHost StartChapter(List<string> events)
+      {
+         GameHost host = Play.Start(new StringWriter());
+         Listen(events);
          uScriptCustomEvent.Broadcast("NewChapSmarts", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
          return host;
+      }
+
+      static GameHost NewGame(StringWriter output)
+      {
+         GameHost host = Play.Start(output);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 1\n"));
+         return host;
+      }
+
+      static bool At(string name, GameObject target)
+      {
+         Vector3 at = GameObject.Find(name).transform.position, to = target.transform.position;
+         return new Vector2(at.x - to.x, at.z - to.z).magnitude < 0.5f;
       }
 
       [Fact]
@@ -43,22 +61,85 @@ namespace Game.Tests
          Assert.Contains("NewChapSmartsDone:_uScript", events);
       }
 
-      [Fact]
-      public void MemberWalksToTheObjectUsesItAndAsksForTheNext()
+      // Tommy's objects are stood at (the NavMeshAgent that Align turned off must be on again for the next walk),
+      // Lanvodex's are sat on (he gets up first).
+      [Theory]
+      [InlineData("Tommy")]
+      [InlineData("Lanvodex")]
+      public void MemberWalksToTheObjectUsesItAndWalksToTheNext(string name)
       {
          List<string> events = new List<string>();
-         GameHost host = StartChapter(events);
-         host.Wait(1);
-         HumanAI tommy = AI("Tommy");
-         GameObject first = tommy.SmartObject;
-         // A use lasts UseDuration x [UseMin, UseMax] (4 to 8 s here) from the arrival (within about 2.5 s).
+         GameHost host = NewGame(new StringWriter());
+         Listen(events);
+         HumanAI ai = AI(name);
+         GameObject first = ai.SmartObject;
+         for (int i = 0; i < 300 && !(ai.UsingSmartObj && ai.SmartObject != first); i++) host.Wait(0.1f);
+         Assert.Contains("SmartDone:" + name, events);
+         Assert.Contains("ExplicitSmartObjectUse=" + name, events);
+         Assert.True(ai.UsingSmartObj);
+         Assert.NotEqual(first, ai.SmartObject);
+         Assert.True(At(name, ai.SmartObject));
+      }
+
+      // Two members who meet: the caller says the call line, the other the reply a moment later (GreetDelay 1 s after
+      // the call); the pair stays partners, so silent, until their TalkTurd ends the cooldown (CooldownTime 20 s).
+      [Fact]
+      public void TwoMembersWhoMeetGreetAndWaitBeforeGreetingAgain()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output);
+         List<KeyValuePair<float, string>> said = new List<KeyValuePair<float, string>>();
+         Dictionary<string, AudioClip> playing = new Dictionary<string, AudioClip>();
+         for (int i = 0; i < 300 && said.Count < 2; i++)
+         {
+            host.Wait(1f / 30);
+            foreach (string name in Family)
+            {
+               AudioSource voice = GameObject.Find(name).GetComponent<AudioSource>();
+               AudioClip clip = voice.isPlaying ? voice.clip : null;
+               AudioClip was;
+               playing.TryGetValue(name, out was);
+               if (clip != null && clip != was && !clip.name.StartsWith("Footstep")) said.Add(new KeyValuePair<float, string>(Time.time, name + ":" + clip.name));
+               playing[name] = clip;
+            }
+         }
+         Assert.Equal(2, said.Count);
+         string caller = said[0].Value.Split(':')[0], responder = said[1].Value.Split(':')[0];
+         Assert.Contains(GameObject.Find("Greetings").GetComponentsInChildren<Greeting_Component>(), g => g.Call.name == said[0].Value.Split(':')[1] && g.Responses.Any(r => r.name == said[1].Value.Split(':')[1]));
+         Assert.NotEqual(caller, responder);
+         Assert.InRange(said[1].Key - said[0].Key, 1f, 2.5f);
+         GameObject partner = GameObject.Find(responder);
+         Assert.Contains(partner, GameObject.Find(caller).GetComponent<TalkProbe_Component>().Partners);
+         host.Wait(21);
+         Assert.Contains("TalkTurd: Attempting to remove parent", output.ToString());
+         Assert.DoesNotContain(partner, GameObject.Find(caller).GetComponent<TalkProbe_Component>().Partners);
+      }
+
+      // "FamilyTime" from Linda while everyone is busy at an object: she goes to her den spot first, then
+      // "GoToDen" calls the others to theirs; the chapter-end Whisper ends family time.
+      [Fact]
+      public void FamilyTimeGathersTheFamilyInTheDenAndWhisperEndsIt()
+      {
+         List<string> events = new List<string>();
+         GameHost host = NewGame(new StringWriter());
+         Listen(events);
+         FamilyManager_Component family = uScript_MasterComponent.LatestMaster.GetComponent<FamilyManager_Component>();
          host.Wait(3);
-         Vector3 at = GameObject.Find("Tommy").transform.position, target = first.transform.position;
-         Assert.True(new Vector2(at.x - target.x, at.z - target.z).magnitude < 0.5f);
-         Assert.True(tommy.UsingSmartObj);
-         host.Wait(10);
-         Assert.Contains("SmartDone:Tommy", events);
-         Assert.True(events.Count(e => e == "ExplicitSmartObjectUse=Tommy") > 1);
+         // Nobody may already sit where a member's family-time spot (FamilySmart, kept from before if not picked anew) is.
+         for (int i = 0; i < 600 && !Family.All(n => AI(n).UsingSmartObj && !Family.Any(m => AI(m).FamilySmart == AI(n).SmartObject)); i++) host.Wait(0.1f);
+         uScriptCustomEvent.Broadcast("FamilyTime", uScriptCustomEvent.SendGroup.All, GameObject.Find("Linda"));
+         Assert.True(family.FamilyTime);
+         Assert.Equal("SmartDone:Linda", events.Last(e => e.StartsWith("SmartDone")));
+         for (int i = 0; i < 150 && !events.Contains("GoToDen:_uScript"); i++) host.Wait(0.1f);
+         Assert.Contains("GoToDen:_uScript", events);
+         host.Wait(6);
+         foreach (string name in new[] { "Lanvodex", "Tommy" })
+         {
+            Assert.Equal("FamilyDen", AI(name).SmartObject.transform.parent.name);
+            Assert.True(AI(name).UsingSmartObj && At(name, AI(name).SmartObject));
+         }
+         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
+         Assert.False(family.FamilyTime);
       }
    }
 }
