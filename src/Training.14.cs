@@ -36,17 +36,34 @@ public partial class Training : uScriptLogic
 
     private void Relay_In_28()
     {
+        logic_uScriptCon_CompareBool_Bool_28 = Flicker;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.In( logic_uScriptCon_CompareBool_Bool_28 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.True == true )
+        {
+            Relay_In_29();
+        }
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_28.False == true )
+        {
+            Relay_In_33();
+        }
     }
 
     private void Relay_In_34()
     {
         logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_34.In( logic_uScriptAct_SetPreferenceKeyBool_KeyName_34, logic_uScriptAct_SetPreferenceKeyBool_Value_34 );
+        if ( logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_34.Out == true )
+        {
+            Relay_In_38();
+        }
     }
 
     private void Relay_In_35()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_35.In();
+        if ( logic_uScriptAct_Passthrough_uScriptAct_Passthrough_35.Out == true )
+        {
+            Relay_In_38();
+        }
     }
 
     private void Relay_In_81()
@@ -54,6 +71,10 @@ public partial class Training : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81 = Flicker;
         logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_81.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_81, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_81, out logic_uScriptAct_GetPreferenceKeyBool_Value_81 );
         Flicker = logic_uScriptAct_GetPreferenceKeyBool_Value_81;
+        if ( logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_81.Out == true )
+        {
+            Relay_In_82();
+        }
     }
 
     private void Relay_In_84()
@@ -61,6 +82,10 @@ public partial class Training : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84 = FindMoreClues;
         logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_84.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_84, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_84, out logic_uScriptAct_GetPreferenceKeyBool_Value_84 );
         FindMoreClues = logic_uScriptAct_GetPreferenceKeyBool_Value_84;
+        if ( logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_84.Out == true )
+        {
+            Relay_In_85();
+        }
     }
 
     private void Relay_In_86()
@@ -68,6 +93,10 @@ public partial class Training : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86 = Movement;
         logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_86.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_86, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_86, out logic_uScriptAct_GetPreferenceKeyBool_Value_86 );
         Movement = logic_uScriptAct_GetPreferenceKeyBool_Value_86;
+        if ( logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_86.Out == true )
+        {
+            Relay_In_87();
+        }
     }
 
     private void Relay_In_96()
@@ -90,6 +119,12 @@ public partial class Training : uScriptLogic
             Relay_In_434();
             Relay_In_492();
             Relay_In_197();
+            Relay_In_179();
+            Relay_In_186();
+            Relay_In_201();
+            Relay_In_208();
+            Relay_In_496();
+            Relay_In_530();
         }
     }
 
@@ -123,12 +158,30 @@ public partial class Training : uScriptLogic
 
     private void Relay_In_139()
     {
+        logic_uScriptCon_CompareBool_Bool_139 = MemoryExit;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_139.In( logic_uScriptCon_CompareBool_Bool_139 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_139.True == true )
+        {
+            Relay_In_141();
+        }
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_139.False == true )
+        {
+            Relay_In_223();
+        }
     }
 
     private void Relay_In_145()
     {
+        logic_uScriptCon_CompareBool_Bool_145 = StoryClue;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.In( logic_uScriptCon_CompareBool_Bool_145 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.True == true )
+        {
+            Relay_In_146();
+        }
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_145.False == true )
+        {
+            Relay_In_377();
+        }
     }
 
     private void Relay_In_151()
@@ -197,16 +250,33 @@ public partial class Training : uScriptLogic
         logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_505 = BuildNotes;
         logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_505.In( logic_uScriptAct_GetPreferenceKeyBool_KeyName_505, logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_505, out logic_uScriptAct_GetPreferenceKeyBool_Value_505 );
         BuildNotes = logic_uScriptAct_GetPreferenceKeyBool_Value_505;
+        if ( logic_uScriptAct_GetPreferenceKeyBool_uScriptAct_GetPreferenceKeyBool_505.Out == true )
+        {
+            Relay_In_507();
+        }
     }
 
     private void Relay_In_510()
     {
+        logic_uScriptCon_CompareBool_Bool_510 = BuildNotes;
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_510.In( logic_uScriptCon_CompareBool_Bool_510 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_510.True == true )
+        {
+            Relay_In_512();
+        }
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_510.False == true )
+        {
+            Relay_In_514();
+        }
     }
 
     private void Relay_In_516()
     {
         logic_uScriptAct_Passthrough_uScriptAct_Passthrough_516.In();
+        if ( logic_uScriptAct_Passthrough_uScriptAct_Passthrough_516.Out == true )
+        {
+            Relay_In_510();
+        }
     }
 
     private void Relay_In_550()
@@ -279,6 +349,8 @@ public partial class Training : uScriptLogic
 
     private void Relay_OnCustomEvent_25()
     {
+        local_26_System_String = event_UnityEngine_GameObject_EventName_25;
+        Relay_In_27();
     }
 
     private void Relay_OnCustomEventString_12()
@@ -312,6 +384,7 @@ public partial class Training : uScriptLogic
 
     private void Relay_uScriptStart_14()
     {
+        Relay_In_485();
     }
 
     private void Relay_uScriptLateStart_14()

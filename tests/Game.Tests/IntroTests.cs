@@ -110,5 +110,39 @@ namespace Game.Tests
          host.Run(new StringReader("Tab\nwait 2\n"));
          Assert.False(Master.GetComponent<General_Component>().Paused);
       }
+
+      // A topic's hint shows once; SaveTheGame writes its Train<Topic> key and the next start reads it back.
+      [Fact]
+      public void AHintTopicIsSavedAndNotShownAgainAfterARestart()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output, false);
+         string prefs = EngineHost.PrefsPath;
+         uScriptCustomEvent.BroadcastString("TrainingModal", "Saving", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.Contains("[label] Label-TrainingModal: " + Training.SavingMessage + Training.MessagePostfix, output.ToString());
+         host.Run(new StringReader("Space\nwait 2\n"));
+         uScriptCustomEvent.Broadcast("SaveTheGame", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(1);
+         Assert.Equal(1, PlayerPrefs.GetInt("TrainSaving"));
+
+         output = new StringWriter();
+         host = Play.Start(output, prefs);
+         Assert.True(Training.Saving);
+         uScriptCustomEvent.BroadcastString("TrainingModal", "Saving", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.DoesNotContain("Label-TrainingModal", output.ToString());
+      }
+
+      // The objectives hint seen in an earlier game (TrainObjectives saved) lets Tab open the objectives after a continue.
+      [Fact]
+      public void TabOpensTheObjectivesInAContinuedGameWhoseHintWasSeen()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainObjectives", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nTab\nwait 2\n"));
+         Assert.Contains("[label] Label-Objectives: ", output.ToString());
+         Assert.True(Master.GetComponent<General_Component>().Paused);
+      }
    }
 }
