@@ -840,12 +840,14 @@ public class ToggleLamps : uScriptLogic
         logic_uScriptAct_SetBool_SetTrue_26 = logic_uScriptAct_SetBool_uScriptAct_SetBool_26.SetTrue;
         logic_uScriptAct_SetBool_SetFalse_26 = logic_uScriptAct_SetBool_uScriptAct_SetBool_26.SetFalse;
         // The SetBool node reports which output fired, so each call goes on to only one of TurnOn
-        // or TurnOff.
-        if (logic_uScriptAct_SetBool_SetTrue_26 == true)
+        // or TurnOff (read before TurnOn, whose loop to the next lamps sets the fields again).
+        bool test_0 = logic_uScriptAct_SetBool_SetTrue_26;
+        bool test_1 = logic_uScriptAct_SetBool_SetFalse_26;
+        if (test_0 == true)
         {
             Relay_TurnOn_37();
         }
-        if (logic_uScriptAct_SetBool_SetFalse_26 == true)
+        if (test_1 == true)
         {
             Relay_TurnOff_37();
         }
@@ -858,11 +860,13 @@ public class ToggleLamps : uScriptLogic
         property_On_Detox_ScriptEditor_Parameter_On_32_Set_Refresh();
         logic_uScriptAct_SetBool_SetTrue_26 = logic_uScriptAct_SetBool_uScriptAct_SetBool_26.SetTrue;
         logic_uScriptAct_SetBool_SetFalse_26 = logic_uScriptAct_SetBool_uScriptAct_SetBool_26.SetFalse;
-        if (logic_uScriptAct_SetBool_SetTrue_26 == true)
+        bool test_0 = logic_uScriptAct_SetBool_SetTrue_26;
+        bool test_1 = logic_uScriptAct_SetBool_SetFalse_26;
+        if (test_0 == true)
         {
             Relay_TurnOn_37();
         }
-        if (logic_uScriptAct_SetBool_SetFalse_26 == true)
+        if (test_1 == true)
         {
             Relay_TurnOff_37();
         }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Chapters (issue 19): the first chapter begins on a new game, the choice ends it; the rules the choice rests on.
+   // Chapters (issue 19): the first chapter begins on a new game, the choice ends it and its wrap-ups play; the rules the choice rests on.
    public class ChapterTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
@@ -63,6 +63,44 @@ namespace Game.Tests
          uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
          host.Run(new StringReader("wait 8\n"));
          Assert.Equal(2, story.StatusLinda);
+      }
+
+      // The wrap-ups after a History chapter's choice (set as above, with the statuses a game has by then):
+      // each family member's text is typed into LabelWrapup; Space brings up the skip prompt, a second
+      // Space skips the rest, and the next chapter begins.
+      [Fact]
+      public void AHistoryChoicePlaysTheWrapUpsAndSpaceSkipsToTheNextChapter()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Play.Start(output);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         story.StatusLinda = story.StatusTommy = story.StatusNovel = 4;
+         story.History = true;
+         story.PreviousChap = GameObject.Find("WritersBlock");
+         Master.GetComponent<PlayerInput_Component>().ChoiceObject = GameObject.Find("LanvodexStoryNotebook");
+         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
+         host.Run(new StringReader("wait 8\nSpace\nwait 0.5\n"));
+         Assert.Contains("[label] LabelWrapup: Lanvodex wrap-up.", output.ToString());
+         Assert.Contains("[label] Label-SkipPrompt: Press [Space] to skip", output.ToString());
+         host.Run(new StringReader("Space\nwait 6\n"));
+         Assert.DoesNotContain("Tommy wrap-up", output.ToString());
+         Assert.Equal("History9", story.CurrentChapter.name);
+      }
+
+      // A chapter begun after others were completed lights only its share of the lamps (ChapterPercentages
+      // at ChapsCompleted: 0.8 of 3), and its start goes on past the last lamp: CurrentChapter is set.
+      [Fact]
+      public void AChapterBegunAfterOthersLightsItsShareOfTheLamps()
+      {
+         string prefs = MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("ChapsCom", 1));
+         GameHost host = MenuTests.Title(new StringWriter(), prefs);
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
+         int lit = 0;
+         foreach (string lamp in new[] { "LampDen", "LampOffice", "LampHall" })
+            if (GameObject.Find(lamp).GetComponent<Possessable_Component>().On) lit++;
+         Assert.Equal(2, lit);
+         Assert.NotNull(Master.GetComponent<Narrative_Component>().CurrentChapter);
       }
 
       // HighEndFilter keeps a status within the relationship stages (RelLinda has 9: 0..8).

@@ -115,6 +115,64 @@ namespace Game.Tests
          Assert.True(GameObject.Find("Player").GetComponent<PlayerFlicker_Component>().ExposedVariables.Flickering);
       }
 
+      // Ready to target, as the intro leaves it (see the test above), then out of the luggage (W).
+      static void Emerge(GameHost host)
+      {
+         Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
+         Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
+         Input.UsePromptEnabled = true;
+         Master.GetComponent<Training_Component>().Flicker = true;
+         host.Run(new StringReader("W\nwait 3\n"));
+      }
+
+      // Holds an axis as a player holds a key or moves the mouse, until there (at most 5 s), then lets go.
+      static void Hold(GameHost host, string axis, float value, System.Func<bool> there)
+      {
+         EngineHost.SetAxis(axis, value);
+         for (float t = 0; t < 5 && !there(); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         EngineHost.SetAxis(axis, 0);
+         host.Wait(1.5f);
+      }
+
+      // Out of the luggage, the ghost walks ahead, turns left and walks on to stand 3 m before the den lamp, facing it.
+      [Fact]
+      public void AfterEmergingFacingTheDenLampShowsItsPromptAndSpacePossessesIt()
+      {
+         GameHost host = NewGame(new StringWriter());
+         Emerge(host);
+         Hold(host, "Vertical", 1, () => Player.position.z > -0.5f);
+         Hold(host, "Mouse X", -1, () => Player.eulerAngles.y > 180f && Player.eulerAngles.y < 285f);
+         Hold(host, "Vertical", 1, () => Player.position.x < -0.5f);
+         GameObject lamp = GameObject.Find("LampDen");
+         Assert.StartsWith("Space: Possess", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+         Assert.True(lamp.GetComponent<HighlightableObject>().constantly);
+
+         host.Run(new StringReader("Space\nwait 2\n"));
+         Assert.True(Input.Possessing);
+         Assert.Equal(lamp, Input.PossCurrent);
+      }
+
+      // Linda's phone, a story object of the first chapter, made Interactive as it is once her clues are found. Out of
+      // the luggage the ghost turns left, walks, turns right and walks up to it; Space asks to confirm the choice.
+      [Fact]
+      public void AfterEmergingSpaceOnAnInteractiveStoryObjectAsksToConfirmTheChoice()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = NewGame(output);
+         GameObject phone = GameObject.Find("LindaStoryPhone");
+         phone.GetComponent<StoryObject_Component>().Interactive = true;
+         Emerge(host);
+         Hold(host, "Mouse X", -1, () => Player.eulerAngles.y > 180f && Player.eulerAngles.y < 285f);
+         Hold(host, "Vertical", 1, () => Player.position.x < -1.5f);
+         Hold(host, "Mouse X", 1, () => Player.eulerAngles.y < 180f || Player.eulerAngles.y > 345f);
+         Hold(host, "Vertical", 1, () => Player.position.z > 3f);
+         Assert.Equal(phone, Master.GetComponent<PlayerInputUse_Component>().ExposedVariables.UseObj);
+
+         host.Run(new StringReader("Space\nwait 1\n"));
+         Assert.Equal(phone, Input.ChoiceObject);
+         Assert.Contains("[label] Label-TrainingModal: Selecting LindaStoryPhone will choose Linda's resolution", output.ToString());
+      }
+
       [Fact]
       public void AFlickerMarksTheSpotBelowAndASecondWithinTheCooldownDoesNothing()
       {
