@@ -832,16 +832,15 @@ public partial class PlayerInput : uScriptLogic
         bool test_0 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_29.GreaterThan;
         bool test_1 = logic_uScriptCon_CompareFloat_uScriptCon_CompareFloat_29.LessThan;
 
-        // A value above B_29 strafes left and one below it strafes right. Keep this mapping in
-        // mind if the axis sign convention changes.
+        // A value above B_29 strafes right and one below it strafes left.
         if (test_0 == true)
         {
-            Relay_StrafeLeft_31();
+            Relay_StrafeRight_31();
         }
 
         if (test_1 == true)
         {
-            Relay_StrafeRight_31();
+            Relay_StrafeLeft_31();
         }     
 
     }

@@ -62,6 +62,9 @@ namespace Game.Tests
          Vector3 start = Player.position;
          host.Run(new StringReader("axis Vertical 1\nwait 1\naxis Vertical 0\nwait 0.5\n"));
          Assert.InRange(Player.position.z - start.z, 5f, 7f);
+         float x = Player.position.x;
+         host.Run(new StringReader("axis Horizontal 1\nwait 0.5\naxis Horizontal 0\nwait 0.5\n"));
+         Assert.True(Player.position.x > x + 1f); // right strafes right
 
          EngineHost.SetAxis("Mouse X", 3);
          host.Wait(0.5f);
