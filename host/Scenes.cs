@@ -125,6 +125,7 @@ namespace Host
             string[] c = text.Split(':');
             return new AudioClip(c[0], float.Parse(c[1], CultureInfo.InvariantCulture));
          }
+         if (type == typeof(Material)) return new Material { name = text };
          if (type == typeof(LayerMask)) return (LayerMask)int.Parse(text, CultureInfo.InvariantCulture);
          if (type == typeof(string)) return text;
          if (type.IsEnum) return Enum.Parse(type, text);
