@@ -22,9 +22,17 @@ public partial class PlayWrapups : uScriptLogic
 		this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_92.In( logic_uScriptCon_CompareBool_Bool_92 );
 	}
 
+	/// <summary>
+	/// The dark ending's scene is now Lanvodex's PosWrapScene (ActBreakScenes 78): BedSetup 160 (In, no
+	/// other caller) stages the night, 161/163 load Ghost_House_Night, and 79 plays Lanvodex's wrap-up.
+	/// </summary>
 	private void Relay_In_94()
 	{
 		this.logic_uScriptAct_Passthrough_uScriptAct_Passthrough_94.In();
+		if ( logic_uScriptAct_Passthrough_uScriptAct_Passthrough_94.Out == true )
+		{
+			Relay_In_160();
+		}
 	}
 
 	/// <summary>

@@ -88,6 +88,28 @@ namespace Game.Tests
          Assert.Equal("History9", story.CurrentChapter.name);
       }
 
+      // The dark ending (RelationshipMath: a status at 0 sets DarkEnding and who is gone, here Tommy) makes
+      // the DarkEnding chapter the next one; its start (StartNewChapter, as the level load sends it) runs
+      // DarkEndingSetup: only the letter left by Tommy (LetterTGLH) stays, the couch story object is shown
+      // and Tommy's room is off. Set here as those graphs would.
+      [Fact]
+      public void TheDarkEndingChapterLeavesTheLetterOfWhoIsGoneAndItsStoryObject()
+      {
+         GameHost host = Play.Start(new StringWriter());
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         story.DarkEnding = story.TommyGone = true;
+         GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().Current = false;
+         GameObject.Find("DarkEnding").GetComponent<Chapter_Component>().Current = true;
+         uScriptCustomEvent.Broadcast("StartNewChapter", uScriptCustomEvent.SendGroup.All, Master);
+         host.Run(new StringReader("wait 4\n"));
+         Assert.Equal("DarkEnding", story.CurrentChapter.name);
+         Assert.True(GameObject.Find("LetterTGLH").activeInHierarchy);
+         Assert.Null(GameObject.Find("LetterLGTH"));
+         Assert.True(GameObject.Find("LanvodexCouch").activeInHierarchy);
+         Assert.Null(GameObject.Find("TommyRoom"));
+      }
+
       // A chapter begun after others were completed lights only its share of the lamps (ChapterPercentages
       // at ChapsCompleted: 0.8 of 3), and its start goes on past the last lamp: CurrentChapter is set.
       [Fact]
