@@ -133,11 +133,10 @@ namespace UnityEngine
             if (systemTypeInstance.IsSubclassOf(typeof(Component))) return null;
             // a prefab that the scene tables hold: an object under one named "Resources" (kept inactive there)
             if (systemTypeInstance == typeof(GameObject) || systemTypeInstance == typeof(Object))
-                foreach (GameObject held in GameObject.all.ToArray())
+                foreach (GameObject holder in GameObject.all)
                 {
-                    string p = held.name;
-                    for (Transform t = held.transform.parent; (object)t != null; t = t.parent) p = t.gameObject.name + "/" + p;
-                    if (!held.destroyed && ("/" + p).EndsWith("/Resources/" + path)) return held;
+                    Transform held = holder.destroyed || holder.name != "Resources" ? null : holder.transform.Find(path);
+                    if ((object)held != null) return held.gameObject;
                 }
             string key = systemTypeInstance.FullName + ":" + path;
             Object o;
