@@ -5,7 +5,9 @@ using UnityEngine;
 /// Graph node that picks the chapter to play next. The chapter just played (Narrative
 /// CurrentChapter) is marked Completed and no longer Current; the first chapter of the list that is
 /// not Completed (HistoryList while Narrative History is set, else ChapterList) becomes Current and
-/// Narrative's CurrentChapter. Out fires when the choice is made.
+/// Narrative's CurrentChapter. Once Narrative DarkEnding is set (RelationshipMath), the chapter named
+/// DarkEnding is the one, as Narrative 306 expects (a dark choice outside it comes here by 243/66).
+/// Out fires when the choice is made.
 /// </summary>
 [NodePath("Graphs")]
 [Serializable]
@@ -57,7 +59,7 @@ public class ChapterSelection : uScriptLogic
             played.Current = false;
             played.Completed = true;
          }
-         foreach (GameObject chapter in narrative.History ? narrative.HistoryList : narrative.ChapterList)
+         foreach (GameObject chapter in narrative.DarkEnding ? new GameObject[] { GameObject.Find("DarkEnding") } : narrative.History ? narrative.HistoryList : narrative.ChapterList)
          {
             Chapter_Component next = null == chapter ? null : chapter.GetComponent<Chapter_Component>();
             if (null != next && !next.Completed)
