@@ -17,9 +17,22 @@ public partial class PlayWrapups : uScriptLogic
 		}
 	}
 
+	/// <summary>
+	/// At the end (292, 289 Immediate) ActBreak (set by 87 on an act break, cleared by 89 on Normal) picks
+	/// the exit: an act break plays the bumper's Outro (119), whose Out raises Act_Break_Out; otherwise Out.
+	/// </summary>
 	private void Relay_In_92()
 	{
+		logic_uScriptCon_CompareBool_Bool_92 = local_ActBreak_System_Boolean;
 		this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_92.In( logic_uScriptCon_CompareBool_Bool_92 );
+		if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_92.True == true )
+		{
+			Relay_Outro_119();
+		}
+		if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_92.False == true )
+		{
+			Relay_Connection_58();
+		}
 	}
 
 	/// <summary>
@@ -109,8 +122,52 @@ public partial class PlayWrapups : uScriptLogic
 		}
 	}
 
+	/// <summary>
+	/// After the bumper's Intro the act scenes play in the wrap-up loop: ActBreakScenes (78) put the
+	/// act's text and scene on Lanvodex's WrapPos/PosWrapScene and on Linda's and Tommy's
+	/// WrapNeg/NegWrapScene. Chars is emptied (81) and given Linda and Tommy (83), ActBreak is set (87,
+	/// so 293 takes them at random with their negative text, 190), and Lanvodex (79) goes first with
+	/// his positive text and scene (67, 15).
+	/// </summary>
 	private void Relay_Out_118()
 	{
+		Relay_EmptyList_81();
+	}
+
+	private void Relay_EmptyList_81()
+	{
+		List<GameObject> listObj = new List<GameObject>();
+		listObj.AddRange( local_Chars_UnityEngine_GameObjectArray );
+		logic_uScriptAct_ModifyListGameObject_GameObjectList_81 = listObj.ToArray();
+		this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_81.EmptyList( logic_uScriptAct_ModifyListGameObject_Target_81, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_81, out logic_uScriptAct_ModifyListGameObject_ListCount_81 );
+		local_Chars_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_81;
+		if ( logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_81.Out == true )
+		{
+			Relay_AddToList_83();
+		}
+	}
+
+	private void Relay_AddToList_83()
+	{
+		List<GameObject> listObj = new List<GameObject>();
+		listObj.AddRange( local_Chars_UnityEngine_GameObjectArray );
+		logic_uScriptAct_ModifyListGameObject_GameObjectList_83 = listObj.ToArray();
+		this.logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.AddToList( logic_uScriptAct_ModifyListGameObject_Target_83, ref logic_uScriptAct_ModifyListGameObject_GameObjectList_83, out logic_uScriptAct_ModifyListGameObject_ListCount_83 );
+		local_Chars_UnityEngine_GameObjectArray = logic_uScriptAct_ModifyListGameObject_GameObjectList_83;
+		if ( logic_uScriptAct_ModifyListGameObject_uScriptAct_ModifyListGameObject_83.Out == true )
+		{
+			Relay_True_87();
+		}
+	}
+
+	private void Relay_True_87()
+	{
+		this.logic_uScriptAct_SetBool_uScriptAct_SetBool_87.True( out logic_uScriptAct_SetBool_Target_87 );
+		local_ActBreak_System_Boolean = logic_uScriptAct_SetBool_Target_87;
+		if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_87.Out == true )
+		{
+			Relay_In_79();
+		}
 	}
 
 	private void Relay_Intro_118()
@@ -120,6 +177,12 @@ public partial class PlayWrapups : uScriptLogic
 
 	private void Relay_Out_119()
 	{
+		Relay_Connection_61();
+	}
+
+	private void Relay_Outro_119()
+	{
+		this.logic_ActBreakBumpers_ActBreakBumpers_119.Outro();
 	}
 
 	/// <summary>
@@ -143,11 +206,12 @@ public partial class PlayWrapups : uScriptLogic
 
 	/// <summary>
 	/// 122 turns BackgroundWrapup and LabelWrapup off once Chars is empty (57 False, 175, 308, 195):
-	/// the wrap-ups are over, and Out (connection 58, no caller) is raised.
+	/// the wrap-ups are over. The last camera becomes PrevCam (292, no other caller), delay 289 goes
+	/// on at once to the exit (92) and puts that camera back at its pose before the move (281, 285).
 	/// </summary>
 	private void Relay_OffOut_122()
 	{
-		Relay_Connection_58();
+		Relay_In_292();
 	}
 
 	private void Relay_ToggleOut_122()

@@ -505,6 +505,10 @@ public partial class PlayWrapups : uScriptLogic
 
     private void Relay_Connection_61()
     {
+        if (null != Act_Break_Out)
+        {
+            Act_Break_Out(this, new LogicEventArgs());
+        }
     }
 
     /// <summary>
