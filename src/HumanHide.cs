@@ -767,6 +767,8 @@ public void Update () { SyncEventListeners();
 		logic_uScriptAct_SetGameObject_Value_8 = external_7;
 		logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_8.In(logic_uScriptAct_SetGameObject_Value_8, out logic_uScriptAct_SetGameObject_TargetGameObject_8);
 		local_Hum_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_8;
+		// The human's renderer is on its Geo child (HumanAI's "HumanGeo" child, as HumanOutfit reads it).
+		local_57_UnityEngine_GameObject = local_Hum_UnityEngine_GameObject.GetComponent<HumanAI_Component>().Geo;
 		if ( this.local_Hum_UnityEngine_GameObject_previous != this.local_Hum_UnityEngine_GameObject || false == m_RegisteredForEvents )
         {
             this.local_Hum_UnityEngine_GameObject_previous = this.local_Hum_UnityEngine_GameObject;
@@ -918,9 +920,9 @@ public void Update () { SyncEventListeners();
 	}
 	
 	/// <summary>
-	/// Splits on the hide flag. True takes the hide branch, which stores the chair state and
-	/// position and then moves the human to OrigPos. False takes the reveal branch, which restores
-	/// position and chair state.
+	/// Splits on the hide flag. True takes the hide branch, which turns the renderer off (55), stores
+	/// the chair state and position and then moves the human to OrigPos. False takes the reveal
+	/// branch, which turns the renderer on and restores position and chair state.
 	/// </summary>
 	void Relay_In_21()
 	{
@@ -930,11 +932,13 @@ public void Update () { SyncEventListeners();
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.In(logic_uScriptCon_CompareBool_Bool_21);
 		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.True)
 		{
+			Relay_False_55();
 			Relay_In_43();
 			return;
 		}
 		if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.False)
 		{
+			Relay_True_55();
 			Relay_In_40();
 			return;
 		}

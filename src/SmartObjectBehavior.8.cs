@@ -324,8 +324,8 @@ public partial class SmartObjectBehavior : uScriptLogic
         logic_uScriptCon_CompareBool_Bool_243 = property_FamilyListen_Detox_ScriptEditor_Parameter_FamilyListen_248_Get_Refresh();
 
         this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_243.In(this.logic_uScriptCon_CompareBool_Bool_243);
-        // Requesting is written first, and UsingSmartObj is then always cleared through
-        // Relay_False_292, whichever variant ran.
+        // Requesting is written first, and UsingSmartObj then stays set through Relay_True_292
+        // (the next Explicit_Use clears it), whichever variant ran.
         bool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_243_True_0 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_243.True;
 
         if (logic_uScriptCon_CompareBool_uScriptCon_CompareBool_243_True_0 == true)
@@ -671,7 +671,7 @@ public partial class SmartObjectBehavior : uScriptLogic
 
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_287_Out_0 == true)
         {
-            Relay_False_292();
+            Relay_True_292();
         }
     }
 
@@ -686,7 +686,7 @@ public partial class SmartObjectBehavior : uScriptLogic
 
         if (logic_uScriptAct_SetBool_uScriptAct_SetBool_287_Out_0 == true)
         {
-            Relay_False_292();
+            Relay_True_292();
         }
     }
 

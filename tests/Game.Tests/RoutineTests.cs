@@ -7,8 +7,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // J7/J8/A21: the family's routines at smart objects, greetings, family time. The chapter start (Chapter's
-   // "NewChapSmarts") and "FamilyTime" are sent from the test where a test needs them at a given moment.
+   // J7/J8/A21: the family's routines at smart objects and greetings (family time: FamilyTimeTests). The chapter
+   // start (Chapter's "NewChapSmarts") is sent from the test where a test needs it at a given moment.
    public class RoutineTests
    {
       static readonly string[] Family = { "Lanvodex", "Linda", "Tommy" };
@@ -113,33 +113,6 @@ namespace Game.Tests
          host.Wait(21);
          Assert.Contains("TalkTurd: Attempting to remove parent", output.ToString());
          Assert.DoesNotContain(partner, GameObject.Find(caller).GetComponent<TalkProbe_Component>().Partners);
-      }
-
-      // "FamilyTime" from Linda while everyone is busy at an object: she goes to her den spot first, then
-      // "GoToDen" calls the others to theirs; the chapter-end Whisper ends family time.
-      [Fact]
-      public void FamilyTimeGathersTheFamilyInTheDenAndWhisperEndsIt()
-      {
-         List<string> events = new List<string>();
-         GameHost host = NewGame(new StringWriter());
-         Listen(events);
-         FamilyManager_Component family = uScript_MasterComponent.LatestMaster.GetComponent<FamilyManager_Component>();
-         host.Wait(3);
-         // Nobody may already sit where a member's family-time spot (FamilySmart, kept from before if not picked anew) is.
-         for (int i = 0; i < 600 && !Family.All(n => AI(n).UsingSmartObj && !Family.Any(m => AI(m).FamilySmart == AI(n).SmartObject)); i++) host.Wait(0.1f);
-         uScriptCustomEvent.Broadcast("FamilyTime", uScriptCustomEvent.SendGroup.All, GameObject.Find("Linda"));
-         Assert.True(family.FamilyTime);
-         Assert.Equal("SmartDone:Linda", events.Last(e => e.StartsWith("SmartDone")));
-         for (int i = 0; i < 150 && !events.Contains("GoToDen:_uScript"); i++) host.Wait(0.1f);
-         Assert.Contains("GoToDen:_uScript", events);
-         host.Wait(6);
-         foreach (string name in new[] { "Lanvodex", "Tommy" })
-         {
-            Assert.Equal("FamilyDen", AI(name).SmartObject.transform.parent.name);
-            Assert.True(AI(name).UsingSmartObj && At(name, AI(name).SmartObject));
-         }
-         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
-         Assert.False(family.FamilyTime);
       }
    }
 }
