@@ -123,6 +123,9 @@ public partial class Training : uScriptLogic
             Relay_In_186();
             Relay_In_201();
             Relay_In_208();
+            Relay_In_128();
+            Relay_In_166();
+            Relay_In_169();
             Relay_In_496();
             Relay_In_530();
         }
@@ -151,9 +154,45 @@ public partial class Training : uScriptLogic
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_115.In( logic_uScriptCon_CompareBool_Bool_115 );
     }
 
+    private void Relay_In_128()
+    {
+        logic_uScriptCon_CompareString_A_128 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_128.In( logic_uScriptCon_CompareString_A_128, logic_uScriptCon_CompareString_B_128 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_128.Same == true )
+        {
+            Relay_In_130();
+        }
+    }
+
+    private void Relay_In_130()
+    {
+        logic_uScriptCon_CompareBool_Bool_130 = Explore;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_130.In( logic_uScriptCon_CompareBool_Bool_130 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_130.False == true )
+        {
+            Relay_True_129();
+        }
+    }
+
+    private void Relay_True_129()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_129.True( out logic_uScriptAct_SetBool_Target_129 );
+        Explore = logic_uScriptAct_SetBool_Target_129;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_129.Out == true )
+        {
+            Relay_In_333();
+        }
+    }
+
     private void Relay_In_133()
     {
+        logic_uScriptAct_SetString_Value_133 = ExploreMessage;
         logic_uScriptAct_SetString_uScriptAct_SetString_133.In( logic_uScriptAct_SetString_Value_133, logic_uScriptAct_SetString_ToUpperCase_133, logic_uScriptAct_SetString_ToLowerCase_133, logic_uScriptAct_SetString_TrimWhitespace_133, out logic_uScriptAct_SetString_Target_133 );
+        TrainingText = logic_uScriptAct_SetString_Target_133;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_133.Out == true )
+        {
+            Relay_In_96();
+        }
     }
 
     private void Relay_In_139()
@@ -196,7 +235,73 @@ public partial class Training : uScriptLogic
 
     private void Relay_In_163()
     {
+        logic_uScriptAct_SetString_Value_163 = LookForBooksMessageCasual;
         logic_uScriptAct_SetString_uScriptAct_SetString_163.In( logic_uScriptAct_SetString_Value_163, logic_uScriptAct_SetString_ToUpperCase_163, logic_uScriptAct_SetString_ToLowerCase_163, logic_uScriptAct_SetString_TrimWhitespace_163, out logic_uScriptAct_SetString_Target_163 );
+        TrainingText = logic_uScriptAct_SetString_Target_163;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_163.Out == true )
+        {
+            Relay_In_96();
+        }
+    }
+
+    private void Relay_In_166()
+    {
+        logic_uScriptCon_CompareString_A_166 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_166.In( logic_uScriptCon_CompareString_A_166, logic_uScriptCon_CompareString_B_166 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_166.Same == true )
+        {
+            Relay_In_173();
+        }
+    }
+
+    private void Relay_In_173()
+    {
+        logic_uScriptCon_CompareBool_Bool_173 = LookForBooks;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_173.In( logic_uScriptCon_CompareBool_Bool_173 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_173.False == true )
+        {
+            Relay_True_164();
+        }
+    }
+
+    private void Relay_True_164()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_164.True( out logic_uScriptAct_SetBool_Target_164 );
+        LookForBooks = logic_uScriptAct_SetBool_Target_164;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_164.Out == true )
+        {
+            Relay_In_396();
+        }
+    }
+
+    private void Relay_In_169()
+    {
+        logic_uScriptCon_CompareString_A_169 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_169.In( logic_uScriptCon_CompareString_A_169, logic_uScriptCon_CompareString_B_169 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_169.Same == true )
+        {
+            Relay_In_171();
+        }
+    }
+
+    private void Relay_In_171()
+    {
+        logic_uScriptCon_CompareBool_Bool_171 = FindMoreClues;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.In( logic_uScriptCon_CompareBool_Bool_171 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_171.False == true )
+        {
+            Relay_True_170();
+        }
+    }
+
+    private void Relay_True_170()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_170.True( out logic_uScriptAct_SetBool_Target_170 );
+        FindMoreClues = logic_uScriptAct_SetBool_Target_170;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_170.Out == true )
+        {
+            Relay_In_392();
+        }
     }
 
     private void Relay_In_194()
@@ -243,6 +348,7 @@ public partial class Training : uScriptLogic
     private void Relay_True_216()
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_216.True( out logic_uScriptAct_SetBool_Target_216 );
+        Bypass = logic_uScriptAct_SetBool_Target_216;
     }
 
     private void Relay_In_505()

@@ -131,7 +131,7 @@ namespace Game.Tests
          Assert.True(Training.Saving);
          uScriptCustomEvent.BroadcastString("TrainingModal", "Saving", uScriptCustomEvent.SendGroup.All, Master);
          host.Wait(2);
-         Assert.DoesNotContain("Label-TrainingModal", output.ToString());
+         Assert.DoesNotContain("Label-TrainingModal: " + Training.SavingMessage, output.ToString());
       }
 
       // The objectives hint seen in an earlier game (TrainObjectives saved) lets Tab open the objectives after a continue.

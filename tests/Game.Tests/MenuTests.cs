@@ -83,7 +83,7 @@ namespace Game.Tests
       // A saved game past its intro: Continue fades the title out, the saved story state is back and play starts.
       internal static GameHost Continued(StringWriter output)
       {
-         GameHost host = Title(output, Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("StatLin", 2)));
+         GameHost host = Title(output, Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("StatLin", 2)));
          host.Run(new StringReader("click Button-Continue\nwait 4\n"));
          return host;
       }

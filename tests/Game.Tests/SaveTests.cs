@@ -34,7 +34,7 @@ namespace Game.Tests
       [Fact]
       public void QuitSavesWhereObjectsStandASecondStartPutsThemBack()
       {
-         string prefs = MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1));
+         string prefs = MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1));
          GameHost host = MenuTests.Title(new StringWriter(), prefs);
          host.Run(new StringReader("click Button-Continue\nwait 4\n"));
          GameObject.Find("NoChar").transform.position = new Vector3(2, 0, 3);
