@@ -126,6 +126,7 @@ public partial class Training : uScriptLogic
             Relay_In_128();
             Relay_In_166();
             Relay_In_169();
+            Relay_In_193();
             Relay_In_496();
             Relay_In_530();
         }
@@ -301,6 +302,51 @@ public partial class Training : uScriptLogic
         if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_170.Out == true )
         {
             Relay_In_392();
+        }
+    }
+
+    /// <summary>
+    /// The Objectives topic (sent by IntroCoreLoop 123 and ClueManager 576) as the others: its flag, which
+    /// lets Tab open the objectives (Objectives 126), is set and its text shown modal.
+    /// </summary>
+    private void Relay_In_193()
+    {
+        logic_uScriptCon_CompareString_A_193 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_193.In( logic_uScriptCon_CompareString_A_193, logic_uScriptCon_CompareString_B_193 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_193.Same == true )
+        {
+            Relay_In_217();
+        }
+    }
+
+    private void Relay_In_217()
+    {
+        logic_uScriptCon_CompareBool_Bool_217 = Objectives;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_217.In( logic_uScriptCon_CompareBool_Bool_217 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_217.False == true )
+        {
+            Relay_True_192();
+        }
+    }
+
+    private void Relay_True_192()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_192.True( out logic_uScriptAct_SetBool_Target_192 );
+        Objectives = logic_uScriptAct_SetBool_Target_192;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_192.Out == true )
+        {
+            Relay_In_174();
+        }
+    }
+
+    private void Relay_In_174()
+    {
+        logic_uScriptAct_SetString_Value_174 = ObjectivesMessage;
+        logic_uScriptAct_SetString_uScriptAct_SetString_174.In( logic_uScriptAct_SetString_Value_174, logic_uScriptAct_SetString_ToUpperCase_174, logic_uScriptAct_SetString_ToLowerCase_174, logic_uScriptAct_SetString_TrimWhitespace_174, out logic_uScriptAct_SetString_Target_174 );
+        TrainingText = logic_uScriptAct_SetString_Target_174;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_174.Out == true )
+        {
+            Relay_In_96();
         }
     }
 

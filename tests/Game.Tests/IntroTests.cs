@@ -97,14 +97,16 @@ namespace Game.Tests
          Assert.True(Training.ChoiceUp);
       }
 
-      // Tab opens the objectives once the objectives hint has been seen (its flag is set as that hint sets it).
+      // Tab opens the objectives once the objectives hint (as IntroCoreLoop sends it) has been seen and closed.
       [Fact]
       public void TabShowsTheObjectivesPausedAndTabClosesThem()
       {
          StringWriter output = new StringWriter();
          GameHost host = NewGame(output, false);
-         Training.Objectives = true;
          host.Run(new StringReader("Tab\nwait 2\n"));
+         Assert.DoesNotContain("[label] Label-Objectives: ", output.ToString());
+         uScriptCustomEvent.BroadcastString("TrainingModal", "Objectives", uScriptCustomEvent.SendGroup.All, Master);
+         host.Run(new StringReader("wait 2\nSpace\nwait 2\nTab\nwait 2\n"));
          Assert.Contains("[label] Label-Objectives: Writer's Block\n", output.ToString());
          Assert.True(Master.GetComponent<General_Component>().Paused);
          host.Run(new StringReader("Tab\nwait 2\n"));
