@@ -129,6 +129,10 @@ public partial class Training : uScriptLogic
             Relay_In_193();
             Relay_In_496();
             Relay_In_530();
+            Relay_In_20();
+            Relay_In_152();
+            Relay_In_158();
+            Relay_In_589();
         }
     }
 
@@ -505,8 +509,200 @@ public partial class Training : uScriptLogic
         Relay_In_27();
     }
 
+    /// <summary>
+    /// TrainingNonModal (TrainingMessage 14, the topic as its string) as TrainingModal's 245/241/242, with
+    /// Modal cleared (247): the topic is shown in Label-TrainingNonModal.
+    /// </summary>
     private void Relay_OnCustomEventString_12()
     {
+        local_0_System_String = event_UnityEngine_GameObject_EventName_12;
+        local_92_System_String = event_UnityEngine_GameObject_EventData_12;
+        Relay_In_1();
+    }
+
+    private void Relay_In_1()
+    {
+        logic_uScriptCon_CompareString_A_1 = local_0_System_String;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_1.In( logic_uScriptCon_CompareString_A_1, logic_uScriptCon_CompareString_B_1 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_1.Same == true )
+        {
+            Relay_In_94();
+        }
+    }
+
+    private void Relay_In_94()
+    {
+        logic_uScriptAct_SetString_Value_94 = local_92_System_String;
+        logic_uScriptAct_SetString_uScriptAct_SetString_94.In( logic_uScriptAct_SetString_Value_94, logic_uScriptAct_SetString_ToUpperCase_94, logic_uScriptAct_SetString_ToLowerCase_94, logic_uScriptAct_SetString_TrimWhitespace_94, out logic_uScriptAct_SetString_Target_94 );
+        Concept = logic_uScriptAct_SetString_Target_94;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_94.Out == true )
+        {
+            Relay_False_247();
+        }
+    }
+
+    private void Relay_In_20()
+    {
+        logic_uScriptCon_CompareString_A_20 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_20.In( logic_uScriptCon_CompareString_A_20, logic_uScriptCon_CompareString_B_20 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_20.Same == true )
+        {
+            Relay_In_21();
+        }
+    }
+
+    private void Relay_In_21()
+    {
+        logic_uScriptCon_CompareBool_Bool_21 = Movement;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.In( logic_uScriptCon_CompareBool_Bool_21 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_21.False == true )
+        {
+            Relay_True_23();
+        }
+    }
+
+    private void Relay_True_23()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_23.True( out logic_uScriptAct_SetBool_Target_23 );
+        Movement = logic_uScriptAct_SetBool_Target_23;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_23.Out == true )
+        {
+            Relay_In_93();
+        }
+    }
+
+    private void Relay_In_93()
+    {
+        logic_uScriptAct_SetString_Value_93 = MovementMessage;
+        logic_uScriptAct_SetString_uScriptAct_SetString_93.In( logic_uScriptAct_SetString_Value_93, logic_uScriptAct_SetString_ToUpperCase_93, logic_uScriptAct_SetString_ToLowerCase_93, logic_uScriptAct_SetString_TrimWhitespace_93, out logic_uScriptAct_SetString_Target_93 );
+        TrainingText = logic_uScriptAct_SetString_Target_93;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_93.Out == true )
+        {
+            Relay_In_96();
+        }
+    }
+
+    private void Relay_In_152()
+    {
+        logic_uScriptCon_CompareString_A_152 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_152.In( logic_uScriptCon_CompareString_A_152, logic_uScriptCon_CompareString_B_152 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_152.Same == true )
+        {
+            Relay_In_118();
+        }
+    }
+
+    private void Relay_In_118()
+    {
+        logic_uScriptCon_CompareBool_Bool_118 = Flicker;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_118.In( logic_uScriptCon_CompareBool_Bool_118 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_118.False == true )
+        {
+            Relay_True_149();
+        }
+    }
+
+    private void Relay_True_149()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_149.True( out logic_uScriptAct_SetBool_Target_149 );
+        Flicker = logic_uScriptAct_SetBool_Target_149;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_149.Out == true )
+        {
+            Relay_In_147();
+        }
+    }
+
+    private void Relay_In_147()
+    {
+        logic_uScriptAct_SetString_Value_147 = FlickerMessage;
+        logic_uScriptAct_SetString_uScriptAct_SetString_147.In( logic_uScriptAct_SetString_Value_147, logic_uScriptAct_SetString_ToUpperCase_147, logic_uScriptAct_SetString_ToLowerCase_147, logic_uScriptAct_SetString_TrimWhitespace_147, out logic_uScriptAct_SetString_Target_147 );
+        TrainingText = logic_uScriptAct_SetString_Target_147;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_147.Out == true )
+        {
+            Relay_In_96();
+        }
+    }
+
+    private void Relay_In_158()
+    {
+        logic_uScriptCon_CompareString_A_158 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_158.In( logic_uScriptCon_CompareString_A_158, logic_uScriptCon_CompareString_B_158 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_158.Same == true )
+        {
+            Relay_In_161();
+        }
+    }
+
+    private void Relay_In_161()
+    {
+        logic_uScriptCon_CompareBool_Bool_161 = Getaway;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_161.In( logic_uScriptCon_CompareBool_Bool_161 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_161.False == true )
+        {
+            Relay_True_157();
+        }
+    }
+
+    private void Relay_True_157()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_157.True( out logic_uScriptAct_SetBool_Target_157 );
+        Getaway = logic_uScriptAct_SetBool_Target_157;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_157.Out == true )
+        {
+            Relay_In_155();
+        }
+    }
+
+    private void Relay_In_155()
+    {
+        logic_uScriptAct_SetString_Value_155 = GetawayMessage;
+        logic_uScriptAct_SetString_uScriptAct_SetString_155.In( logic_uScriptAct_SetString_Value_155, logic_uScriptAct_SetString_ToUpperCase_155, logic_uScriptAct_SetString_ToLowerCase_155, logic_uScriptAct_SetString_TrimWhitespace_155, out logic_uScriptAct_SetString_Target_155 );
+        TrainingText = logic_uScriptAct_SetString_Target_155;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_155.Out == true )
+        {
+            Relay_In_96();
+        }
+    }
+
+    private void Relay_In_589()
+    {
+        logic_uScriptCon_CompareString_A_589 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_589.In( logic_uScriptCon_CompareString_A_589, logic_uScriptCon_CompareString_B_589 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_589.Same == true )
+        {
+            Relay_In_588();
+        }
+    }
+
+    private void Relay_In_588()
+    {
+        logic_uScriptCon_CompareBool_Bool_588 = LightOff;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_588.In( logic_uScriptCon_CompareBool_Bool_588 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_588.False == true )
+        {
+            Relay_True_583();
+        }
+    }
+
+    private void Relay_True_583()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_583.True( out logic_uScriptAct_SetBool_Target_583 );
+        LightOff = logic_uScriptAct_SetBool_Target_583;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_583.Out == true )
+        {
+            Relay_In_585();
+        }
+    }
+
+    private void Relay_In_585()
+    {
+        logic_uScriptAct_SetString_Value_585 = LightOffMessage;
+        logic_uScriptAct_SetString_uScriptAct_SetString_585.In( logic_uScriptAct_SetString_Value_585, logic_uScriptAct_SetString_ToUpperCase_585, logic_uScriptAct_SetString_ToLowerCase_585, logic_uScriptAct_SetString_TrimWhitespace_585, out logic_uScriptAct_SetString_Target_585 );
+        TrainingText = logic_uScriptAct_SetString_Target_585;
+        if ( logic_uScriptAct_SetString_uScriptAct_SetString_585.Out == true )
+        {
+            Relay_In_96();
+        }
     }
 
     private void Relay_KeyEvent_101()

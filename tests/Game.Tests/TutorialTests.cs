@@ -92,5 +92,30 @@ namespace Game.Tests
          host.Wait(2);
          Assert.False(training.TrainingUp);
       }
+
+      // A non-modal hint as its sender sends it (IntroScripting 20: Movement) shows in Label-TrainingNonModal
+      // while play goes on; hidden (as IntroScripting 24 hides it) and sent again, it is not shown again.
+      // The code leaves MovementMessage empty: the test gives it a placeholder.
+      [Fact]
+      public void ANonModalHintIsShownWithoutPausingOnce()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Play.Start(output);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 5\n"));
+         Training_Component training = Master.GetComponent<Training_Component>();
+         training.MovementMessage = "MovementMessage";
+         uScriptCustomEvent.BroadcastString("TrainingNonModal", "Movement", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.Contains("[label] Label-TrainingNonModal: MovementMessage", output.ToString());
+         Assert.True(training.Movement && training.TrainingUp && !training.Modal);
+         Assert.True(Master.GetComponent<PlayerInput_Component>().InputEnabled);
+         uScriptCustomEvent.Broadcast("HideTrainingNonModal", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         int before = output.ToString().Length;
+         uScriptCustomEvent.BroadcastString("TrainingNonModal", "Movement", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(2);
+         Assert.DoesNotContain("MovementMessage", output.ToString().Substring(before));
+         Assert.False(training.TrainingUp);
+      }
    }
 }
