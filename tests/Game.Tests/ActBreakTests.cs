@@ -37,12 +37,15 @@ namespace Game.Tests
          Assert.Equal("History9", story.CurrentChapter.name);
       }
 
-      // The DarkEnding chapter begun as ChapterTests begins it; the ghost faces the couch (the use probe's UseObj,
-      // held as a player facing it holds it, until Narrative takes it as the dark choice) and the choice is
-      // confirmed. Its wrap-ups play, then act 3; the credits roll with Endgame set, and at their end the
-      // playthrough is kept in the Prior* keys, the game's own keys are deleted and NewGameScene loads.
-      [Fact]
-      public void TheDarkEndingChoicePlaysTheLastActAndTheCreditsStartOverKeepingThePlaythrough()
+      // The DarkEnding chapter begun as ChapterTests begins it; the ghost faces the dark career choice (the chosen)
+      // or the family one (the use probe's UseObj, held as a player facing it holds it, until Narrative takes it
+      // as the dark choice) and the choice is confirmed. Its wrap-ups play, then act 3; the credits roll with
+      // Endgame set, and at their end the playthrough is kept in the Prior* keys, the game's own keys are deleted
+      // and NewGameScene loads.
+      [Theory]
+      [InlineData("LanvodexCouch", "Couch wrap-up.", "Career")]
+      [InlineData("Family", "Family wrap-up.", "Family")]
+      public void TheDarkEndingChoicePlaysTheLastActAndTheCreditsStartOverKeepingThePlaythrough(string choice, string wrapup, string kept)
       {
          StringWriter output = new StringWriter();
          GameHost host = Play.Start(output);
@@ -53,12 +56,12 @@ namespace Game.Tests
          GameObject.Find("DarkEnding").GetComponent<Chapter_Component>().Current = true;
          uScriptCustomEvent.Broadcast("StartNewChapter", uScriptCustomEvent.SendGroup.All, Master);
          host.Run(new StringReader("wait 4\n"));
-         GameObject couch = GameObject.Find("LanvodexCouch");
-         Master.GetComponent<PlayerInput_Component>().ChoiceObject = couch;
+         GameObject chosen = GameObject.Find(choice);
+         Master.GetComponent<PlayerInput_Component>().ChoiceObject = chosen;
          uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
-         for (float t = 0; t < 10 && story.DarkChoice != couch; t += EngineHost.FrameStep)
+         for (float t = 0; t < 10 && story.DarkChoice != chosen; t += EngineHost.FrameStep)
          {
-            Master.GetComponent<PlayerInputUse_Component>().UseObj = couch;
+            Master.GetComponent<PlayerInputUse_Component>().UseObj = chosen;
             host.Wait(EngineHost.FrameStep);
          }
          bool endgame = false;
@@ -68,11 +71,11 @@ namespace Game.Tests
             host.Wait(EngineHost.FrameStep);
          }
          string shown = output.ToString();
-         Assert.True(shown.IndexOf("[label] LabelWrapup: Couch wrap-up.") < shown.IndexOf("[label] LabelWrapup: Act 3 Lanvodex text"));
+         Assert.True(shown.IndexOf("[label] LabelWrapup: " + wrapup) < shown.IndexOf("[label] LabelWrapup: Act 3 Lanvodex text"));
          Assert.True(shown.IndexOf("[label] LabelWrapup: End of act 3") < shown.LastIndexOf("[level] NewGameScene"));
          Assert.True(endgame);
          Assert.Equal("DarkEnding", PlayerPrefs.GetString("PriorChaps"));
-         Assert.Equal("Career", PlayerPrefs.GetString("PriorChars"));
+         Assert.Equal(kept, PlayerPrefs.GetString("PriorChars"));
          Assert.False(PlayerPrefs.HasKey("ChapsCom"));
       }
    }
