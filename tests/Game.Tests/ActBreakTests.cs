@@ -37,7 +37,7 @@ namespace Game.Tests
          Assert.Equal("History9", story.CurrentChapter.name);
       }
 
-      // The DarkEnding chapter begun as ChapterTests begins it; the ghost faces the dark career choice (the chosen)
+      // The DarkEnding chapter begun as ChapterTests begins it; the ghost faces the dark career choice (the couch)
       // or the family one (the use probe's UseObj, held as a player facing it holds it, until Narrative takes it
       // as the dark choice) and the choice is confirmed. Its wrap-ups play, then act 3; the credits roll with
       // Endgame set, and at their end the playthrough is kept in the Prior* keys, the game's own keys are deleted
