@@ -2,8 +2,8 @@ using System;
 using UnityEngine;
 
 /// <summary>
-/// Graph node that builds the objective list text: the master's Objectives ObjectiveList, one
-/// objective a line, written into "Label-Objectives". Out fires once the label holds it.
+/// Graph node that builds the objective list text: the Objective of the current chapter (the
+/// Chapter whose Current is true), written into "Label-Objectives". Out fires once the label holds it.
 /// </summary>
 [NodePath("Graphs")]
 [Serializable]
@@ -46,11 +46,10 @@ public class ObjectiveList : uScriptLogic
    [FriendlyName("In", "")]
    public void In()
    {
-      Objectives_Component objectives = null == uScript_MasterComponent.LatestMaster ? null : uScript_MasterComponent.LatestMaster.GetComponent<Objectives_Component>();
       GameObject label = GameObject.Find("Label-Objectives");
-      if (null != objectives && null != label && null != label.GetComponent<UILabel>())
+      foreach (Chapter_Component chapter in UnityEngine.Object.FindObjectsOfType<Chapter_Component>())
       {
-         label.GetComponent<UILabel>().text = string.Join("\n", objectives.ObjectiveList);
+         if (chapter.Current && null != label && null != label.GetComponent<UILabel>()) label.GetComponent<UILabel>().text = chapter.Objective;
       }
       if (Out != null) { Out(this, new LogicEventArgs()); }
    }

@@ -97,22 +97,6 @@ namespace Game.Tests
          Assert.True(Training.ChoiceUp);
       }
 
-      // Tab opens the objectives once the objectives hint (as IntroCoreLoop sends it) has been seen and closed.
-      [Fact]
-      public void TabShowsTheObjectivesPausedAndTabClosesThem()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = NewGame(output, false);
-         host.Run(new StringReader("Tab\nwait 2\n"));
-         Assert.DoesNotContain("[label] Label-Objectives: ", output.ToString());
-         uScriptCustomEvent.BroadcastString("TrainingModal", "Objectives", uScriptCustomEvent.SendGroup.All, Master);
-         host.Run(new StringReader("wait 2\nSpace\nwait 2\nTab\nwait 2\n"));
-         Assert.Contains("[label] Label-Objectives: Writer's Block\n", output.ToString());
-         Assert.True(Master.GetComponent<General_Component>().Paused);
-         host.Run(new StringReader("Tab\nwait 2\n"));
-         Assert.False(Master.GetComponent<General_Component>().Paused);
-      }
-
       // A topic's hint shows once; SaveTheGame writes its Train<Topic> key and the next start reads it back.
       [Fact]
       public void AHintTopicIsSavedAndNotShownAgainAfterARestart()
@@ -136,15 +120,23 @@ namespace Game.Tests
          Assert.DoesNotContain("Label-TrainingModal: " + Training.SavingMessage, output.ToString());
       }
 
-      // The objectives hint seen in an earlier game (TrainObjectives saved) lets Tab open the objectives after a continue.
+      // Tab in play (the objectives hint seen in an earlier game, TrainObjectives saved) shows the current chapter's
+      // name and objective and pauses; Tab closes it, and so does Escape.
       [Fact]
-      public void TabOpensTheObjectivesInAContinuedGameWhoseHintWasSeen()
+      public void TabShowsTheChapterObjectivePausedAndTabOrEscapeClosesIt()
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainObjectives", 1)));
          host.Run(new StringReader("click Button-Continue\nwait 4\nTab\nwait 2\n"));
-         Assert.Contains("[label] Label-Objectives: ", output.ToString());
-         Assert.True(Master.GetComponent<General_Component>().Paused);
+         General_Component general = Master.GetComponent<General_Component>();
+         Assert.Contains("[label] Label-Objectives: Writer's Block\n\nFind out what troubles the family.\n", output.ToString());
+         Assert.True(general.Paused);
+         host.Run(new StringReader("Tab\nwait 2\n"));
+         Assert.False(general.Paused);
+         host.Run(new StringReader("Tab\nwait 2\n"));
+         Assert.True(general.Paused);
+         host.Run(new StringReader("Escape\nwait 2\n"));
+         Assert.False(general.Paused);
       }
    }
 }
