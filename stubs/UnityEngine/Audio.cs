@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.AudioClip, AudioSource, AudioListener, AudioLowPassFilter: no sound is made;
-// a source reports isPlaying for the clip's length after Play (always while looping).
+// a source reports isPlaying for the clip's length after Play (always while looping). With GAME_WORLD=1 a source
+// prints each clip it starts and the volume a playing source settles at (World).
 namespace UnityEngine
 {
     public sealed class AudioClip : Object
@@ -22,7 +23,7 @@ namespace UnityEngine
     {
         AudioClip clipValue;
         bool playing;
-        float startTime, pausedAt, oneShotEnd = -1f;
+        float startTime, pausedAt, oneShotEnd = -1f, lastVolume, shownVolume;
         public float volume = 1f;
         public float pitch = 1f;
         public bool loop;
@@ -62,14 +63,30 @@ namespace UnityEngine
             set { if (clipValue != null) time = (float)value / clipValue.frequency; }
         }
 
-        public void Play() { playing = true; startTime = Now; pausedAt = 0f; }
+        public void Play() { playing = true; startTime = Now; pausedAt = 0f; Started(clipValue, volume); }
         public void Play(ulong delay) { Play(); }
         public void PlayDelayed(float delay) { Play(); startTime += delay; }
-        public void PlayOneShot(AudioClip c) { if (c != null) oneShotEnd = System.Math.Max(oneShotEnd, Now + c.length); }
-        public void PlayOneShot(AudioClip c, float volumeScale) { PlayOneShot(c); }
+        public void PlayOneShot(AudioClip c) { PlayOneShot(c, 1f); }
+        public void PlayOneShot(AudioClip c, float volumeScale) { if (c != null) { oneShotEnd = System.Math.Max(oneShotEnd, Now + c.length); Started(c, volume * volumeScale); } }
         public void Stop() { playing = false; pausedAt = 0f; oneShotEnd = -1f; }
         public void Pause() { if (playing) { pausedAt = time; playing = false; } }
         public void UnPause() { if (!playing && clipValue != null) { playing = true; time = pausedAt; } }
+
+        void Started(AudioClip c, float at)
+        {
+            shownVolume = volume;
+            if (c != null) World.Print("[sound] " + name + ": " + c.name + " at " + World.Volume(at));
+        }
+        // Once a frame: the volume of a playing source that has settled (as a frame ago) away from the one printed.
+        internal override void EngineUpdate()
+        {
+            if (isPlaying && volume == lastVolume && System.Math.Abs(volume - shownVolume) > 0.01f)
+            {
+                shownVolume = volume;
+                World.Print("[sound] " + name + ": volume " + World.Volume(volume));
+            }
+            lastVolume = volume;
+        }
 
         // Unity starts a playOnAwake source each time it becomes enabled.
         void OnEnable() { if (playOnAwake && clipValue != null) Play(); }

@@ -55,6 +55,7 @@ namespace UnityEngine
             {
                 if (enabledValue == value) return;
                 enabledValue = value;
+                if (this is Light && (object)go != null && go.activeInHierarchy) World.Switched(go, this, value);
                 if ((object)go != null && go.activeInHierarchy && awoken)
                 {
                     if (value) EngineHost.Enable(this); else EngineHost.Disable(this);

@@ -53,7 +53,10 @@ namespace UnityEngine
             if (activeSelfValue == value) return;
             bool was = activeInHierarchy;
             activeSelfValue = value;
-            if (was != activeInHierarchy) EngineHost.ActiveChanged(this, !was);
+            if (was == activeInHierarchy) return;
+            EngineHost.ActiveChanged(this, !was);
+            foreach (Component c in components.ToArray())
+                if (c is Light ? ((Light)c).enabled : c is Renderer && ((Renderer)c).enabled) World.Switched(this, c, !was);
         }
 
         public bool CompareTag(string tag) { return this.tag == tag; }

@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine.Object: the base of engine objects. A destroyed Object compares equal to null,
-// Destroy takes effect at the end of the frame (EngineHost.Frame).
+// Destroy takes effect at the end of the frame (EngineHost.Frame). World (not a Unity API) prints what a player
+// hears and sees with GAME_WORLD=1.
 using System;
 using System.Collections.Generic;
 
@@ -40,8 +41,8 @@ namespace UnityEngine
         public override string ToString() { return (name ?? "") + " (" + GetType().FullName + ")"; }
 
         public static void Destroy(Object obj) { Destroy(obj, 0f); }
-        public static void Destroy(Object obj, float t) { if (!IsNull(obj)) EngineHost.QueueDestroy(obj, Time.time + t); }
-        public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) EngineHost.DestroyNow(obj, true); }
+        public static void Destroy(Object obj, float t) { if (!IsNull(obj)) { World.Removed(obj); EngineHost.QueueDestroy(obj, Time.time + t); } }
+        public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) { World.Removed(obj); EngineHost.DestroyNow(obj, true); } }
         public static void DontDestroyOnLoad(Object target)
         {
             GameObject go = target as GameObject;
@@ -73,6 +74,28 @@ namespace UnityEngine
             return found.ToArray();
         }
         public static T[] FindObjectsOfType<T>() where T : Object { return Array.ConvertAll(FindObjectsOfType(typeof(T)), o => (T)o); }
+    }
+
+    /// <summary>Not a Unity API: with GAME_WORLD=1 in the environment the stand-ins print what a player hears and sees
+    /// ([sound], [light], [object] lines); off by default.</summary>
+    public static class World
+    {
+        public static bool Show = Environment.GetEnvironmentVariable("GAME_WORLD") == "1";
+        internal static void Print(string line) { if (Show) EngineHost.Output.WriteLine(line); }
+        internal static string Volume(float v) { return v.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture); }
+        // A light or a renderer of go switched on or off, after the level's first frame.
+        internal static void Switched(GameObject go, Component part, bool on)
+        {
+            if (Time.time <= Time.levelLoadTime) return;
+            if (part is Light) Print("[light] " + go.name + (on ? " on" : " off"));
+            else if (part is Renderer) Print("[object] " + go.name + (on ? " shown" : " hidden"));
+        }
+        // A renderer removed from a shown object hides it.
+        internal static void Removed(Object obj)
+        {
+            Renderer r = obj as Renderer;
+            if ((object)r != null && r.enabled && r.gameObject.activeInHierarchy) Switched(r.gameObject, r, false);
+        }
     }
 
     public class ScriptableObject : Object

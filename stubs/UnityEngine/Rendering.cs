@@ -1,6 +1,7 @@
 // Stand-in for UnityEngine's visual parts: Camera, Renderer (Mesh/Skinned), MeshFilter, Material, Texture,
 // Light, ParticleEmitter, TextAnchor, FontStyle. Nothing is drawn; cameras project points for the code that
-// asks where things are on screen, and a renderer is visible when an active camera sees its position.
+// asks where things are on screen, and a renderer is visible when an active camera sees its position. With
+// GAME_WORLD=1 a light or renderer switched on or off prints it (World).
 namespace UnityEngine
 {
     public enum TextAnchor { UpperLeft = 0, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
@@ -99,7 +100,11 @@ namespace UnityEngine
     {
         bool enabledValue = true;
         Material[] mats = new Material[0];
-        public bool enabled { get { return enabledValue; } set { enabledValue = value; } }
+        public bool enabled
+        {
+            get { return enabledValue; }
+            set { if (enabledValue != value && (object)go != null && go.activeInHierarchy) World.Switched(go, this, value); enabledValue = value; }
+        }
         public bool castShadows = true, receiveShadows = true;
         public bool isVisible
         {

@@ -1,0 +1,28 @@
+using System.IO;
+using Host;
+using UnityEngine;
+using Xunit;
+
+namespace Game.Tests
+{
+   // Issue 34: with GAME_WORLD=1 the speakers say what a player hears.
+   public class WorldTests
+   {
+      // The piano's notes play at the saved music volume, and the options' music arrow sets the playing notes' volume.
+      [Fact]
+      public void ThePianoPrintsItsNotesAtTheMusicVolume()
+      {
+         bool was = World.Show;
+         World.Show = true;
+         try
+         {
+            StringWriter output = new StringWriter();
+            GameHost host = MenuTests.Title(output, MenuTests.Prefs(("VolMusic", 0.2f)));
+            host.Run(new StringReader("click Button-Options\nwait 1\nclick Music-ButtonRight\nwait 1.5\nclick Music-ButtonRight\nwait 1.5\nclick Music-ButtonRight\nwait 1.5\n"));
+            Assert.Matches(@"\[sound\] Piano\d+: Piano\w+ at 0\.2\r?\n", output.ToString());
+            Assert.Matches(@"\[sound\] Piano\d+: volume 0\.[345]\r?\n", output.ToString());
+         }
+         finally { World.Show = was; }
+      }
+   }
+}
