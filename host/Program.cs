@@ -71,6 +71,12 @@ namespace Host
             case "click": Send(arg, "OnClick", null); break;
             case "hover": Send(arg, "OnHover", true); break;
             case "unhover": Send(arg, "OnHover", false); break;
+            case "hold":
+            case "release":
+               KeyCode held;
+               if (!Enum.TryParse(arg, true, out held)) { EngineHost.Output.WriteLine("[host] unknown input: " + line); return; }
+               EngineHost.HoldKey(held, w[0] == "hold");
+               break;
             default:
                KeyCode key;
                if (!Enum.TryParse(w[0], true, out key)) { EngineHost.Output.WriteLine("[host] unknown input: " + line); return; }

@@ -1,22 +1,22 @@
 // Stand-in for UnityEngine.Input and KeyCode: answers what the host feeds through EngineHost.PressKey,
-// PressMouse, SetAxis and MousePosition.
+// PressMouse (a press for one frame), HoldKey (down from one frame until released), SetAxis and MousePosition.
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
     public sealed class Input
     {
-        internal static HashSet<KeyCode> pending = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>(), wasDown = new HashSet<KeyCode>();
+        internal static HashSet<KeyCode> pending = new HashSet<KeyCode>(), held = new HashSet<KeyCode>(), pressed = new HashSet<KeyCode>(), down = new HashSet<KeyCode>(), up = new HashSet<KeyCode>(), wasPressed = new HashSet<KeyCode>();
         internal static Dictionary<string, float> axes = new Dictionary<string, float>();
         internal static Vector3 mouse;
 
-        public static bool GetKey(KeyCode key) { return down.Contains(key); }
+        public static bool GetKey(KeyCode key) { return pressed.Contains(key); }
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
         public static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
         public static bool GetMouseButton(int button) { return GetKey(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonDown(int button) { return GetKeyDown(KeyCode.Mouse0 + button); }
         public static bool GetMouseButtonUp(int button) { return GetKeyUp(KeyCode.Mouse0 + button); }
-        public static bool anyKey { get { return down.Count > 0; } }
+        public static bool anyKey { get { return pressed.Count > 0; } }
         public static bool anyKeyDown { get { return down.Count > 0; } }
         // The project's Input Manager: these axes also read the keys held (positive keys first, then negative);
         // "Possess" is Space and "Memory" mouse button 0 (see uScript_ManagedInputGhost).
