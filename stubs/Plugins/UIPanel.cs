@@ -1,6 +1,6 @@
-// Stand-in for NGUI's UIPanel: keeps the panel's alpha; no drawing. What the player sees of it is printed
-// at the end of a frame when it comes into view (active, alpha above 0) or goes out of view (fades out, or is turned off
-// after it was shown):
+// Stand-in for NGUI's UIPanel: keeps the panel's alpha; no drawing. The panel is seen through its widgets, so it is
+// in view when active, at alpha above 0 and with an active child. What the player sees of it is printed at the end
+// of a frame when it comes into view or goes out of view after it was shown (fades out or is turned off):
 // "[panel] <name> shown: <its active children>" / "[panel] <name> hidden" on UnityEngine.EngineHost.Output.
 using System.Linq;
 using UnityEngine;
@@ -13,15 +13,17 @@ public class UIPanel : MonoBehaviour
 
 	void LateUpdate()
 	{
-		bool now = alpha > 0f;
+		bool now = InView();
 		if (now == shown) return;
-		shown = told = now;
-		EngineHost.Output.WriteLine("[panel] " + name + (now ? " shown: " + string.Join(", ", transform.Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name)) : " hidden"));
+		shown = now;
+		if (now || told) EngineHost.Output.WriteLine("[panel] " + name + (now ? " shown: " + string.Join(", ", transform.Cast<Transform>().Where(t => t.gameObject.activeSelf).Select(t => t.name)) : " hidden"));
+		told = now;
 	}
 
 	// the state it starts in is no event
-	void Start() { shown = alpha > 0f; }
+	void Start() { shown = InView(); }
 
-	// turned off once shown: out of view
+	bool InView() { return alpha > 0f && transform.Cast<Transform>().Any(t => t.gameObject.activeSelf); }
+
 	void OnDisable() { if (told) EngineHost.Output.WriteLine("[panel] " + name + " hidden"); shown = told = false; }
 }

@@ -21,6 +21,5 @@ public class UISprite : UIWidget
 	// the state it starts in is no event
 	void Start() { shown = alpha > 0f; }
 
-	// turned off once shown: out of view
 	void OnDisable() { if (told) EngineHost.Output.WriteLine("[sprite] " + name + " hidden"); shown = told = false; }
 }

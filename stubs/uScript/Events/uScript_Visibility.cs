@@ -1,4 +1,5 @@
-// Stand-in for the uScript visibility event component: BecameVisible / BecameInvisible from the renderer calls.
+// Stand-in for the uScript visibility event component: BecameVisible / BecameInvisible from the engine's
+// OnBecameVisible / OnBecameInvisible messages to its object (stubs/UnityEngine/Visibility.cs).
 using UnityEngine;
 
 public class uScript_Visibility : uScriptEvent
