@@ -46,9 +46,17 @@ public partial class Chapter : uScriptLogic
       }
    }
 
+   /// <summary>
+   /// At the level's start: once the chapter is named, its saved Cur and Com keys are read (Relay_In_247).
+   /// </summary>
    private void Relay_True_177()
    {
       logic_uScriptAct_SetBool_uScriptAct_SetBool_177.True( out logic_uScriptAct_SetBool_Target_177 );
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_177.Out;
+      if ( test_0 == true )
+      {
+         Relay_In_247();
+      }
    }
 
    private void Relay_In_179()
@@ -101,9 +109,51 @@ public partial class Chapter : uScriptLogic
       }
    }
 
+   /// <summary>
+   /// After the read: a game begun before (Narrative's DoneOnce, saved as NarDoneOnce) keeps what was read;
+   /// a new game has read no key, and the first chapter is made Current (Relay_In_193).
+   /// </summary>
    private void Relay_In_192()
    {
+      logic_uScriptCon_CompareBool_Bool_192 = property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191_Get_Refresh();
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_192.In( logic_uScriptCon_CompareBool_Bool_192 );
+      bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_192.False;
+      if ( test_0 == true )
+      {
+         Relay_In_193();
+      }
+   }
+
+   /// <summary>
+   /// Is this chapter Narrative's FirstChapter?
+   /// </summary>
+   private void Relay_In_193()
+   {
+      logic_uScriptCon_CompareGameObjects_A_193 = owner_Connection_194;
+      logic_uScriptCon_CompareGameObjects_B_193 = property_FirstChapter_Detox_ScriptEditor_Parameter_FirstChapter_195_Get_Refresh();
+      logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_193.In( logic_uScriptCon_CompareGameObjects_A_193, logic_uScriptCon_CompareGameObjects_B_193, logic_uScriptCon_CompareGameObjects_CompareByTag_193, logic_uScriptCon_CompareGameObjects_CompareByName_193, logic_uScriptCon_CompareGameObjects_ReportNull_193 );
+      bool test_0 = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_193.Same;
+      if ( test_0 == true )
+      {
+         Relay_True_197();
+      }
+   }
+
+   /// <summary>
+   /// The first chapter is Current and the start is done once; the first save (JustSave false, Relay_False_103)
+   /// writes its keys and comes back through the waits to Relay_In_192.
+   /// </summary>
+   private void Relay_True_197()
+   {
+      logic_uScriptAct_SetBool_uScriptAct_SetBool_197.True( out logic_uScriptAct_SetBool_Target_197 );
+      Current = logic_uScriptAct_SetBool_Target_197;
+      property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191 = logic_uScriptAct_SetBool_Target_197;
+      property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191_Set_Refresh();
+      bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_197.Out;
+      if ( test_0 == true )
+      {
+         Relay_False_103();
+      }
    }
 
    /// <summary>

@@ -308,18 +308,16 @@ public partial class Chapter : uScriptLogic
 
 
     /// <summary>
-    /// The default is true, so a preference key that was never written reads as true rather than
-    /// false.
+    /// A key never written (or deleted by the save as not Current) reads as false.
     /// </summary>
-    private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_99 = (bool) true;
+    private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_99 = (bool) false;
 
     private bool logic_uScriptAct_GetPreferenceKeyBool_Value_99 = (bool)false;
 
     /// <summary>
-    /// Also defaults to true for a missing key. Keep this the same as node 99 if both read related
-    /// keys.
+    /// Also false for a missing key: the save writes Com only for a completed chapter.
     /// </summary>
-    private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_102 = (bool) true;
+    private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_102 = (bool) false;
 
     private bool logic_uScriptAct_GetPreferenceKeyBool_Value_102 = (bool)false;
 

@@ -5,7 +5,8 @@ using UnityEngine;
 /// Graph on the master object that runs the loading of a level and the start of each chapter.
 /// The other parts report in on its variables (GeneralReady, NarReady, ScreenReady, CurChapterReady,
 /// NumReadyAudio, NumReadyHumans); this graph turns the counts into AudioReady and HumansReady.
-/// Once general, narrative, audio and humans are ready it sends "DeletePrefs" when SavePurge is set,
+/// Once general, narrative, audio and humans are ready and the chapters have read their saved state
+/// (Narrative's DoneOnce) it sends "DeletePrefs" when SavePurge is set,
 /// then "StartNewChapter"; once the current chapter and the screen are ready it sets
 /// LoadingComplete. "LoadNewLevel" (sent by Narrative after the wrap-ups) starts the next chapter
 /// in place: NewChap, a time of day drawn from ToDList when RandomToD, LevelLoaded, then
@@ -156,7 +157,7 @@ public class SaveAndLoad : uScriptLogic
          }
          HumansReady = NumReadyHumans >= humans;
       }
-      if (!local_ChapterStarted_System_Boolean && GeneralReady && NarReady && AudioReady && HumansReady)
+      if (!local_ChapterStarted_System_Boolean && GeneralReady && NarReady && AudioReady && HumansReady && ChaptersRead())
       {
          local_ChapterStarted_System_Boolean = true;
          if (SavePurge)
@@ -170,6 +171,15 @@ public class SaveAndLoad : uScriptLogic
          LoadingComplete = true;
          Debug.Log("Loading complete");
       }
+   }
+   /// <summary>
+   /// The chapters have read their saved state: a game begun before (Narrative's DoneOnce, read from
+   /// NarDoneOnce), or, in a new game, the first chapter has been made Current and sets DoneOnce.
+   /// </summary>
+   bool ChaptersRead()
+   {
+      Narrative_Component narrative = parentGameObject.GetComponent<Narrative_Component>();
+      return null == narrative || narrative.DoneOnce;
    }
    public void OnDestroy()
    {
