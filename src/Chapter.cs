@@ -399,9 +399,9 @@ public partial class Chapter : uScriptLogic
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_193 = default(UnityEngine.GameObject);
 
     /// <summary>
-    /// Compares by tag, not name. This is the same rule as node 21.
+    /// Compares the objects themselves: every chapter has the tag Chapter, so by tag each would be the first.
     /// </summary>
-    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_193 = (bool) true;
+    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_193 = (bool) false;
 
     private bool logic_uScriptCon_CompareGameObjects_CompareByName_193 = (bool) false;
 

@@ -10,7 +10,7 @@ public partial class MainMenu : uScriptLogic
    public bool GameStarted = false;
    public bool GameVersionRequiresNewGame = false;
    public bool MainMenuEnabled = true;
-   public bool MainMenuUp = false;
+   public bool MainMenuUp = true;
    public GameObject MenuCam = null;
    private GameObject MenuCam_previous;
    public bool PauseAllowed = false;

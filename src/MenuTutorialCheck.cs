@@ -139,10 +139,9 @@ public partial class MenuTutorialCheck : uScriptLogic
         private bool logic_uScriptAct_Toggle_IgnoreChildren_84 = (bool)true;
         private bool logic_uScriptCon_CompareBool_Bool_86 = (bool)false;
         /// <summary>
-        /// GetPreferenceKeyBool node 87 defaults to true, so a missing preference key would yield
-        /// true while its output slot starts false.
+        /// A missing NewGameBypassTutorial (Yes: the tutorial was asked for, node 95 wrote nothing) reads false.
         /// </summary>
-        private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_87 = (bool)true;
+        private bool logic_uScriptAct_GetPreferenceKeyBool_DefaultValue_87 = (bool)false;
         private bool logic_uScriptAct_GetPreferenceKeyBool_Value_87 = (bool)false;
         private bool logic_uScriptAct_SetBool_Target_91 = (bool)false;
         private bool logic_uScriptCon_CompareBool_Bool_98 = (bool)false;

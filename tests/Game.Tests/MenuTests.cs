@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs A1-A4, A6, A7, A19, A20 (issues 12, 13): the start, the title menu, new game and quit, driven as a player does.
+   // Jobs A1-A4, A6, A7, A19, A20 (issues 12, 13, 30): the start, the title menu, new game and quit, driven as a player does.
    public class MenuTests
    {
       // A prefs file holding the given keys, as an earlier start would have left it.
@@ -80,23 +80,53 @@ namespace Game.Tests
          Assert.True(text.LastIndexOf("[panel] Panel-MainMenu shown") > text.IndexOf("[panel] Panel-NewGameCheck shown"));
       }
 
-      // A saved game past its intro: Continue fades the title out, the saved story state is back and play starts.
+      // Prefs as the game writes them once a game was begun (NarDoneOnce): the first chapter current, or completed
+      // and the second one current.
+      internal static (string, object)[] Saved(string chapter)
+      {
+         return chapter == "Vacation"
+            ? new (string, object)[] { ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("NarDoneOnce", 1), ("StatLin", 2), ("WritersBlockCom", 1), ("VacationCur", 1), ("ChapList", "WritersBlock"), ("ChapsCom", 1) }
+            : new (string, object)[] { ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("NarDoneOnce", 1), ("StatLin", 2), ("WritersBlockCur", 1) };
+      }
+
+      // A saved game: Continue fades the title out and the saved first chapter begins; Space closes its Explore hint.
       internal static GameHost Continued(StringWriter output)
       {
-         GameHost host = Title(output, Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("StatLin", 2)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
+         GameHost host = Title(output, Prefs(Saved("WritersBlock")));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\n"));
          return host;
       }
 
-      [Fact]
-      public void ContinueResumesTheSavedGame()
+      // Nothing of play under the title; after Continue the saved chapter's hint, then its title typed, its story object.
+      [Theory]
+      [InlineData("WritersBlock", "Writer's Block", "LanvodexStoryNotebook")]
+      [InlineData("Vacation", "Vacation", "LanvodexStoryTypewriter")]
+      public void ContinueBeginsTheSavedChapter(string chapter, string title, string storyObject)
       {
          StringWriter output = new StringWriter();
-         Continued(output);
-         GameObject master = uScript_MasterComponent.LatestMaster;
-         Assert.Contains("[panel] Panel-MainMenu hidden", output.ToString());
-         Assert.Equal(2, master.GetComponent<Narrative_Component>().StatusLinda);
-         Assert.True(master.GetComponent<PlayerInput_Component>().InputEnabled);
+         GameHost host = Title(output, Prefs(Saved(chapter)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 2\nSpace\nwait 8\n"));   // Space closes each hint
+         string text = output.ToString();
+         int hidden = text.IndexOf("[panel] Panel-MainMenu hidden");
+         Assert.DoesNotContain("Label-TrainingModal", text.Substring(0, hidden));
+         Assert.DoesNotContain("[label] Label-Chapter: " + title[0], text.Substring(0, hidden));
+         Assert.True(text.IndexOf("[label] Label-Chapter: " + title + "\n") > text.IndexOf("[label] Label-TrainingModal"));
+         Narrative_Component story = uScript_MasterComponent.LatestMaster.GetComponent<Narrative_Component>();
+         Assert.Equal(chapter, story.CurrentChapter.name);
+         Assert.Equal(2, story.StatusLinda);
+         Assert.True(GameObject.Find(storyObject).activeInHierarchy);
+      }
+
+      // New game over a started game: the reload through NewGameScene plays the tutorial when asked for.
+      [Fact]
+      public void NewGameOverAStartedGameReloadsAndPlaysTheTutorialOnYes()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output, Prefs(Saved("WritersBlock")));
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick NewGameCheck-ButtonYes\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonYes\nwait 20\n"));
+         string text = output.ToString();
+         Assert.True(text.IndexOf("[label] Label-TrainingNonModal: W: Emerge") > text.LastIndexOf("[level] NewGameScene"));
+         Assert.False(PlayerPrefs.HasKey("IntroDone") || PlayerPrefs.HasKey("WritersBlockCom"));
       }
 
       // Escape in play pauses under the menu with input off; Escape again resumes.
