@@ -89,11 +89,12 @@ namespace Game.Tests
             : new (string, object)[] { ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("NarDoneOnce", 1), ("StatLin", 2), ("WritersBlockCur", 1) };
       }
 
-      // A saved game: Continue fades the title out and the saved first chapter begins; Space closes its Explore hint.
-      internal static GameHost Continued(StringWriter output)
+      // A saved game: Continue fades the title out and the saved chapter begins; Space closes each hint (and the
+      // journal the ghost faces).
+      internal static GameHost Continued(StringWriter output, string chapter = "WritersBlock")
       {
-         GameHost host = Title(output, Prefs(Saved("WritersBlock")));
-         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\n"));
+         GameHost host = Title(output, Prefs(Saved(chapter)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 2\nSpace\nwait 8\n"));
          return host;
       }
 
@@ -104,8 +105,7 @@ namespace Game.Tests
       public void ContinueBeginsTheSavedChapter(string chapter, string title, string storyObject)
       {
          StringWriter output = new StringWriter();
-         GameHost host = Title(output, Prefs(Saved(chapter)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 2\nSpace\nwait 8\n"));   // Space closes each hint
+         Continued(output, chapter);
          string text = output.ToString();
          int hidden = text.IndexOf("[panel] Panel-MainMenu hidden");
          Assert.DoesNotContain("Label-TrainingModal", text.Substring(0, hidden));

@@ -36,7 +36,7 @@ namespace Game.Tests
       {
          string prefs = MenuTests.Prefs(MenuTests.Saved("WritersBlock"));
          GameHost host = MenuTests.Title(new StringWriter(), prefs);
-         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\n"));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 2\nSpace\nwait 8\n"));
          GameObject.Find("NoChar").transform.position = new Vector3(2, 0, 3);
          host.Run(new StringReader("Escape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 3\n"));
          Assert.True(host.Quit);
