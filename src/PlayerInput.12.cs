@@ -90,9 +90,17 @@ public partial class PlayerInput : uScriptLogic
     logic_uScriptAct_GetComponentsVector3_uScriptAct_GetComponentsVector3_265.In( logic_uScriptAct_GetComponentsVector3_InputVector3_265, out logic_uScriptAct_GetComponentsVector3_X_265, out logic_uScriptAct_GetComponentsVector3_Y_265, out logic_uScriptAct_GetComponentsVector3_Z_265 );
   }
 
+  /// <summary>
+  /// E goes to the LMBSwitch at 158 as the left mouse button does (273): "E: Flicker", "E: Exit Memory".
+  /// </summary>
   private void Relay_In_275()
   {
     logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_275.In( logic_uScriptAct_OnInputEventFilter_KeyCode_275 );
+
+    {
+      bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_275.KeyDown;
+      if ( test == true ) Relay_In_158();
+    }
   }
 
   private void Relay_In_276()
@@ -108,19 +116,182 @@ public partial class PlayerInput : uScriptLogic
     logic_ReadThoughts_ReadThoughts_288.In();
   }
 
+  /// <summary>
+  /// SpaceSwitch 4 outside a memory: an empty UseObj is only logged (292); a Human (293) is put in
+  /// local_298 (294) and sent with Memory (136); anything else is logged (295).
+  /// </summary>
   private void Relay_In_291()
   {
+  logic_uScriptCon_CompareGameObjects_A_291 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_296_Get_Refresh();
     logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_291.In( logic_uScriptCon_CompareGameObjects_A_291, logic_uScriptCon_CompareGameObjects_B_291, logic_uScriptCon_CompareGameObjects_CompareByTag_291, logic_uScriptCon_CompareGameObjects_CompareByName_291, logic_uScriptCon_CompareGameObjects_ReportNull_291 );
+
+    {
+      bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_291.Same;
+      bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_291.Different;
+      if ( testSame == true ) Relay_In_292();
+      if ( testDifferent == true ) Relay_In_293();
+    }
   }
 
+  private void Relay_In_292()
+  {
+    logic_uScriptAct_Log_uScriptAct_Log_292.In( logic_uScriptAct_Log_Prefix_292, logic_uScriptAct_Log_Target_292, logic_uScriptAct_Log_Postfix_292 );
+  }
+
+  private void Relay_In_293()
+  {
+  logic_uScriptCon_GameObjectHasTag_GameObject_293 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_296_Get_Refresh();
+    logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_293.In( logic_uScriptCon_GameObjectHasTag_GameObject_293, logic_uScriptCon_GameObjectHasTag_Tag_293 );
+
+    {
+      bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_293.HasAllTags;
+      bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_293.MissingTags;
+      if ( test == true ) Relay_In_294();
+      if ( testM == true ) Relay_In_295();
+    }
+  }
+
+  private void Relay_In_294()
+  {
+  logic_uScriptAct_SetGameObject_Value_294 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_300_Get_Refresh();
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_294.In( logic_uScriptAct_SetGameObject_Value_294, out logic_uScriptAct_SetGameObject_TargetGameObject_294 );
+
+    local_298_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_294;
+    {
+      bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_294.Out;
+      if ( test == true ) Relay_SendCustomEvent_136();
+    }
+  }
+
+  private void Relay_In_295()
+  {
+  System.Collections.Generic.List<System.Object> logic_uScriptAct_Log_Target_295_list = new System.Collections.Generic.List<System.Object>();
+  logic_uScriptAct_Log_Target_295_list.Add(property_UseObj_Detox_ScriptEditor_Parameter_UseObj_300_Get_Refresh());
+  logic_uScriptAct_Log_Target_295 = logic_uScriptAct_Log_Target_295_list.ToArray();
+    logic_uScriptAct_Log_uScriptAct_Log_295.In( logic_uScriptAct_Log_Prefix_295, logic_uScriptAct_Log_Target_295, logic_uScriptAct_Log_Postfix_295 );
+  }
+
+  /// <summary>
+  /// SpaceSwitch 4 inside a memory: ExitMemory (137).
+  /// </summary>
   private void Relay_In_297()
   {
     logic_uScriptAct_Passthrough_uScriptAct_Passthrough_297.In();
+
+    {
+      bool test = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_297.Out;
+      if ( test == true ) Relay_SendCustomEvent_137();
+    }
   }
 
+  /// <summary>
+  /// SpaceSwitch 1 (reading): an empty UseObj is only logged (304); a Book is put in local_299 (303)
+  /// and sent with DisplayBook (77); a DioramaJournal (308) is put in local_284 (283) and its Journal
+  /// (285, local_286) is sent with DisplayBook (282); anything else is logged (313, 301).
+  /// </summary>
   private void Relay_In_302()
   {
+  logic_uScriptCon_CompareGameObjects_A_302 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_306_Get_Refresh();
     logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_302.In( logic_uScriptCon_CompareGameObjects_A_302, logic_uScriptCon_CompareGameObjects_B_302, logic_uScriptCon_CompareGameObjects_CompareByTag_302, logic_uScriptCon_CompareGameObjects_CompareByName_302, logic_uScriptCon_CompareGameObjects_ReportNull_302 );
+
+    {
+      bool testSame = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_302.Same;
+      bool testDifferent = logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_302.Different;
+      if ( testSame == true ) Relay_In_304();
+      if ( testDifferent == true ) Relay_In_305();
+    }
+  }
+
+  private void Relay_In_304()
+  {
+    logic_uScriptAct_Log_uScriptAct_Log_304.In( logic_uScriptAct_Log_Prefix_304, logic_uScriptAct_Log_Target_304, logic_uScriptAct_Log_Postfix_304 );
+  }
+
+  private void Relay_In_305()
+  {
+  logic_uScriptCon_GameObjectHasTag_GameObject_305 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_306_Get_Refresh();
+    logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_305.In( logic_uScriptCon_GameObjectHasTag_GameObject_305, logic_uScriptCon_GameObjectHasTag_Tag_305 );
+
+    {
+      bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_305.HasAllTags;
+      bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_305.MissingTags;
+      if ( test == true ) Relay_In_303();
+      if ( testM == true ) Relay_In_308();
+    }
+  }
+
+  private void Relay_In_303()
+  {
+  logic_uScriptAct_SetGameObject_Value_303 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_307_Get_Refresh();
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_303.In( logic_uScriptAct_SetGameObject_Value_303, out logic_uScriptAct_SetGameObject_TargetGameObject_303 );
+
+    local_299_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_303;
+    {
+      bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_303.Out;
+      if ( test == true ) Relay_SendCustomEvent_77();
+    }
+  }
+
+  private void Relay_In_308()
+  {
+  logic_uScriptCon_GameObjectHasTag_GameObject_308 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Get_Refresh();
+    logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_308.In( logic_uScriptCon_GameObjectHasTag_GameObject_308, logic_uScriptCon_GameObjectHasTag_Tag_308 );
+
+    {
+      bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_308.HasAllTags;
+      bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_308.MissingTags;
+      if ( test == true ) Relay_In_283();
+      if ( testM == true ) Relay_In_313();
+    }
+  }
+
+  private void Relay_In_283()
+  {
+  logic_uScriptAct_SetGameObject_Value_283 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_281_Get_Refresh();
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_283.In( logic_uScriptAct_SetGameObject_Value_283, out logic_uScriptAct_SetGameObject_TargetGameObject_283 );
+
+    local_284_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_283;
+    {
+      bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_283.Out;
+      if ( test == true ) Relay_In_285();
+    }
+  }
+
+  private void Relay_In_285()
+  {
+  logic_uScriptAct_SetGameObject_Value_285 = property_Journal_Detox_ScriptEditor_Parameter_Journal_287_Get_Refresh();
+    logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_285.In( logic_uScriptAct_SetGameObject_Value_285, out logic_uScriptAct_SetGameObject_TargetGameObject_285 );
+
+    local_286_UnityEngine_GameObject = logic_uScriptAct_SetGameObject_TargetGameObject_285;
+    {
+      bool test = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_285.Out;
+      if ( test == true ) Relay_SendCustomEvent_282();
+    }
+  }
+
+  private void Relay_SendCustomEvent_282()
+  {
+    logic_uScriptAct_SendCustomEventGameObject_EventValue_282 = local_286_UnityEngine_GameObject;
+    logic_uScriptAct_SendCustomEventGameObject_uScriptAct_SendCustomEventGameObject_282.SendCustomEvent( logic_uScriptAct_SendCustomEventGameObject_EventName_282, logic_uScriptAct_SendCustomEventGameObject_EventValue_282, logic_uScriptAct_SendCustomEventGameObject_sendGroup_282, logic_uScriptAct_SendCustomEventGameObject_EventSender_282 );
+  }
+
+  private void Relay_In_313()
+  {
+  logic_uScriptCon_GameObjectHasTag_GameObject_313 = property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Get_Refresh();
+    logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_313.In( logic_uScriptCon_GameObjectHasTag_GameObject_313, logic_uScriptCon_GameObjectHasTag_Tag_313 );
+
+    {
+      bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_313.MissingTags;
+      if ( testM == true ) Relay_In_301();
+    }
+  }
+
+  private void Relay_In_301()
+  {
+  System.Collections.Generic.List<System.Object> logic_uScriptAct_Log_Target_301_list = new System.Collections.Generic.List<System.Object>();
+  logic_uScriptAct_Log_Target_301_list.Add(property_UseObj_Detox_ScriptEditor_Parameter_UseObj_312_Get_Refresh());
+  logic_uScriptAct_Log_Target_301 = logic_uScriptAct_Log_Target_301_list.ToArray();
+    logic_uScriptAct_Log_uScriptAct_Log_301.In( logic_uScriptAct_Log_Prefix_301, logic_uScriptAct_Log_Target_301, logic_uScriptAct_Log_Postfix_301 );
   }
 
   private void Relay_False_309()
