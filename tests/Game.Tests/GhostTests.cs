@@ -96,7 +96,7 @@ namespace Game.Tests
          Assert.InRange(Mathf.Abs(GameObject.Find("Main Camera").transform.localEulerAngles.x - clamp), 10f, 60f);
       }
 
-      // Inside the luggage the hall lamp is straight ahead. The intro enables possessing and the prompt once the
+      // Inside the luggage the hall lamp is straight ahead. The intro enables possessing once the
       // journal is read, the menu is down and flickering taught: set here as those graphs would set them.
       [Fact]
       public void FacingALampShowsItsPromptAndSpacePossessesItAndTheMouseFlickersIt()
@@ -105,7 +105,6 @@ namespace Game.Tests
          GameHost host = NewGame(output);
          Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
          Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
-         Input.UsePromptEnabled = true;
          Master.GetComponent<Training_Component>().Flicker = true;
          host.Wait(0.5f);
          GameObject lamp = GameObject.Find("LampHall");
@@ -123,7 +122,6 @@ namespace Game.Tests
       {
          Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
          Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
-         Input.UsePromptEnabled = true;
          Master.GetComponent<Training_Component>().Flicker = true;
          host.Run(new StringReader("W\nwait 3\n"));
       }
@@ -135,6 +133,40 @@ namespace Game.Tests
          for (float t = 0; t < 5 && !there(); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          EngineHost.SetAxis(axis, 0);
          host.Wait(1.5f);
+      }
+
+      // Turns with the mouse to face the point, as a player aims.
+      internal static void Face(GameHost host, float x, float z)
+      {
+         float want = Mathf.Atan2(x - Player.position.x, z - Player.position.z) * Mathf.Rad2Deg;
+         for (int pass = 0; pass < 2; pass++)
+         {
+            float turn = ((want - Player.eulerAngles.y) % 360 + 540) % 360 - 180;
+            for (float t = 0; t < 5 && Mathf.Abs(turn) > 3; t += EngineHost.FrameStep)
+            {
+               EngineHost.SetAxis("Mouse X", Mathf.Clamp(turn / 20f, -1f, 1f));
+               host.Wait(EngineHost.FrameStep);
+               turn = ((want - Player.eulerAngles.y) % 360 + 540) % 360 - 180;
+            }
+            EngineHost.SetAxis("Mouse X", 0);
+            host.Wait(0.5f);
+         }
+      }
+
+      // Faces the point and holds W until within `stop` metres of it (or past it).
+      internal static void WalkTo(GameHost host, float x, float z, float stop)
+      {
+         Face(host, x, z);
+         EngineHost.SetAxis("Vertical", 1);
+         float left = float.MaxValue, now = 1000;
+         for (float t = 0; t < 8 && now > stop && now < left; t += EngineHost.FrameStep)
+         {
+            left = now;
+            host.Wait(EngineHost.FrameStep);
+            now = new Vector2(x - Player.position.x, z - Player.position.z).magnitude;
+         }
+         EngineHost.SetAxis("Vertical", 0);
+         host.Wait(0.5f);
       }
 
       // Out of the luggage, the ghost walks ahead, turns left and walks on to stand 3 m before the den lamp, facing it.
@@ -202,7 +234,6 @@ namespace Game.Tests
          GameHost host = NewGame(new StringWriter());
          Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
          Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
-         Input.UsePromptEnabled = true;
          Master.GetComponent<Training_Component>().Flicker = true;
          host.Wait(0.5f);
          host.Run(new StringReader("Space\nwait 2\nmouse 0\n"));

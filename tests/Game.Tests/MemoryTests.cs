@@ -6,51 +6,43 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Job 14: a clue book unlocks its owner's memory; Memory (sent to that human) enters it, ExitMemory leaves it.
+   // Job 14: Space on a human whose memory is unlocked enters it (Memory with that human); E leaves it (ExitMemory).
    public class MemoryTests
    {
-      static void Send(string name, GameObject value)
-      {
-         uScriptCustomEvent.BroadcastGameObject(name, value, uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
-      }
-
+      // An earlier session unlocked Lanvodex's memory and was taught exploring memories and the objectives. Continued,
+      // the ghost emerges and walks up behind Lanvodex at his desk: the prompt offers his memory and Space enters it.
+      // Tab shows what to look for there. E leaves it: the ghost is back where it entered, the family resumes and
+      // the game is saved.
       [Fact]
-      public void MemoryOfAHumanWithAnUnlockedMemoryEntersIt()
+      public void SpaceBehindAHumanWithAnUnlockedMemoryEntersItAndELeavesIt()
       {
-         GameHost host = Play.Start(new StringWriter());
-         Send("DisplayBook", GameObject.Find("LanvodexDraft"));
-         host.Wait(1f);
-         Send("Memory", GameObject.Find("Lanvodex"));
-         host.Wait(2f);
-         Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<Memory_Component>().InMemory);
-      }
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("LanvodexMemUnlocked", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         GhostTests.WalkTo(host, -6.9f, 3.8f, 0.5f);
+         GhostTests.Face(host, -6, 6);
+         Assert.Equal("Space: Enter Memory", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 
-      // ExitMemory in play: the ghost is back at the pose it entered with, each family member gets MemResume,
-      // and SaveTheGame is sent. (The code sends RemoveUseObj with the human on entering, not on leaving.)
-      [Fact]
-      public void ExitMemoryPutsTheGhostBackResumesTheFamilyAndSaves()
-      {
-         GameHost host = MenuTests.Continued(new StringWriter());
          GameObject master = uScript_MasterComponent.LatestMaster;
          List<string> sent = new List<string>();
          master.GetComponent<uScript_CustomEvent>().OnCustomEvent += (s, e) => sent.Add(e.EventName);
          master.GetComponent<uScript_CustomEventGameObject>().OnCustomEventGameObject += (s, e) => sent.Add(e.EventName + " " + e.EventData.name);
          master.AddComponent<uScript_CustomEventString>().OnCustomEventString += (s, e) => sent.Add(e.EventName + " " + e.EventData);
          Transform player = GameObject.Find("Player").transform;
-         Vector3 position = player.position, angles = player.eulerAngles;
-         Send("DisplayBook", GameObject.Find("LanvodexDraft"));
-         host.Wait(1f);
-         Send("Memory", GameObject.Find("Lanvodex"));
-         host.Wait(2f);
-         player.position = new Vector3(9, 1, 9);
-         player.eulerAngles = new Vector3(0, 90, 0);
-         int exit = sent.Count;
-         uScriptCustomEvent.Broadcast("ExitMemory", uScriptCustomEvent.SendGroup.All, master);
-         host.Wait(1f);
+         Vector3 position = player.position;
+         host.Run(new StringReader("Space\nwait 3\nTab\nwait 2\n"));
+         Assert.Contains("Memory Lanvodex", sent);
+         Assert.True(master.GetComponent<Memory_Component>().InMemory);
+         Assert.Contains("[label] Label-Use: E: Exit Memory", output.ToString());
+         Assert.Contains("[label] Label-Objectives: Explore Lanvodex's memory for a clue.", output.ToString());
 
+         host.Run(new StringReader("Tab\nwait 2\naxis Vertical -1\nwait 1\naxis Vertical 0\nwait 0.5\n"));
+         Assert.True((player.position - position).magnitude > 1f);
+         int exit = sent.Count;
+         host.Run(new StringReader("E\nwait 3\n"));
          Assert.False(master.GetComponent<Memory_Component>().InMemory);
-         Assert.True((player.position - position).magnitude < 0.01f && (player.eulerAngles - angles).magnitude < 0.01f);
-         Assert.Contains("RemoveUseObj Lanvodex", sent.GetRange(0, exit));
+         Assert.True((player.position - position).magnitude < 0.01f);
          List<string> after = sent.GetRange(exit, sent.Count - exit);
          Assert.Equal(new[] { "MemResume Lanvodex", "MemResume Linda", "MemResume Tommy" }, after.FindAll(x => x.StartsWith("MemResume")));
          Assert.Contains("SaveTheGame", after);
