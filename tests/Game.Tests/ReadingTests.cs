@@ -5,74 +5,62 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs 11-13: books, clues, thoughts. PlayerInput sends DisplayBook with the book the player uses and
-   // HideBook when it is closed; the tests send the same events from the master.
+   // Jobs 11-13: books, clues, thoughts. Space on a book sends DisplayBook with it (PlayerInput); Space or E closes
+   // it (HideBook).
    public class ReadingTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
 
-      static void Send(string name, GameObject value)
+      // A saved game (Casual) continued: the ghost starts in the luggage; W emerges beside it, facing the welcome letter.
+      static GameHost Emerged(StringWriter output)
       {
-         uScriptCustomEvent.BroadcastGameObject(name, value, uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("Casual", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         return host;
       }
 
-      static void Read(GameHost host, string book)
-      {
-         Send("DisplayBook", GameObject.Find(book));
-         host.Wait(1f);
-         uScriptCustomEvent.Broadcast("HideBook", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(3f);
-      }
-
+      // The letter's text on its background, the game paused and the piano lowered; Space closes it, and the save
+      // that follows keeps it read.
       [Fact]
-      public void ReadingAClueBookCountsItsClueAndUnlocksTheMemory()
-      {
-         GameHost host = Play.Start(new StringWriter());
-         Send("DisplayBook", GameObject.Find("LanvodexDraft"));
-         host.Wait(1f);
-         HumanChapterData_Component lanvodex = GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>();
-         Assert.Equal(1, lanvodex.NumCluesFound);
-         Assert.True(lanvodex.MemoryUnlocked);
-         Assert.True(GameObject.Find("LanvodexDraft").GetComponent<Common_Component>().Used);
-      }
-
-      [Fact]
-      public void AClueShowsTheCountOfCluesFoundInTheObjectiveUpdate()
+      public void SpaceAtTheLetterShowsItPausedAndClosingItKeepsItRead()
       {
          StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         Send("DisplayBook", GameObject.Find("LanvodexDraft"));
-         host.Wait(1f);
-         Assert.Contains("[label] Label-ObjectiveUpdate: Lanvodex\n1 of ", output.ToString());
-      }
-
-      [Fact]
-      public void ReadingABookShowsItsTextOnItsBackgroundAndPausesAndHideBookClosesIt()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         Send("DisplayBook", GameObject.Find("LanvodexDraft"));
-         host.Wait(2f);
-         Assert.Contains("[label] LabelSummary: Chapter one. It was a dark and stormy night.", output.ToString());
+         GameHost host = Emerged(output);
+         AudioSource piano = GameObject.Find("Piano11").GetComponent<AudioSource>();
+         float music = piano.volume;
+         Assert.Equal("Space: Read", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+         host.Run(new StringReader("Space\nwait 2\n"));
+         Assert.Contains("[label] LabelSummary: Welcome home. The keys are under the mat.", output.ToString());
+         Assert.Contains("[sprite] BackgroundLetter shown", output.ToString());
          Assert.True(Master.GetComponent<General_Component>().Paused);
+         Assert.True(piano.volume < music);
 
-         uScriptCustomEvent.Broadcast("HideBook", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2f);
-         Assert.Null(GameObject.Find("LabelSummary"));   // the book text is off the screen
+         host.Run(new StringReader("Space\nwait 3\n"));
+         Assert.Null(GameObject.Find("LabelSummary"));   // the text is off the screen
          Assert.False(Master.GetComponent<General_Component>().Paused);
+         Assert.Equal(music, piano.volume);
+         Assert.Equal(1, PlayerPrefs.GetInt("WelcomeLetterUsed"));
       }
 
-      // Lanvodex has two clues this chapter (NumClues 2 + NumMemClues 1 - ClueGrace 1).
+      // Lanvodex has two clues this chapter (NumClues 2 + NumMemClues 1 - ClueGrace 1): his draft and the rejection
+      // letter on the office table. Each shows its own text and counts; the second puts his story clue in his thoughts.
       [Fact]
-      public void TwoCluesFoundShowTheCountThenPutTheStoryClueInHisThoughtsAndSave()
+      public void ReadingHisTwoClueBooksCountsThemAndPutsTheStoryClueInHisThoughts()
       {
          StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         Read(host, "LanvodexDraft");
-         Assert.Equal(0, PlayerPrefs.GetInt("LanvodexDraftUsed"));
-         Read(host, "LanvodexRejection");
-         Assert.Contains("[label] Label-ObjectiveUpdate: Lanvodex\n2 of 2\nClues Found", output.ToString());
+         GameHost host = Emerged(output);
+         GhostTests.WalkTo(host, 7, 8, 2.5f);
+         host.Run(new StringReader("Space\nwait 2\n"));
+         Assert.Contains("[label] LabelSummary: Chapter one. It was a dark and stormy night.", output.ToString());
+         Assert.Contains("[label] Label-ObjectiveUpdate: Lanvodex\n1 of 2", output.ToString());
          HumanChapterData_Component lanvodex = GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>();
+         Assert.True(lanvodex.MemoryUnlocked);
+
+         host.Run(new StringReader("E\nwait 3\n"));
+         GhostTests.Face(host, 8, 7);
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 3\n"));
+         Assert.Contains("[label] LabelSummary: We regret to inform you", output.ToString());
+         Assert.Contains("[label] Label-ObjectiveUpdate: Lanvodex\n2 of 2\nClues Found", output.ToString());
          Assert.True(lanvodex.StoryClueEnabled);
          Assert.Equal(new[] { lanvodex.Clue }, lanvodex.StatusThoughts);
          Assert.Equal(1, PlayerPrefs.GetInt("LanvodexDraftUsed"));   // SaveTheGame was sent
@@ -89,7 +77,6 @@ namespace Game.Tests
          host.Wait(6);
          Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
          Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
-         Master.GetComponent<PlayerInput_Component>().UsePromptEnabled = true;
          Master.GetComponent<Training_Component>().ReadThoughts = true;
          Object.DestroyImmediate(GameObject.Find("LampHall"));
          GameObject.Find(name).transform.position = new Vector3(0, 1, -3);
@@ -122,21 +109,6 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 1\n"));
          Assert.Contains("[label] Label-SkipPrompt: We could paint the whole house yellow.", output.ToString());
          Assert.True(GameObject.Find("LindaDiorama1").GetComponent<Common_Component>().Used);
-      }
-
-      [Fact]
-      public void AnOpenBookLowersThePianoAndClosingItRestoresIt()
-      {
-         GameHost host = Play.Start(new StringWriter());
-         AudioSource piano = GameObject.Find("Piano11").GetComponent<AudioSource>();
-         float music = Master.GetComponent<AudioMaster_Component>().VolMusic;
-         Assert.Equal(music, piano.volume);
-         Send("DisplayBook", GameObject.Find("WelcomeLetter"));
-         host.Wait(2f);
-         Assert.True(piano.volume < music);
-         uScriptCustomEvent.Broadcast("HideBook", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2f);
-         Assert.Equal(music, piano.volume);
       }
    }
 }
