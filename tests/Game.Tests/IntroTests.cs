@@ -34,33 +34,6 @@ namespace Game.Tests
          Assert.Contains("[label] Label-TrainingNonModal: W: Emerge", output.ToString());
       }
 
-      // The steps a player takes are given where the host can: the walks into the intro's trigger volumes, the
-      // letter read and the office lamp possessed are set as those graphs set them.
-      [Fact]
-      public void TheOpeningRunsToItsEndAndSavesIntroDone()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = NewGame(output, true);
-         host.Run(new StringReader("wait 35\nW\nwait 3\n"));
-         Transform player = GameObject.Find("Player").transform;
-         player.position = new Vector3(0, 1, -3); // IntroTriggerMovement
-         host.Wait(3);
-         Assert.Contains("[label] Label-TrainingNonModal: Go read that book, guy.", output.ToString());
-         GameObject.Find("WelcomeLetter").GetComponent<Common_Component>().Used = true;
-         host.Wait(3);
-         Input.Possessing = true;
-         Input.PossCurrent = GameObject.Find("LampOffice");
-         host.Wait(5);
-         Assert.Contains("[label] Label-TrainingModal: You can possess any light fixture", output.ToString());
-         Assert.True(Training.Possess);
-
-         host.Run(new StringReader("Space\nwait 3\n"));
-         Assert.Contains("[label] Label-TrainingNonModal: Reach the upstairs office", output.ToString());
-         player.position = new Vector3(7, 1, 7); // IntroTriggerOffice
-         host.Wait(20);
-         Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
-      }
-
       [Fact]
       public void AHintIsShownPausedOnceAndSpaceClosesIt()
       {

@@ -10,14 +10,12 @@ namespace Game.Tests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
 
-      static void Send(string name, GameObject value)
-      {
-         uScriptCustomEvent.BroadcastGameObject(name, value, uScriptCustomEvent.SendGroup.All, Master);
-      }
-
-      // A new casual game with the tutorial, driven as a player: Space closes each hint. The steps the host
-      // cannot give (walking into the intro's trigger volumes, reading the letter and the journal, reading his
-      // thoughts, entering and leaving his memory) are set or sent as those graphs do.
+      // A new casual game with the tutorial, played by input: W emerges from the luggage; walking into the intro's
+      // first trigger (beside the letter, keeping it in view) asks to read it; Space reads and closes it; Space possesses
+      // the hall lamp; Space closes the possess hint; W and a walk to the office end the opening (IntroDone). In the
+      // core loop the steps the host cannot give as input are set or staged as those graphs would: the journal read
+      // (the scene tags it StoryObject, so Space takes the choice branch), Lanvodex in the master volume (his intro smart
+      // object is his desk, outside it), his thoughts read. Space behind him enters his memory and E leaves it.
       [Fact]
       public void ANewGameWithTheTutorialPlaysTheCoreLoopToItsEnd()
       {
@@ -25,22 +23,26 @@ namespace Game.Tests
          GameHost host = Play.Start(output);
          host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonYes\nwait 40\nW\nwait 3\n"));
          Transform player = GameObject.Find("Player").transform;
-         player.position = new Vector3(0, 1, -3); // IntroTriggerMovement
+         GhostTests.Face(host, 1, -2);
+         EngineHost.SetAxis("Horizontal", -1);
+         for (float t = 0; t < 3 && player.position.x > 0.5f; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         EngineHost.SetAxis("Horizontal", 0);
+         GhostTests.WalkTo(host, 1, -2, 1.6f); // through IntroTriggerMovement
          host.Wait(3);
-         GameObject.Find("WelcomeLetter").GetComponent<Common_Component>().Used = true;
-         host.Wait(3);
-         PlayerInput_Component input = Master.GetComponent<PlayerInput_Component>();
-         input.Possessing = true;
-         input.PossCurrent = GameObject.Find("LampOffice");
-         host.Wait(5);
-         host.Run(new StringReader("Space\nwait 3\n"));
-         player.position = new Vector3(7, 1, 7); // IntroTriggerOffice
+         Assert.Contains("[label] Label-TrainingNonModal: Go read that book, guy.", output.ToString());
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 5\n"));
+         GhostTests.Face(host, 0, -4);
+         host.Run(new StringReader("Space\nwait 5\n"));
+         Assert.Contains("[label] Label-TrainingModal: You can possess any light fixture", output.ToString());
+         host.Run(new StringReader("Space\nwait 3\nW\nwait 3\n"));
+         Assert.Contains("[label] Label-TrainingNonModal: Reach the upstairs office", output.ToString());
+         GhostTests.WalkTo(host, 7, 7, 0.5f); // IntroTriggerOffice
          host.Wait(20);
          Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
          Assert.Contains("[label] Label-TrainingModal: Now that you know how to read letters and thoughts", output.ToString());
 
-         host.Run(new StringReader("Space\nwait 8\n"));
-         player.position = new Vector3(7, 1, 7); // back in the office
+         host.Run(new StringReader("Space\nwait 8\nW\nwait 3\n"));
+         GhostTests.WalkTo(host, 7, 7, 0.5f); // back in the office
          host.Wait(5);
          GameObject journal = Master.GetComponent<IntroCoreLoop_Component>().LanvodexJournal;
          journal.GetComponent<Common_Component>().Used = true; // read: Reading marks it, ClueManager names its owner
@@ -49,8 +51,9 @@ namespace Game.Tests
          Assert.Contains("[label] Label-TrainingModal: Each character has a number of writings or drawings to discover. You've found one of Lanvodex's.", output.ToString());
 
          host.Run(new StringReader("Space\nwait 8\n"));
-         player.position = GameObject.Find("VolumeTriggerMaster").transform.position; // Lanvodex found in the master volume
-         GameObject.Find("Lanvodex").transform.position = player.position + new Vector3(0, 1, 2);
+         GhostTests.WalkTo(host, 0, 0, 0.3f); // into the master volume
+         Transform lanvodex = GameObject.Find("Lanvodex").transform;
+         lanvodex.position = player.position + new Vector3(0, 0, 2);
          host.Run(new StringReader("wait 5\nSpace\nwait 5\n"));
          ThoughtText_Component thoughts = GameObject.Find("ThoughtTextLanvodex").GetComponent<ThoughtText_Component>();
          thoughts.InUse = true; // his thoughts read
@@ -60,11 +63,17 @@ namespace Game.Tests
          // The memory's fade times are not in the scene tables (0); IntroCoreLoop waits their sum before the
          // next hint, which must outlast the 0.5 s hide fade of the hint before it.
          Master.GetComponent<Memory_Component>().MemReleaseTime = 0.6f;
-         Send("Memory", GameObject.Find("Lanvodex"));
-         host.Run(new StringReader("wait 8\nSpace\nwait 5\n"));
+         GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
+         UILabel use = GameObject.Find("Label-Use").GetComponent<UILabel>();
+         for (float t = 0; t < 2 && use.text != "Space: Enter Memory"; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         host.Run(new StringReader("Space\nwait 8\nSpace\nwait 5\n")); // as the prompt offers his memory
+         Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Contains("[label] Label-TrainingNonModal: Follow the sound", output.ToString());
-         uScriptCustomEvent.Broadcast("ExitMemory", uScriptCustomEvent.SendGroup.All, Master);
-         host.Run(new StringReader("wait 10\nSpace\nwait 3\n")); // the family is home: the last hint, closed
+         // The Space that closed the hint also possessed the lamp in front: W emerges, E leaves the memory; the
+         // family is home: the last hint, closed.
+         host.Run(new StringReader("W\nwait 3\nE\nwait 10\n"));
+         Assert.False(Master.GetComponent<Memory_Component>().InMemory);
+         host.Run(new StringReader("Space\nwait 3\n"));
 
          Assert.True(Master.GetComponent<IntroCoreLoop_Component>().CoreLoopDone);
          Assert.Equal(1, PlayerPrefs.GetInt("CoreLoopDone"));
