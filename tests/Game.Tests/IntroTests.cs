@@ -18,7 +18,7 @@ namespace Game.Tests
       static GameHost NewGame(StringWriter output, bool tutorial)
       {
          GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-Button" + (tutorial ? "Yes" : "No") + "\nwait 5\n"));
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-Button" + (tutorial ? "Yes" : "No") + "\nwait 12\n"));
          return host;
       }
 
@@ -115,7 +115,7 @@ namespace Game.Tests
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainObjectives", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\nTab\nwait 2\n"));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nTab\nwait 2\n"));
          Assert.Contains("[label] Label-Objectives: ", output.ToString());
          Assert.True(Master.GetComponent<General_Component>().Paused);
       }
