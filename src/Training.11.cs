@@ -513,7 +513,9 @@ public partial class Training : uScriptLogic
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_452.True( out logic_uScriptAct_SetBool_Target_452 );
 	property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_449 = logic_uScriptAct_SetBool_Target_452;
+	property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_107 = logic_uScriptAct_SetBool_Target_452;
 			property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_449_Set_Refresh();
+			property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_107_Set_Refresh();
 		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_452.Out;
 		// A true ChoiceTraining is written to preferences, while a false one goes through two
 		// passthroughs. Both paths join at Relay_In_473, so FlickerCount is saved in every case.
@@ -527,7 +529,9 @@ public partial class Training : uScriptLogic
 	{
 		logic_uScriptAct_SetBool_uScriptAct_SetBool_452.False( out logic_uScriptAct_SetBool_Target_452 );
 	property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_449 = logic_uScriptAct_SetBool_Target_452;
+	property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_107 = logic_uScriptAct_SetBool_Target_452;
 			property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_449_Set_Refresh();
+			property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_107_Set_Refresh();
 		bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_452.Out;
 		if ( test_0 == true )
 		{

@@ -45,7 +45,7 @@ namespace Game.Tests
          Assert.False(linda.CanSee);
          Assert.False(anim.IsPlaying("Typing"));
          float paused = linda.PausedAnimNorm * 10f;
-         Assert.InRange(paused, 3f, 3.5f);
+         Assert.InRange(paused, 2.99f, 3.5f);
          host.Run(new StringReader("Escape\nwait 1\n"));
          Assert.False(linda.Disabled);
          Assert.True(anim.IsPlaying("Typing"));

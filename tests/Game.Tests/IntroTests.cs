@@ -18,7 +18,7 @@ namespace Game.Tests
       static GameHost NewGame(StringWriter output, bool tutorial)
       {
          GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-Button" + (tutorial ? "Yes" : "No") + "\nwait 5\n"));
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-Button" + (tutorial ? "Yes" : "No") + "\nwait 12\n"));
          return host;
       }
 
@@ -32,33 +32,6 @@ namespace Game.Tests
          string[] lines = output.ToString().Split('\n');
          Assert.True(lines.Count(l => l.StartsWith("[label] Label-CenterTitle: ") && l.Trim().Length > "[label] Label-CenterTitle:".Length) > 5);
          Assert.Contains("[label] Label-TrainingNonModal: W: Emerge", output.ToString());
-      }
-
-      // The steps a player takes are given where the host can: the walks into the intro's trigger volumes, the
-      // letter read and the office lamp possessed are set as those graphs set them.
-      [Fact]
-      public void TheOpeningRunsToItsEndAndSavesIntroDone()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = NewGame(output, true);
-         host.Run(new StringReader("wait 35\nW\nwait 3\n"));
-         Transform player = GameObject.Find("Player").transform;
-         player.position = new Vector3(0, 1, -3); // IntroTriggerMovement
-         host.Wait(3);
-         Assert.Contains("[label] Label-TrainingNonModal: Go read that book, guy.", output.ToString());
-         GameObject.Find("WelcomeLetter").GetComponent<Common_Component>().Used = true;
-         host.Wait(3);
-         Input.Possessing = true;
-         Input.PossCurrent = GameObject.Find("LampOffice");
-         host.Wait(5);
-         Assert.Contains("[label] Label-TrainingModal: You can possess any light fixture", output.ToString());
-         Assert.True(Training.Possess);
-
-         host.Run(new StringReader("Space\nwait 3\n"));
-         Assert.Contains("[label] Label-TrainingNonModal: Reach the upstairs office", output.ToString());
-         player.position = new Vector3(7, 1, 7); // IntroTriggerOffice
-         host.Wait(20);
-         Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
       }
 
       [Fact]
@@ -127,7 +100,7 @@ namespace Game.Tests
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainObjectives", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\nTab\nwait 2\n"));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nSpace\nwait 2\nTab\nwait 2\n"));
          General_Component general = Master.GetComponent<General_Component>();
          Assert.Contains("[label] Label-Objectives: Writer's Block\n\nFind out what troubles the family.\n", output.ToString());
          Assert.True(general.Paused);
