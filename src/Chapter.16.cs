@@ -239,15 +239,81 @@ public partial class Chapter : uScriptLogic
       logic_BedSetup_BedSetup_211.In();
    }
 
+   /// <summary>
+   /// Not Current: after the delay (so that the graphs that find this chapter's objects by name have bound them)
+   /// every child that is not a story object or story prop (those hide themselves) is turned off (Relay_In_212).
+   /// </summary>
    private void Relay_In_218()
    {
       logic_uScriptAct_Delay_uScriptAct_Delay_218.In( logic_uScriptAct_Delay_Duration_218, logic_uScriptAct_Delay_SingleFrame_218 );
       logic_uScriptAct_Delay_DrivenDelay_218 = true;
+      if ( logic_uScriptAct_Delay_uScriptAct_Delay_218.AfterDelay == true )
+      {
+         Relay_In_212();
+      }
    }
 
    private void Relay_DrivenDelay_218()
    {
       logic_uScriptAct_Delay_DrivenDelay_218 = logic_uScriptAct_Delay_uScriptAct_Delay_218.DrivenDelay( );
+      if ( logic_uScriptAct_Delay_DrivenDelay_218 == true )
+      {
+         if ( logic_uScriptAct_Delay_uScriptAct_Delay_218.AfterDelay == true )
+         {
+            Relay_In_212();
+         }
+      }
+   }
+
+   private void Relay_In_212()
+   {
+      logic_uScriptAct_GetAllChildren_Target_212 = owner_Connection_213;
+      logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_212.In( logic_uScriptAct_GetAllChildren_Target_212, logic_uScriptAct_GetAllChildren_recursive_212, out logic_uScriptAct_GetAllChildren_FirstChild_212, out logic_uScriptAct_GetAllChildren_Children_212, out logic_uScriptAct_GetAllChildren_ChildrenCount_212 );
+      logic_uScriptAct_ForEachListGameObject_GameObjectList_215 = logic_uScriptAct_GetAllChildren_Children_212;
+      if ( logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_212.ChildrenFound == true )
+      {
+         Relay_In_215();
+      }
+   }
+
+   private void Relay_In_215()
+   {
+      logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_215.In( logic_uScriptAct_ForEachListGameObject_GameObjectList_215, out logic_uScriptAct_ForEachListGameObject_go_215, out logic_uScriptAct_ForEachListGameObject_currentIndex_215 );
+      if ( logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_215.Iteration == true )
+      {
+         Relay_In_217();
+      }
+   }
+
+   private void Relay_In_217()
+   {
+      logic_uScriptCon_GameObjectHasTag_GameObject_217 = logic_uScriptAct_ForEachListGameObject_go_215;
+      logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_217.In( logic_uScriptCon_GameObjectHasTag_GameObject_217, logic_uScriptCon_GameObjectHasTag_Tag_217 );
+      bool test_0 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_217.HasTag;
+      bool test_1 = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_217.MissingTags;
+      if ( test_0 == true )
+      {
+         Relay_In_219();
+      }
+      if ( test_1 == true )
+      {
+         Relay_TurnOff_220();
+      }
+   }
+
+   private void Relay_In_219()
+   {
+      logic_uScriptAct_Passthrough_uScriptAct_Passthrough_219.In();
+      if ( logic_uScriptAct_Passthrough_uScriptAct_Passthrough_219.Out == true )
+      {
+         Relay_In_215();
+      }
+   }
+
+   private void Relay_TurnOff_220()
+   {
+      logic_uScriptAct_Toggle_Target_220 = new UnityEngine.GameObject[] { logic_uScriptAct_ForEachListGameObject_go_215 };
+      logic_uScriptAct_Toggle_uScriptAct_Toggle_220.TurnOff( logic_uScriptAct_Toggle_Target_220, logic_uScriptAct_Toggle_IgnoreChildren_220 );
    }
 
    private void Relay_OnOut_220()
@@ -256,6 +322,7 @@ public partial class Chapter : uScriptLogic
 
    private void Relay_OffOut_220()
    {
+      Relay_In_215();
    }
 
    private void Relay_ToggleOut_220()

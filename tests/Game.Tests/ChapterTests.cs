@@ -40,7 +40,7 @@ namespace Game.Tests
          Assert.False(input.InputEnabled);
          host.Run(new StringReader("wait 8\n"));
          Assert.Contains("[sprite] Sprite-WhiteFade shown", output.ToString());
-         Assert.Equal(new[] { "Linda" }, story.ChapChars);
+         Assert.Equal(new[] { "HumansLinda" }, story.ChapChars);
          Assert.Equal(1, story.ChapsCompleted);
          Assert.Equal(0, story.StatusLinda);
          Assert.True(GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().Completed);

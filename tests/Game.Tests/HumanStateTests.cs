@@ -85,7 +85,7 @@ namespace Game.Tests
          Assert.Equal(new[] { first, outfit.Dex }, outfit.UsedOutfits);
          uScriptCustomEvent.Broadcast("SaveTheGame", uScriptCustomEvent.SendGroup.All, Master);
          host.Wait(0.5f);
-         Assert.Equal(first + "," + outfit.Dex, PlayerPrefs.GetString("LindaUsedClothes"));
+         Assert.Equal(first + "," + outfit.Dex, PlayerPrefs.GetString("HumansLindaUsedClothes"));
       }
 
       // The pick skips the saved ones; the last outfit left empties the list, so the next round may pick any.
@@ -94,7 +94,7 @@ namespace Game.Tests
       [InlineData("1,2", 0)]
       public void TheLastUnusedOutfitIsPickedAndTheListStartsAgain(string used, int picked)
       {
-         MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("LindaUsedClothes", used)));
+         MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("HumansLindaUsedClothes", used)));
          HumanOutfit outfit = GameObject.Find("Linda").GetComponent<HumanOutfit_Component>().ExposedVariables;
          Assert.Equal(picked, outfit.Dex);
          Assert.Empty(outfit.UsedOutfits);

@@ -63,7 +63,7 @@ namespace Game.Tests
          Assert.Contains("[label] Label-ObjectiveUpdate: Lanvodex\n2 of 2\nClues Found", output.ToString());
          Assert.True(lanvodex.StoryClueEnabled);
          Assert.Equal(new[] { lanvodex.Clue }, lanvodex.StatusThoughts);
-         Assert.Equal(1, PlayerPrefs.GetInt("LanvodexDraftUsed"));   // SaveTheGame was sent
+         Assert.Equal(1, PlayerPrefs.GetInt("BooksLanvodexDraftUsed"));   // SaveTheGame was sent
       }
 
       // A new game starts inside the luggage (see GhostTests); the menu down, possessing and the thoughts taught

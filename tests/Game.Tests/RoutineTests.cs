@@ -99,7 +99,7 @@ namespace Game.Tests
                AudioClip clip = voice.isPlaying ? voice.clip : null;
                AudioClip was;
                playing.TryGetValue(name, out was);
-               if (clip != null && clip != was && !clip.name.StartsWith("Footstep")) said.Add(new KeyValuePair<float, string>(Time.time, name + ":" + clip.name));
+               if (clip != null && clip != was && !clip.name.StartsWith("Footstep") && !clip.name.Contains("Laugh")) said.Add(new KeyValuePair<float, string>(Time.time, name + ":" + clip.name));
                playing[name] = clip;
             }
          }

@@ -41,14 +41,14 @@ namespace Game.Tests
          host.Run(new StringReader("Escape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 3\n"));
          Assert.True(host.Quit);
          Vector3 linda = GameObject.Find("Linda").transform.position;
-         Assert.Equal(string.Format(CultureInfo.InvariantCulture, "{0:R},{1:R},{2:R}", linda.x, linda.y, linda.z), PlayerPrefs.GetString("LindaPos"));
+         Assert.Equal(string.Format(CultureInfo.InvariantCulture, "{0:R},{1:R},{2:R}", linda.x, linda.y, linda.z), PlayerPrefs.GetString("HumansLindaPos"));
 
          host = Play.Start(new StringWriter(), prefs);
          host.Run(new StringReader("click Button-Continue\nwait 2\n"));
          Assert.Equal(new Vector3(2, 0, 3), GameObject.Find("NoChar").transform.position);
          uScriptCustomEvent.Broadcast("DeletePrefs", uScriptCustomEvent.SendGroup.All, Master);
          host.Wait(1);
-         Assert.False(PlayerPrefs.HasKey("LindaPos") || PlayerPrefs.HasKey("NoCharPos"));
+         Assert.False(PlayerPrefs.HasKey("HumansLindaPos") || PlayerPrefs.HasKey("HumansNoCharPos"));
       }
 
       [Fact]
