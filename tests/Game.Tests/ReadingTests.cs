@@ -39,7 +39,7 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("LabelSummary"));   // the text is off the screen
          Assert.False(Master.GetComponent<General_Component>().Paused);
          Assert.Equal(music, piano.volume);
-         Assert.Equal(1, PlayerPrefs.GetInt("WelcomeLetterUsed"));
+         Assert.Equal(1, PlayerPrefs.GetInt("BooksWelcomeLetterUsed"));
       }
 
       // Lanvodex has two clues this chapter (NumClues 2 + NumMemClues 1 - ClueGrace 1): his draft and the rejection
