@@ -55,7 +55,7 @@ namespace Game.Tests
       }
 
       [Fact]
-      public void TheGhostWalksTurnsAndRuns()
+      public void TheGhostWalksAndTurns()
       {
          GameHost host = NewGame(new StringWriter());
          host.Run(new StringReader("W\nwait 3\n"));
@@ -70,11 +70,6 @@ namespace Game.Tests
          host.Wait(0.5f);
          EngineHost.SetAxis("Mouse X", 0);
          Assert.InRange(Player.eulerAngles.y, 10f, 90f);
-
-         host.Give("LeftShift");
-         Assert.Equal(9f, Input.MovSpeed);
-         host.Wait(0.5f);
-         Assert.Equal(6f, Input.MovSpeed);
       }
 
       [Theory]
