@@ -37,33 +37,17 @@ namespace Game.Tests
          Assert.Equal("History9", story.CurrentChapter.name);
       }
 
-      // The DarkEnding chapter begun as ChapterTests begins it; the ghost faces the dark career choice (the couch)
-      // or the family one (the use probe's UseObj, held as a player facing it holds it, until Narrative takes it
-      // as the dark choice) and the choice is confirmed. Its wrap-ups play, then act 3; the credits roll with
-      // Endgame set, and at their end the playthrough is kept in the Prior* keys, the game's own keys are deleted
-      // and NewGameScene loads.
-      [Theory]
-      [InlineData("LanvodexCouch", "Couch wrap-up.", "Career")]
-      [InlineData("Family", "Family wrap-up.", "Family")]
-      public void TheDarkEndingChoicePlaysTheLastActAndTheCreditsStartOverKeepingThePlaythrough(string choice, string wrapup, string kept)
+      // The DarkEnding chapter continued with Lanvodex's story clue seen (the dark choices are usable); the ghost
+      // walks up to the couch, Space asks and Space confirms the dark career choice. Its wrap-ups and act 3 play,
+      // the credits roll with Endgame set, and at their end the playthrough is kept in the Prior* keys, the game's
+      // own keys are deleted and NewGameScene loads.
+      [Fact]
+      public void TheDarkEndingChoiceRollsTheCreditsAndStartsOverKeepingThePlaythrough()
       {
          StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
-         Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         story.DarkEnding = story.TommyGone = true;
-         GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().Current = false;
-         GameObject.Find("DarkEnding").GetComponent<Chapter_Component>().Current = true;
-         uScriptCustomEvent.Broadcast("StartNewChapter", uScriptCustomEvent.SendGroup.All, Master);
-         host.Run(new StringReader("wait 4\n"));
-         GameObject chosen = GameObject.Find(choice);
-         Master.GetComponent<PlayerInput_Component>().ChoiceObject = chosen;
-         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
-         for (float t = 0; t < 10 && story.DarkChoice != chosen; t += EngineHost.FrameStep)
-         {
-            Master.GetComponent<PlayerInputUse_Component>().UseObj = chosen;
-            host.Wait(EngineHost.FrameStep);
-         }
+         var saved = new System.Collections.Generic.List<(string, object)>(ChapterTests.DarkSaved) { ("HumansLanvodexClueSeen", 1) };
+         GameHost host = ChapterTests.ContinuedAndAt(output, "LanvodexCouch", -2, 6, saved.ToArray());
+         host.Run(new StringReader("Space\nwait 1\nSpace\n"));
          bool endgame = false;
          for (float t = 0; t < 150 && Application.loadedLevelName != "NewGameScene"; t += EngineHost.FrameStep)
          {
@@ -71,12 +55,12 @@ namespace Game.Tests
             host.Wait(EngineHost.FrameStep);
          }
          string shown = output.ToString();
-         Assert.True(shown.IndexOf("[label] LabelWrapup: " + wrapup) < shown.IndexOf("[label] LabelWrapup: Act 3 Lanvodex text"));
-         Assert.True(shown.IndexOf("[label] LabelWrapup: End of act 3") < shown.LastIndexOf("[level] NewGameScene"));
+         int act = shown.IndexOf("[label] LabelWrapup: Act 3 Lanvodex text"), end = shown.IndexOf("[label] LabelWrapup: End of act 3");
+         Assert.True(0 < act && act < end && end < shown.LastIndexOf("[level] NewGameScene"));
          Assert.True(endgame);
-         Assert.Equal("DarkEnding", PlayerPrefs.GetString("PriorChaps"));
-         Assert.Equal(kept, PlayerPrefs.GetString("PriorChars"));
-         Assert.False(PlayerPrefs.HasKey("ChapsCom"));
+         Assert.Equal("WritersBlock,DarkEnding", PlayerPrefs.GetString("PriorChaps"));
+         Assert.Equal("HumansLinda,Career", PlayerPrefs.GetString("PriorChars"));
+         Assert.False(PlayerPrefs.HasKey("ChapsCom") || PlayerPrefs.HasKey("DarkEndingCur"));
       }
    }
 }

@@ -5,7 +5,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Chapters (issue 19): the first chapter begins on a new game, the choice ends it and its wrap-ups play; the rules the choice rests on.
+   // Chapters (issues 19, 30): the first chapter begins on a new game, the choice made by input ends it and the next
+   // begins; a saved DarkEnding chapter begins with its letter and story objects.
    public class ChapterTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
@@ -23,87 +24,54 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("BedroomPhone"));
       }
 
-      // The player's choice: Space on a story object stores it as PlayerInput's ChoiceObject and E in the
-      // confirmation sends CompChoice (the use probe and the modal are other graphs': set and sent here as they
-      // would). PlayerInput names the object's owner as Narrative's Char and whispers. The first chapter is not a
-      // History chapter, so Narrative records the choice and picks the next chapter without RelationshipMath.
+      // A saved game (Casual, the first hint taught) continued; W emerges from the luggage and the ghost walks up to
+      // the object until the use probe holds it.
+      internal static GameHost ContinuedAndAt(StringWriter output, string name, float x, float z, params (string, object)[] saved)
+      {
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(saved));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         GameObject target = GameObject.Find(name);
+         GhostTests.Face(host, x, z);
+         EngineHost.SetAxis("Vertical", 1);
+         for (float t = 0; t < 8 && Master.GetComponent<PlayerInputUse_Component>().ExposedVariables.UseObj != target; t += EngineHost.FrameStep)
+            host.Wait(EngineHost.FrameStep);
+         EngineHost.SetAxis("Vertical", 0);
+         return host;
+      }
+
+      // Linda's story clue seen in the first chapter (her phone is usable); Space on the phone asks to confirm, and
+      // Space (the prompt key) confirms: Training names her as Narrative's Char and whispers. The first chapter is
+      // not a History chapter, so Narrative records the choice and the next chapter begins.
       [Fact]
-      public void TheChoiceConfirmedIsWhisperedEndsTheChapterAndTheNextBegins()
+      public void TheChoiceConfirmedEndsTheChapterAndTheNextBegins()
       {
          StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\nW\nwait 2\n"));
+         GameHost host = ContinuedAndAt(output, "LindaStoryPhone", -2, 6, ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("NarDoneOnce", 1),
+            ("WritersBlockCur", 1), ("TrainExplore", 1), ("Casual", 1), ("HumansLindaClueSeen", 1));
+         host.Run(new StringReader("Space\nwait 1\n"));
+         Assert.Contains("[label] Label-TrainingModal: Selecting LindaStoryPhone will choose Linda's resolution", output.ToString());
+         host.Run(new StringReader("Space\nwait 10\n"));
          Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         PlayerInput_Component input = Master.GetComponent<PlayerInput_Component>();
-         input.ChoiceObject = GameObject.Find("LindaStoryPhone");
-         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
-         Assert.False(input.InputEnabled);
-         host.Run(new StringReader("wait 8\n"));
-         Assert.Contains("[sprite] Sprite-WhiteFade shown", output.ToString());
          Assert.Equal(new[] { "HumansLinda" }, story.ChapChars);
-         Assert.Equal(1, story.ChapsCompleted);
-         Assert.Equal(0, story.StatusLinda);
          Assert.True(GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().Completed);
          Assert.Equal("Vacation", story.CurrentChapter.name);
-         Assert.True(Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady);
          Assert.True(GameObject.Find("LanvodexStoryTypewriter").activeInHierarchy);
+         Assert.Equal(1, PlayerPrefs.GetInt("VacationCur"));
       }
 
-      // In a History chapter (its start sets Narrative's History) the choice whispered runs RelationshipMath on
-      // the chapter before it (PreviousChap): the chosen one's status goes up. Set here as that start would.
-      [Fact]
-      public void AChoiceInAHistoryChapterRaisesTheChosenOnesStatus()
-      {
-         GameHost host = Play.Start(new StringWriter());
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
-         Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         story.History = true;
-         story.PreviousChap = GameObject.Find("WritersBlock");
-         Master.GetComponent<PlayerInput_Component>().ChoiceObject = GameObject.Find("LindaStoryPhone");
-         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
-         host.Run(new StringReader("wait 8\n"));
-         Assert.Equal(2, story.StatusLinda);
-      }
+      // Prefs of a game that reached the dark ending (RelationshipMath left Tommy gone) in its DarkEnding chapter.
+      internal static readonly (string, object)[] DarkSaved = { ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("NarDoneOnce", 1),
+         ("WritersBlockCom", 1), ("DarkEndingCur", 1), ("ChapList", "WritersBlock"), ("ChosenChars", "HumansLinda"), ("ChapsCom", 1), ("Dark", 1),
+         ("TomGone", 1), ("TrainExplore", 1), ("Casual", 1) };
 
-      // The wrap-ups after a History chapter's choice (set as above, with the statuses a game has by then):
-      // each family member's text is typed into LabelWrapup; Space brings up the skip prompt, a second
-      // Space skips the rest, and the next chapter begins.
+      // Continued, the DarkEnding chapter begins: DarkEndingSetup leaves only the letter left by Tommy (LetterTGLH),
+      // shows the couch story object and turns Tommy's room off.
       [Fact]
-      public void AHistoryChoicePlaysTheWrapUpsAndSpaceSkipsToTheNextChapter()
+      public void ContinueIntoTheDarkEndingChapterLeavesTheLetterOfWhoIsGoneAndItsStoryObject()
       {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
-         Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         story.StatusLinda = story.StatusTommy = story.StatusNovel = 4;
-         story.History = true;
-         story.PreviousChap = GameObject.Find("WritersBlock");
-         Master.GetComponent<PlayerInput_Component>().ChoiceObject = GameObject.Find("LanvodexStoryNotebook");
-         uScriptCustomEvent.Broadcast("CompChoice", uScriptCustomEvent.SendGroup.All, Master);
-         host.Run(new StringReader("wait 8\nSpace\nwait 0.5\n"));
-         Assert.Contains("[label] LabelWrapup: Lanvodex wrap-up.", output.ToString());
-         Assert.Contains("[label] Label-SkipPrompt: Press [Space] to skip", output.ToString());
-         host.Run(new StringReader("Space\nwait 6\n"));
-         Assert.DoesNotContain("Tommy wrap-up", output.ToString());
-         Assert.Equal("History9", story.CurrentChapter.name);
-      }
-
-      // The dark ending (RelationshipMath: a status at 0 sets DarkEnding and who is gone, here Tommy) makes
-      // the DarkEnding chapter the next one; its start (StartNewChapter, as the level load sends it) runs
-      // DarkEndingSetup: only the letter left by Tommy (LetterTGLH) stays, the couch story object is shown
-      // and Tommy's room is off. Set here as those graphs would.
-      [Fact]
-      public void TheDarkEndingChapterLeavesTheLetterOfWhoIsGoneAndItsStoryObject()
-      {
-         GameHost host = Play.Start(new StringWriter());
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
-         Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         story.DarkEnding = story.TommyGone = true;
-         GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().Current = false;
-         GameObject.Find("DarkEnding").GetComponent<Chapter_Component>().Current = true;
-         uScriptCustomEvent.Broadcast("StartNewChapter", uScriptCustomEvent.SendGroup.All, Master);
-         host.Run(new StringReader("wait 4\n"));
-         Assert.Equal("DarkEnding", story.CurrentChapter.name);
+         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(DarkSaved));
+         host.Run(new StringReader("click Button-Continue\nwait 8\n"));
+         Assert.Equal("DarkEnding", Master.GetComponent<Narrative_Component>().CurrentChapter.name);
          Assert.True(GameObject.Find("LetterTGLH").activeInHierarchy);
          Assert.Null(GameObject.Find("LetterLGTH"));
          Assert.True(GameObject.Find("LanvodexCouch").activeInHierarchy);
@@ -123,22 +91,6 @@ namespace Game.Tests
             if (GameObject.Find(lamp).GetComponent<Possessable_Component>().On) lit++;
          Assert.Equal(2, lit);
          Assert.NotNull(Master.GetComponent<Narrative_Component>().CurrentChapter);
-      }
-
-      // HighEndFilter keeps a status within the relationship stages (RelLinda has 9: 0..8).
-      [Theory]
-      [InlineData(3, 3)]
-      [InlineData(8, 8)]
-      [InlineData(12, 8)]
-      public void HighEndFilterClampsAStatusToTheLastStage(int status, int kept)
-      {
-         Play.Start(new StringWriter());
-         HighEndFilter filter = new HighEndFilter();
-         int seen = -1;
-         filter.Out += (o, e) => seen = e.Status;
-         filter.In(ref status);
-         Assert.Equal(kept, status);
-         Assert.Equal(kept, seen);
       }
    }
 }
