@@ -45,11 +45,12 @@ public class SetDestination : uScriptLogic
       m_RegisteredForEvents = false;
    }
    /// <summary>
-   /// The agent has arrived once its remaining distance is within its stopping distance.
+   /// The agent has arrived once it stands within its stopping distance of the destination (a path
+   /// stopped on the way, by ResetPath, has no remaining distance but is not there).
    /// </summary>
    public void Update()
    {
-      if (null != local_Agent_UnityEngine_NavMeshAgent && !local_Agent_UnityEngine_NavMeshAgent.pathPending && local_Agent_UnityEngine_NavMeshAgent.remainingDistance <= local_Agent_UnityEngine_NavMeshAgent.stoppingDistance)
+      if (null != local_Agent_UnityEngine_NavMeshAgent && !local_Agent_UnityEngine_NavMeshAgent.pathPending && Vector3.Distance(local_Agent_UnityEngine_NavMeshAgent.transform.position, local_Destination_UnityEngine_Vector3) <= local_Agent_UnityEngine_NavMeshAgent.stoppingDistance + 0.01f)
       {
          local_Agent_UnityEngine_NavMeshAgent = null;
          if (Reached != null) { Reached(this, new LogicEventArgs()); }

@@ -619,6 +619,9 @@ public partial class SmartObjectBehavior : uScriptLogic
         bool test_0 = logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_10.Out;
         if ( test_0 == true )
         {
+            // A use broken off by the next object ends its use timer, so it cannot get the walker up
+            // later on the way (TutorialBypassSmarts mid-use: Got_Up while pathing).
+            Relay_Full_Stop_202();
             Relay_In_295();
         }
     }

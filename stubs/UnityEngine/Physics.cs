@@ -94,6 +94,46 @@ namespace UnityEngine
         public float radius = 0.5f, height = 2f;
         public int direction = 1;
         internal override Vector3 LocalSize { get { Vector3 v = Vector3.one * radius * 2f; v[direction] = System.Math.Max(height, radius * 2f); return v; } }
+        // A capsule, not its box: the segment between the end spheres' centres, swept by the radius.
+        internal override float Intersect(Ray ray, out Vector3 normal)
+        {
+            Vector3 s = transform.lossyScale, axis = Vector3.zero;
+            axis[direction] = 1f;
+            float r = radius * System.Math.Max(System.Math.Abs(s[(direction + 1) % 3]), System.Math.Abs(s[(direction + 2) % 3]));
+            float half = System.Math.Max(0f, System.Math.Max(height, radius * 2f) * System.Math.Abs(s[direction]) * 0.5f - r);
+            axis = transform.TransformDirection(axis).normalized;
+            Vector3 a = WorldCenter - axis * half, b = WorldCenter + axis * half;
+            normal = Vector3.zero;
+            Vector3 ba = b - a, oa = ray.origin - a, rd = ray.direction;
+            float baba = Vector3.Dot(ba, ba), bard = Vector3.Dot(ba, rd), baoa = Vector3.Dot(ba, oa);
+            float rdoa = Vector3.Dot(rd, oa), oaoa = Vector3.Dot(oa, oa);
+            float k = System.Math.Max(0f, System.Math.Min(baba, baoa)) / (baba > 0f ? baba : 1f);
+            if ((oa - ba * k).sqrMagnitude <= r * r) return -1f;
+            float t = -1f;
+            float qa = baba - bard * bard, qb = baba * rdoa - baoa * bard, qc = baba * oaoa - baoa * baoa - r * r * baba;
+            float h = qb * qb - qa * qc;
+            if (qa > 1e-8f && h >= 0f)
+            {
+                float tc = (-qb - (float)System.Math.Sqrt(h)) / qa, y = baoa + tc * bard;
+                if (y > 0f && y < baba && tc >= 0f) t = tc;
+            }
+            if (t < 0f)
+            {
+                foreach (Vector3 end in new[] { a, b })
+                {
+                    Vector3 oc = ray.origin - end;
+                    float sb = Vector3.Dot(oc, rd), sc = oc.sqrMagnitude - r * r, d = sb * sb - sc;
+                    if (d < 0f) continue;
+                    float ts = -sb - (float)System.Math.Sqrt(d);
+                    if (ts >= 0f && (t < 0f || ts < t)) t = ts;
+                }
+            }
+            if (t < 0f) return -1f;
+            Vector3 p = ray.GetPoint(t), onAxis = a + ba * (baba > 0f ? System.Math.Max(0f, System.Math.Min(1f, Vector3.Dot(p - a, ba) / baba)) : 0f);
+            normal = (p - onAxis).normalized;
+            if (normal == Vector3.zero) normal = -ray.direction;
+            return t;
+        }
     }
 
     public class MeshCollider : Collider { }

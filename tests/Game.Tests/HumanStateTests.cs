@@ -52,6 +52,23 @@ namespace Game.Tests
          Assert.InRange(anim["Typing"].time, paused, paused + 1.1f);
       }
 
+      // Escape stops a walker on the way (HumanPause's StopPath); it has not arrived there, so after Escape
+      // again it walks on and uses its object at the object, not where it stopped.
+      [Fact]
+      public void AWalkerPausedOnTheWayUsesItsObjectAtTheObject()
+      {
+         GameHost host = NewGame(new StringWriter());
+         HumanAI_Component linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>();
+         for (int i = 0; i < 600 && !(linda.PathingToSmartObj && GameObject.Find("Linda").GetComponent<NavMeshAgent>().velocity.magnitude > 0.1f); i++) host.Wait(1f / 30);
+         host.Run(new StringReader("Escape\nwait 2\n"));
+         Assert.True(linda.PathingToSmartObj);
+         host.Run(new StringReader("Escape\n"));
+         for (int i = 0; i < 600 && linda.PathingToSmartObj; i++) host.Wait(1f / 30);
+         Vector3 at = GameObject.Find("Linda").transform.position, to = linda.SmartObject.transform.position;
+         Assert.True(linda.UsingSmartObj);
+         Assert.True(new Vector2(at.x - to.x, at.z - to.z).magnitude < 0.5f);
+      }
+
       // A new chapter (Narrative's ResetHumans) calms the family and clears the clue counts.
       [Fact]
       public void ANewChapterClearsTheFlagsAndClueCounts()

@@ -81,6 +81,31 @@ namespace Game.Tests
          Assert.True(At(name, ai.SmartObject));
       }
 
+      // Skipping the tutorial (TutorialBypassSmarts) calls Linda away from an object she uses (for at least
+      // UseDuration x UseMin = 4 s): the broken-off use no longer gets her up on the way or early at the next
+      // object, where a request with ForceSmartOnce left over took ForcedSmart (null) and stopped her routine.
+      [Fact]
+      public void AMemberCalledAwayMidUseUsesItsNextObjectForItsOwnTime()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Play.Start(output);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\n"));
+         HumanAI linda = AI("Linda");
+         bool was = linda.PathingToSmartObj;
+         for (int i = 0; i < 600 && !(was && !linda.PathingToSmartObj); i++) { was = linda.PathingToSmartObj; host.Wait(1f / 30); }
+         host.Wait(2.4f);
+         GameObject first = linda.SmartObject;
+         host.Run(new StringReader("click TutorialCheck-ButtonNo\n"));
+         for (int i = 0; i < 150 && linda.SmartObject == first; i++) host.Wait(1f / 30);
+         bool requested = false;
+         for (int i = 0; i < 600 && !(linda.UsingSmartObj && !linda.PathingToSmartObj); i++) { host.Wait(1f / 30); requested |= linda.Requesting; }
+         for (int i = 0; i < 105; i++) { host.Wait(1f / 30); requested |= linda.Requesting; }
+         Assert.NotEqual(first, linda.SmartObject);
+         Assert.False(requested);
+         Assert.True(At("Linda", linda.SmartObject));
+         Assert.DoesNotContain("[error]", output.ToString());
+      }
+
       // Two members who meet: the caller says the call line, the other the reply a moment later (GreetDelay 1 s after
       // the call); the pair stays partners, so silent, until their TalkTurd ends the cooldown (CooldownTime 20 s).
       [Fact]
