@@ -22,8 +22,7 @@ namespace Game.Tests
       }
 
       // A member done with its object while the others are busy at theirs sends "FamilyTime": it walks to its den
-      // spot, calls the others ("GoToDen") and they go to theirs; the chapter-end Whisper ends family time (here within
-      // SafetyDelay, before it ends by itself).
+      // spot, calls the others ("GoToDen") and they go to theirs; the chapter-end Whisper ends family time.
       [Fact]
       public void AMemberDoneWithItsObjectBeginsFamilyTimeAndWhisperEndsIt()
       {
@@ -34,16 +33,15 @@ namespace Game.Tests
          Assert.True(family.FamilyTime);
          string sender = family.Sender.name;
          Assert.Contains("FamilyTime:" + sender, events);
-         host.Wait(0.5f);
-         Assert.True(family.FamilyTime);
-         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
-         Assert.False(family.FamilyTime);
-         for (int i = 0; i < 300 && !System.Array.TrueForAll(Family, n => AI(n).UsingSmartObj && AI(n).SmartObject == AI(n).FamilySmart); i++) host.Wait(1f / 30);
+         host.Wait(4);
          foreach (string name in Family)
          {
             Assert.Equal(AI(name).FamilySmart, AI(name).SmartObject);
             Assert.True(AI(name).UsingSmartObj);
          }
+         Assert.True(family.FamilyTime);
+         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
+         Assert.False(family.FamilyTime);
       }
 
       // A member gone in this chapter (Narrative TommyGone) is hidden at the chapter start: no renderer, no agent.
