@@ -9,8 +9,8 @@ namespace Game.Tests
    // Job 14: Space on a human whose memory is unlocked enters it (Memory with that human); E leaves it (ExitMemory).
    public class MemoryTests
    {
-      // An earlier session unlocked Lanvodex's memory and was taught exploring memories and the objectives. Continued,
-      // the ghost emerges and walks up behind Lanvodex at his desk: the prompt offers his memory and Space enters it.
+      // An earlier session unlocked Linda's memory and was taught exploring memories and the objectives. Continued,
+      // the ghost emerges and walks up behind Linda in her den chair: the prompt offers her memory and Space enters it.
       // Tab shows what to look for there. E leaves it: the ghost is back where it entered, the family resumes and
       // the game is saved.
       [Fact]
@@ -18,7 +18,7 @@ namespace Game.Tests
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
-            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("LanvodexMemUnlocked", 1)));
+            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
          GhostTests.WalkTo(host, -6.9f, 3.8f, 0.5f);
          GhostTests.Face(host, -6, 6);
@@ -32,10 +32,10 @@ namespace Game.Tests
          Transform player = GameObject.Find("Player").transform;
          Vector3 position = player.position;
          host.Run(new StringReader("Space\nwait 3\nTab\nwait 2\n"));
-         Assert.Contains("Memory Lanvodex", sent);
+         Assert.Contains("Memory Linda", sent);
          Assert.True(master.GetComponent<Memory_Component>().InMemory);
          Assert.Contains("[label] Label-Use: E: Exit Memory", output.ToString());
-         Assert.Contains("[label] Label-Objectives: Explore Lanvodex's memory for a clue.", output.ToString());
+         Assert.Contains("[label] Label-Objectives: Explore Linda's memory for a clue.", output.ToString());
 
          host.Run(new StringReader("Tab\nwait 2\naxis Vertical -1\nwait 1\naxis Vertical 0\nwait 0.5\n"));
          Assert.True((player.position - position).magnitude > 1f);

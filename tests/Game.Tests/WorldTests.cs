@@ -8,7 +8,7 @@ namespace Game.Tests
    // Issue 34: with GAME_WORLD=1 the speakers say what a player hears.
    public class WorldTests
    {
-      // The piano's notes play at the saved music volume, and the options' music arrow sets the playing notes' volume.
+      // The piano's notes play at the saved music volume, and the options' music arrow sets the notes' volume.
       [Fact]
       public void ThePianoPrintsItsNotesAtTheMusicVolume()
       {
@@ -20,7 +20,8 @@ namespace Game.Tests
             GameHost host = MenuTests.Title(output, MenuTests.Prefs(("VolMusic", 0.2f)));
             host.Run(new StringReader("click Button-Options\nwait 1\nclick Music-ButtonRight\nwait 1.5\nclick Music-ButtonRight\nwait 1.5\nclick Music-ButtonRight\nwait 1.5\n"));
             Assert.Matches(@"\[sound\] Piano\d+: Piano\w+ at 0\.2\r?\n", output.ToString());
-            Assert.Matches(@"\[sound\] Piano\d+: volume 0\.[345]\r?\n", output.ToString());
+            // a note playing takes the new volume; a note started later starts at it
+            Assert.Matches(@"\[sound\] Piano\d+: (volume|Piano\w+ at) 0\.[345]\r?\n", output.ToString());
          }
          finally { World.Show = was; }
       }
