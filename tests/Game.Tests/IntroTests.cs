@@ -93,16 +93,18 @@ namespace Game.Tests
          Assert.DoesNotContain("Label-TrainingModal: " + Training.SavingMessage, output.ToString());
       }
 
-      // Tab in play (the objectives hint seen in an earlier game, TrainObjectives saved) shows the current chapter's
+      // Tab in play (the objectives and light-off hints seen in an earlier game) shows the saved chapter's
       // name and objective and pauses; Tab closes it, and so does Escape.
-      [Fact]
-      public void TabShowsTheChapterObjectivePausedAndTabOrEscapeClosesIt()
+      [Theory]
+      [InlineData("WritersBlock", "Writer's Block\n\nFind out what troubles the family.")]
+      [InlineData("Vacation", "Vacation\n\nFind out where the family will go.")]
+      public void TabShowsTheChapterObjectivePausedAndTabOrEscapeClosesIt(string chapter, string objectives)
       {
          StringWriter output = new StringWriter();
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainObjectives", 1)));
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(MenuTests.Saved(chapter).Append(("TrainObjectives", 1)).Append(("TrainLightOff", 1)).ToArray()));
          host.Run(new StringReader("click Button-Continue\nwait 10\nSpace\nwait 2\nTab\nwait 2\n"));
          General_Component general = Master.GetComponent<General_Component>();
-         Assert.Contains("[label] Label-Objectives: Writer's Block\n\nFind out what troubles the family.\n", output.ToString());
+         Assert.Contains("[label] Label-Objectives: " + objectives + "\n", output.ToString());
          Assert.True(general.Paused);
          host.Run(new StringReader("Tab\nwait 2\n"));
          Assert.False(general.Paused);
