@@ -105,6 +105,19 @@ public partial class Chapter : uScriptLogic
       bool test_0 = logic_uScriptAct_SetBool_uScriptAct_SetBool_189.Out;
       if ( test_0 == true )
       {
+         Relay_In_204();
+      }
+   }
+
+   /// <summary>
+   /// The view goes back from the last wrap-up camera (General's LastWrapCam) to the Main Camera.
+   /// </summary>
+   private void Relay_In_204()
+   {
+      logic_uScriptAct_SwitchCameras_FromCamera_204 = property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_240_Get_Refresh();
+      logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_204.In( logic_uScriptAct_SwitchCameras_FromCamera_204, logic_uScriptAct_SwitchCameras_Target_204, logic_uScriptAct_SwitchCameras_EnableAudioListener_204 );
+      if ( logic_uScriptAct_SwitchCameras_uScriptAct_SwitchCameras_204.Out == true )
+      {
          Relay_In_211();
       }
    }
