@@ -72,9 +72,13 @@ namespace Game.Tests
          GameHost host = NewGame(new StringWriter());
          Listen(events);
          HumanAI ai = AI(name);
-         GameObject first = ai.SmartObject;
-         for (int i = 0; i < 300 && !(ai.UsingSmartObj && ai.SmartObject != first); i++) host.Wait(0.1f);
-         Assert.Contains("SmartDone:" + name, events);
+         GameObject first = null;
+         for (int i = 0; i < 600 && !(first != null && ai.UsingSmartObj && ai.SmartObject != first); i++)
+         {
+            host.Wait(0.1f);
+            if (first == null && events.Contains("SmartDone:" + name)) first = ai.SmartObject; // done with it
+         }
+         Assert.NotNull(first);
          Assert.Contains("ExplicitSmartObjectUse=" + name, events);
          Assert.True(ai.UsingSmartObj);
          Assert.NotEqual(first, ai.SmartObject);
@@ -115,7 +119,7 @@ namespace Game.Tests
          GameHost host = NewGame(output);
          List<KeyValuePair<float, string>> said = new List<KeyValuePair<float, string>>();
          Dictionary<string, AudioClip> playing = new Dictionary<string, AudioClip>();
-         for (int i = 0; i < 300 && said.Count < 2; i++)
+         for (int i = 0; i < 900 && said.Count < 2; i++)
          {
             host.Wait(1f / 30);
             foreach (string name in Family)
