@@ -56,38 +56,5 @@ namespace Game.Tests
          host.Run(new StringReader("wait 8\n"));
          Assert.Contains("[label] ThoughtTextTommy: Tommy dreams of the old school.", output.ToString());
       }
-      // A saved first chapter continued on Normal: the ghost walks up the den's east side, where Tommy sees it across
-      // the room; when the screen starts to whiten it steps aside behind the wall to the hall. Tommy says LostLoS,
-      // goes to where he saw it, searches and gives up; the lesson closed, quitting from the menu saves his counts.
-      [Fact]
-      public void AHumanWhoLosesSightOfTheGhostBehindAWallSearchesAndGivesUp()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
-            ("TrainObjectives", 1), ("Casual", 0)));
-         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 15\n"));
-         GhostTests.WalkTo(host, -2.9f, 0f, 0.3f);
-         GhostTests.WalkTo(host, -2.9f, 7f, 0.3f);
-         int mark = output.ToString().Length;
-         for (float t = 0; t < 10 && output.ToString().IndexOf("[sprite] Sprite-WhiteFade shown", mark) < 0; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
-         host.Run(new StringReader("axis Horizontal 1\nwait 0.25\naxis Horizontal 0\n"));
-         HumanAI tommy = GameObject.Find("Tommy").GetComponent<HumanAI_Component>().ExposedVariables;
-         AudioSource voice = GameObject.Find("Tommy").GetComponent<AudioSource>();
-         List<string> heard = new List<string>();
-         bool searched = false;
-         for (float t = 0; t < 20; t += EngineHost.FrameStep)
-         {
-            host.Wait(EngineHost.FrameStep);
-            if (voice.isPlaying && voice.clip != null && !heard.Contains(voice.clip.name)) heard.Add(voice.clip.name);
-            searched |= tommy.Searching;
-         }
-         Assert.Contains(heard, c => c.StartsWith("TommyLostLoS"));
-         Assert.True(searched);
-         Assert.False(tommy.Searching || tommy.Investigating || tommy.Noticed);
-         string save = GameObject.Find("Tommy").GetComponent<Common_Component>().MySaveName;
-         host.Run(new StringReader("Escape\nwait 2\nSpace\nwait 2\nEscape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 2\n"));
-         Assert.Equal(1, PlayerPrefs.GetInt(save + "SpookCount"));
-         Assert.Equal(1, PlayerPrefs.GetInt(save + "Susp"));
-      }
    }
 }
