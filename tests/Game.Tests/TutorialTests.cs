@@ -13,9 +13,9 @@ namespace Game.Tests
       // A new casual game with the tutorial, played by input: W emerges from the luggage; walking into the intro's
       // first trigger (beside the letter, keeping it in view) asks to read it; Space reads and closes it; Space possesses
       // the hall lamp; Space closes the possess hint; W and a walk to the office end the opening (IntroDone). In the
-      // core loop the steps the host cannot give as input are set or staged as those graphs would: the journal read
-      // (the scene tags it StoryObject, so Space takes the choice branch), Lanvodex in the master volume (his intro smart
-      // object is his desk, outside it), his thoughts read. Space behind him enters his memory and E leaves it.
+      // core loop his journal (a clue book by his desk) is read with Space; the steps the host cannot give as input are
+      // set or staged as those graphs would: Lanvodex in the master volume (his intro smart object is his desk, outside
+      // it), his thoughts read. Space behind him enters his memory and E leaves it.
       [Fact]
       public void ANewGameWithTheTutorialPlaysTheCoreLoopToItsEnd()
       {
@@ -44,13 +44,12 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 8\nW\nwait 3\n"));
          GhostTests.WalkTo(host, 7, 7, 0.5f); // back in the office
          host.Wait(5);
-         GameObject journal = Master.GetComponent<IntroCoreLoop_Component>().LanvodexJournal;
-         journal.GetComponent<Common_Component>().Used = true; // read: Reading marks it, ClueManager names its owner
-         Master.GetComponent<ClueManager_Component>().Char = GameObject.Find("Lanvodex");
-         host.Wait(8);
+         GhostTests.WalkTo(host, 8, 3.6f, 0.2f);
+         GhostTests.WalkTo(host, 8, 7, 1.8f); // his journal, a clue by the desk
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 8\n"));
          Assert.Contains("[label] Label-TrainingModal: Each character has a number of writings or drawings to discover. You've found one of Lanvodex's.", output.ToString());
 
-         host.Run(new StringReader("Space\nwait 8\n"));
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 6\n")); // the Space that closes the hint reads it again
          GhostTests.WalkTo(host, 0, 0, 0.3f); // into the master volume
          Transform lanvodex = GameObject.Find("Lanvodex").transform;
          lanvodex.position = player.position + new Vector3(0, 0, 2);
