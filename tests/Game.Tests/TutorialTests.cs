@@ -59,8 +59,9 @@ namespace Game.Tests
          host.Wait(3);
          thoughts.InUse = false;
          host.Run(new StringReader("wait 8\nSpace\nwait 5\n"));
-         // The memory's fade times are not in the scene tables (0); IntroCoreLoop waits their sum before the
-         // next hint, which must outlast the 0.5 s hide fade of the hint before it.
+         // The memory's fade times are not in the scene tables (0; as Inspector values they break the voice test's
+         // timing in HumanStateTests); IntroCoreLoop waits their sum before the next hint, which must outlast the
+         // 0.5 s hide fade of the hint before it.
          Master.GetComponent<Memory_Component>().MemReleaseTime = 0.6f;
          GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
          UILabel use = GameObject.Find("Label-Use").GetComponent<UILabel>();
