@@ -77,15 +77,21 @@ namespace UnityEngine
         {
             Vector3 s = transform.lossyScale, c = WorldCenter;
             float r = radius * System.Math.Max(System.Math.Abs(s.x), System.Math.Max(System.Math.Abs(s.y), System.Math.Abs(s.z)));
-            Vector3 oc = ray.origin - c;
-            float b = Vector3.Dot(oc, ray.direction), q = oc.sqrMagnitude - r * r, disc = b * b - q;
             normal = Vector3.zero;
-            if (disc < 0f) return -1f;
-            float t = -b - (float)System.Math.Sqrt(disc);
-            if (t < 0f || q <= 0f) return -1f;
+            float t = RaySphere(ray, c, r);
+            if (t < 0f) return -1f;
             normal = (ray.GetPoint(t) - c).normalized;
             if (normal == Vector3.zero) normal = -ray.direction;
             return t;
+        }
+        // Where the ray enters the sphere of centre c and radius r; -1 if it misses, the sphere is behind, or the ray starts inside.
+        internal static float RaySphere(Ray ray, Vector3 c, float r)
+        {
+            Vector3 oc = ray.origin - c;
+            float b = Vector3.Dot(oc, ray.direction), q = oc.sqrMagnitude - r * r, disc = b * b - q;
+            if (disc < 0f) return -1f;
+            float t = -b - (float)System.Math.Sqrt(disc);
+            return t < 0f || q <= 0f ? -1f : t;
         }
     }
 
@@ -121,10 +127,7 @@ namespace UnityEngine
             {
                 foreach (Vector3 end in new[] { a, b })
                 {
-                    Vector3 oc = ray.origin - end;
-                    float sb = Vector3.Dot(oc, rd), sc = oc.sqrMagnitude - r * r, d = sb * sb - sc;
-                    if (d < 0f) continue;
-                    float ts = -sb - (float)System.Math.Sqrt(d);
+                    float ts = SphereCollider.RaySphere(ray, end, r);
                     if (ts >= 0f && (t < 0f || ts < t)) t = ts;
                 }
             }
