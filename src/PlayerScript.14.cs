@@ -93,6 +93,8 @@ public partial class PlayerScript : uScriptLogic
    private bool logic_uScriptAct_SetBool_Target_126 = false;
    private bool logic_BoolCheck_Bool_128 = false;
    private bool logic_BoolCheck_Check_for_False__128 = false;
+   private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_748 = new uScriptCon_CompareBool( );
+   private bool logic_uScriptCon_CompareBool_Bool_748 = false;
    private bool logic_Typing_Calculate_Time_Only__130 = false;
    private string logic_Typing_Label_130 = "";
    private bool logic_Typing_Per_Word__130 = false;

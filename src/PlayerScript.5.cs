@@ -309,6 +309,7 @@ public partial class PlayerScript : uScriptLogic
       logic_uScriptAct_AddFloat_uScriptAct_AddFloat_79.SetParent(g);
       logic_uScriptAct_SetVector3_uScriptAct_SetVector3_86.SetParent(g);
       logic_uScriptCon_CompareBool_uScriptCon_CompareBool_88.SetParent(g);
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_748.SetParent(g);
       logic_uScriptAct_SetBool_uScriptAct_SetBool_89.SetParent(g);
       logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_95.SetParent(g);
       logic_uScriptAct_SetBool_uScriptAct_SetBool_96.SetParent(g);

@@ -423,11 +423,26 @@ public partial class PlayerScript : uScriptLogic
    }
    
    /// <summary>
-   /// Chapter ready: the intro continues with Relay_False_23.
+   /// Chapter ready: the intro continues at the NewChap check 748.
    /// </summary>
    private void Relay_True_128()
    {
-      Relay_False_23();
+      Relay_In_748();
+   }
+   
+   /// <summary>
+   /// Only a chapter that follows another (SaveAndLoad.NewChap) goes on to Relay_False_23. The
+   /// level's first chapter begins from StartGame (206 -> 32 -> 89 -> 104) once the title menu is
+   /// left, so nothing of it shows under the menu.
+   /// </summary>
+   private void Relay_In_748()
+   {
+      logic_uScriptCon_CompareBool_Bool_748 = property_NewChap_Detox_ScriptEditor_Parameter_NewChap_94_Get_Refresh( );
+      logic_uScriptCon_CompareBool_uScriptCon_CompareBool_748.In( logic_uScriptCon_CompareBool_Bool_748 );
+      if ( true == logic_uScriptCon_CompareBool_uScriptCon_CompareBool_748.True )
+      {
+         Relay_False_23();
+      }
    }
    
    /// <summary>
