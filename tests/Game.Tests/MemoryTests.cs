@@ -10,16 +10,17 @@ namespace Game.Tests
    public class MemoryTests
    {
       // An earlier session unlocked Linda's memory and was taught exploring memories and the objectives. Continued,
-      // the ghost emerges and walks up behind Linda in her den chair: the prompt offers her memory and Space enters it.
+      // Space closes the Explore hint, the ghost emerges and walks up behind Linda in her den chair: the prompt offers
+      // her memory and Space enters it.
       // Tab shows what to look for there. E leaves it: the ghost is back where it entered, the family resumes and
       // the game is saved.
       [Fact]
       public void SpaceBehindAHumanWithAnUnlockedMemoryEntersItAndELeavesIt()
       {
          StringWriter output = new StringWriter();
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
             ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
          GhostTests.WalkTo(host, -6.9f, 3.8f, 0.5f);
          GhostTests.Face(host, -6, 6);
          Assert.Equal("Space: Enter Memory", GameObject.Find("Label-Use").GetComponent<UILabel>().text);

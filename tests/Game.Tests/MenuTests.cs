@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -90,27 +91,28 @@ namespace Game.Tests
       }
 
       // A saved game: Continue fades the title out and the saved chapter begins; Space closes each hint (and the
-      // journal the ghost faces).
-      internal static GameHost Continued(StringWriter output, string chapter = "WritersBlock")
+      // journal the ghost faces). Keys may be added to the save.
+      internal static GameHost Continued(StringWriter output, string chapter = "WritersBlock", params (string, object)[] more)
       {
-         GameHost host = Title(output, Prefs(Saved(chapter)));
+         GameHost host = Title(output, Prefs(Saved(chapter).Concat(more).ToArray()));
          host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 2\nSpace\nwait 8\n"));
          return host;
       }
 
-      // Nothing of play under the title; after Continue the saved chapter's hint, then its title typed, its story object.
+      // Nothing of play under the title; after Continue the saved chapter's hint (unless seen in an earlier chapter:
+      // TrainExplore), then its title typed, its story object.
       [Theory]
-      [InlineData("WritersBlock", "Writer's Block", "LanvodexStoryNotebook")]
-      [InlineData("Vacation", "Vacation", "LanvodexStoryTypewriter")]
-      public void ContinueBeginsTheSavedChapter(string chapter, string title, string storyObject)
+      [InlineData("WritersBlock", "Writer's Block", "LanvodexStoryNotebook", false)]
+      [InlineData("Vacation", "Vacation", "LanvodexStoryTypewriter", true)]
+      public void ContinueBeginsTheSavedChapter(string chapter, string title, string storyObject, bool hintSeen)
       {
          StringWriter output = new StringWriter();
-         Continued(output, chapter);
+         Continued(output, chapter, hintSeen ? new (string, object)[] { ("TrainExplore", 1) } : new (string, object)[0]);
          string text = output.ToString();
          int hidden = text.IndexOf("[panel] Panel-MainMenu hidden");
          Assert.DoesNotContain("Label-TrainingModal", text.Substring(0, hidden));
          Assert.DoesNotContain("[label] Label-Chapter: " + title[0], text.Substring(0, hidden));
-         Assert.True(text.IndexOf("[label] Label-Chapter: " + title + "\n") > text.IndexOf("[label] Label-TrainingModal"));
+         Assert.True(text.IndexOf("[label] Label-Chapter: " + title + "\n") > (hintSeen ? hidden : text.IndexOf("[label] Label-TrainingModal")));
          Narrative_Component story = uScript_MasterComponent.LatestMaster.GetComponent<Narrative_Component>();
          Assert.Equal(chapter, story.CurrentChapter.name);
          Assert.Equal(2, story.StatusLinda);

@@ -11,11 +11,12 @@ namespace Game.Tests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
 
-      // A saved game (Casual) continued: the ghost starts in the luggage; W emerges beside it, facing the welcome letter.
+      // A saved game (Casual) continued: Space closes the Explore hint; the ghost starts in the luggage; W emerges
+      // beside it, facing the welcome letter.
       static GameHost Emerged(StringWriter output)
       {
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("Casual", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("Casual", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
          return host;
       }
 
