@@ -47,12 +47,16 @@ namespace Host
             foreach (string word in w.Skip(2).Where(x => !x.StartsWith("tag=") && x != "inactive" && !x.Contains("=")))
                go.AddComponent(TypeNamed(word));
          }
+         // The Inspector values are the scene as it loads, no change a player sees: a label's text prints only when set later.
+         TextWriter output = EngineHost.Output;
+         EngineHost.Output = TextWriter.Null;
          foreach (string[] w in rows)
          {
             GameObject go = made[w[1]];
             foreach (string word in w.Skip(2).Where(x => !x.StartsWith("tag=") && x.Contains("=")))
                Assign(go, word, made);
          }
+         EngineHost.Output = output;
       }
 
       static GameObject Object(string path, Dictionary<string, GameObject> made)

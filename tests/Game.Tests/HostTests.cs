@@ -32,13 +32,15 @@ namespace Game.Tests
          Assert.Contains("[panel] Panel-Options hidden", output.ToString());
       }
 
-      // Help shows only once clicked; the credits roll a text.
+      // The title shows neither Help nor the credits' text; Help shows once clicked; the credits roll a text.
       [Fact]
       public void HelpShowsWhenClickedAndTheCreditsRollTheirText()
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output);
          Assert.Null(GameObject.Find("Sprite-Help"));
+         Assert.DoesNotContain("Panel-Help", output.ToString());
+         Assert.DoesNotContain("Credits:", output.ToString());
          host.Run(new StringReader("click Button-Help\nwait 1\n"));
          Assert.Contains("[panel] Panel-Help shown: Sprite-Help", output.ToString());
 

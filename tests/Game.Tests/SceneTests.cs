@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The scene tables (issue 33): save names, and the chapters' objects outside their chapter.
+   // The scene tables (issue 33): save names, the chapters' objects outside their chapter, walls.
    public class SceneTests
    {
       // Every Common gets a save name of its own: no warning at start, and the sleepers' and history images'
@@ -55,6 +55,73 @@ namespace Game.Tests
          GhostTests.Face(host, 5f, -6f);
          host.Run(new StringReader("wait 8\n"));
          Assert.Contains("[label] ThoughtTextTommy: Tommy dreams of the old school.", output.ToString());
+      }
+
+      // A saved first chapter continued on Normal. A member who has sat still for a while (where the routine put her
+      // is read, never set) and could see a spot just inside a wall: the ghost goes round to the wall's far side,
+      // creeps through it into her view until she notices, waits until she has spotted it and steps back behind the
+      // wall. Her sight stops on the wall: she says LostLoS, searches and gives up; quitting saves her counts.
+      [Fact]
+      public void AHumanWhoLosesSightOfTheGhostBehindAWallSearchesAndGivesUp()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainObjectives", 1), ("Casual", 0)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         float ghostY = GameObject.Find("Player").transform.position.y;
+         int sight = ~uScript_MasterComponent.LatestMaster.GetComponent<General_Component>().MaskAIVisCheck.value;
+         Dictionary<GameObject, (Vector3 at, float since)> sat = new Dictionary<GameObject, (Vector3, float)>();
+         GameObject seer = null;
+         Vector3 seen = default, hidden = default;
+         for (float t = 0; t < 150 && seer == null; t += 0.5f)
+         {
+            host.Wait(0.5f);
+            foreach (GameObject m in GameObject.FindGameObjectsWithTag("Human"))
+            {
+               if (!sat.ContainsKey(m) || sat[m].at != m.transform.position) sat[m] = (m.transform.position, Time.time);
+               if (!m.GetComponent<HumanAI_Component>().ExposedVariables.UsingSmartObj || m.transform.position.y > 0.5f || Time.time - sat[m].since < 10) continue;
+               Vector3 eyes = m.transform.Find(m.name + "Head/Eyes").position;
+               foreach (Transform wall in GameObject.Find("Walls").transform)
+               {
+                  Vector3 size = wall.GetComponent<BoxCollider>().size, across = size.x < size.z ? Vector3.right : Vector3.forward, along = Vector3.Cross(Vector3.up, across);
+                  for (float a = -0.4f * Mathf.Max(size.x, size.z); a <= 0.4f * Mathf.Max(size.x, size.z); a += 0.5f)
+                     foreach (float side in new[] { 1f, -1f })
+                     {
+                        Vector3 s = wall.position + along * a + across * side * 0.6f, h = wall.position + along * a - across * side * 0.9f;
+                        s.y = h.y = ghostY;
+                        RaycastHit hit;
+                        if (seer == null && Vector3.Angle(m.transform.forward, s - eyes) < 25 && (s - eyes).magnitude < 12 && !Physics.Raycast(eyes, s - eyes, (s - eyes).magnitude, sight)
+                           && Physics.Raycast(eyes, h - eyes, out hit, (h - eyes).magnitude, sight) && hit.collider.transform == wall)
+                        { seer = m; seen = s; hidden = h; }
+                     }
+               }
+            }
+         }
+         GhostTests.WalkTo(host, hidden.x, hidden.z, 0.3f);
+         GhostTests.WalkTo(host, hidden.x, hidden.z, 0.2f);
+         GhostTests.Face(host, seen.x, seen.z);
+         HumanAI ai = seer.GetComponent<HumanAI_Component>().ExposedVariables;
+         host.Run(new StringReader("axis Vertical 0.25\n"));
+         for (float t = 0; t < 5 && !ai.Noticed; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         host.Run(new StringReader("axis Vertical 0\n"));
+         for (float t = 0; t < 5 && !ai.PlayerVisible; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         host.Run(new StringReader("axis Vertical -1\nwait 0.4\naxis Vertical 0\n"));
+         AudioSource voice = seer.GetComponent<AudioSource>();
+         GameObject lostOn = null;
+         bool searched = false;
+         for (float t = 0; t < 20; t += EngineHost.FrameStep)
+         {
+            host.Wait(EngineHost.FrameStep);
+            if (lostOn == null && voice.isPlaying && voice.clip.name.StartsWith(seer.name + "LostLoS")) lostOn = ai.VisHitObj;
+            searched |= ai.Searching;
+         }
+         Assert.Equal("Walls", lostOn.transform.parent.name);
+         Assert.True(searched);
+         Assert.False(ai.Searching || ai.Investigating || ai.Noticed);
+         string save = seer.GetComponent<Common_Component>().MySaveName;
+         host.Run(new StringReader("Escape\nwait 2\nSpace\nwait 2\nEscape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 2\n"));
+         Assert.Equal(1, PlayerPrefs.GetInt(save + "SpookCount"));
+         Assert.Equal(1, PlayerPrefs.GetInt(save + "Susp"));
       }
    }
 }
