@@ -1,5 +1,6 @@
 // Stand-in for NGUI's UILabel: keeps its text; a new text is printed as the player would read it:
-// "[label] <gameObject.name>: <text>" on UnityEngine.EngineHost.Output. No font, no drawing.
+// "[label] <gameObject.name>: <text>" on UnityEngine.EngineHost.Output, and again when the label moves onto the
+// screen from above or below it (its localPosition within half the screen's height). No font, no drawing.
 using UnityEngine;
 
 public class UILabel : UIWidget
@@ -7,6 +8,7 @@ public class UILabel : UIWidget
 	public int lineWidth;
 
 	string mText;
+	bool placed, inView;
 
 	public string text
 	{
@@ -17,6 +19,14 @@ public class UILabel : UIWidget
 			mText = value;
 			EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + value);
 		}
+	}
+
+	void Update()
+	{
+		bool now = Mathf.Abs(transform.localPosition.y) < Screen.height / 2f;
+		if (placed && now && !inView) EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + mText);
+		placed = true;
+		inView = now;
 	}
 
 	// Size of the text in character cells (no font here): longest line by number of lines.

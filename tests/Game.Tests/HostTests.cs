@@ -32,9 +32,9 @@ namespace Game.Tests
          Assert.Contains("[panel] Panel-Options hidden", output.ToString());
       }
 
-      // The title shows neither Help nor the credits' text; Help shows once clicked; the credits roll a text.
+      // The title shows neither Help nor the credits' text; Help shows once clicked (the roll: MenuTests).
       [Fact]
-      public void HelpShowsWhenClickedAndTheCreditsRollTheirText()
+      public void HelpShowsWhenClicked()
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output);
@@ -43,10 +43,6 @@ namespace Game.Tests
          Assert.DoesNotContain("Credits:", output.ToString());
          host.Run(new StringReader("click Button-Help\nwait 1\n"));
          Assert.Contains("[panel] Panel-Help shown: Sprite-Help", output.ToString());
-
-         host = MenuTests.Title(output = new StringWriter());
-         host.Run(new StringReader("click Button-Credits\nwait 3\n"));
-         Assert.NotEmpty(GameObject.Find("Label-Credits").GetComponent<UILabel>().text);
       }
    }
 }

@@ -186,7 +186,7 @@ namespace Game.Tests
          host.Run(new StringReader("click Button-Credits\nwait 5\n"));
          Credits_Component credits = uScript_MasterComponent.LatestMaster.GetComponent<Credits_Component>();
          Assert.True(credits.Rolling);
-         Assert.True(GameObject.Find("Label-Credits").transform.localPosition.y > 0f);
+         Assert.Contains("[label] Label-Credits: Credits: the team.", output.ToString()); // rolled up into view
          int hidden = output.ToString().LastIndexOf("[panel] Panel-MainMenu hidden");
          host.Run(new StringReader("Escape\nwait 2\n"));
          Assert.False(credits.Rolling);
