@@ -187,7 +187,7 @@ public partial class PlayerInput : uScriptLogic
   /// <summary>
   /// SpaceSwitch 1 (reading): an empty UseObj is only logged (304); a Book is put in local_299 (303)
   /// and sent with DisplayBook (77); a DioramaJournal (308) is put in local_284 (283) and its Journal
-  /// (285, local_286) is sent with DisplayBook (282); anything else is logged (313, 301).
+  /// (285, local_286) is sent with DisplayBook (282); anything else is logged (301).
   /// </summary>
   private void Relay_In_302()
   {
@@ -241,7 +241,7 @@ public partial class PlayerInput : uScriptLogic
       bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_308.HasAllTags;
       bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_308.MissingTags;
       if ( test == true ) Relay_In_283();
-      if ( testM == true ) Relay_In_313();
+      if ( testM == true ) Relay_In_301();
     }
   }
 
@@ -281,8 +281,10 @@ public partial class PlayerInput : uScriptLogic
     logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_313.In( logic_uScriptCon_GameObjectHasTag_GameObject_313, logic_uScriptCon_GameObjectHasTag_Tag_313 );
 
     {
+      bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_313.HasAllTags;
       bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_313.MissingTags;
-      if ( testM == true ) Relay_In_301();
+      if ( test == true ) Relay_False_122();
+      if ( testM == true ) Relay_In_320();
     }
   }
 
@@ -306,7 +308,8 @@ public partial class PlayerInput : uScriptLogic
 
   /// <summary>
   /// SpaceSwitch 2 (the chapter's end prompt): an empty UseObj is only logged (318); a story object
-  /// becomes the choice (403), anything else is logged (320).
+  /// becomes the choice (403); a history image (313, UseLabel's PromptEndHistChap) ends the History
+  /// chapter: input off and Whisper (122); anything else is logged (320).
   /// </summary>
   private void Relay_In_317()
   {
@@ -335,7 +338,7 @@ public partial class PlayerInput : uScriptLogic
       bool test = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_315.HasAllTags;
       bool testM = logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_315.MissingTags;
       if ( test == true ) Relay_In_403();
-      if ( testM == true ) Relay_In_320();
+      if ( testM == true ) Relay_In_313();
     }
   }
 

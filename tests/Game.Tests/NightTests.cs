@@ -5,9 +5,9 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The History night (issue 19): BedSetup stages the family asleep - who sleeps where by Linda's status and
+   // The History night (issues 19, 30): BedSetup stages the family asleep - who sleeps where by Linda's status and
    // the cutoffs, the sleepers placed with the last chapter's dreams as their thoughts - sends StartDreams and
-   // raises Out.
+   // raises Out; Space on a sleeper's dream image ends the night.
    public class NightTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
@@ -32,6 +32,29 @@ namespace Game.Tests
             Assert.True(GameObject.Find(sleeper).GetComponent<Common_Component>().Placed);
          Assert.Contains("Tommy dreams of the old school.", GameObject.Find("TommySleeping/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
          Assert.Contains("Linda dreams of the yellow house.", GameObject.Find("LindaSleeping3/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
+      }
+
+      // A game saved in the last History chapter (History9) after Linda's choice, continued: up in the bedroom the
+      // ghost faces the sleeping Lanvodex and Space on his dream image (the end prompt) whispers. The night's choice
+      // counts as the last chapter's (RelationshipMath: Novel -2, Linda +2, Tommy +1 and his compromise) and the
+      // first chapter's wrap-ups play, Tommy's with his compromise, before the next level is asked for.
+      [Fact]
+      public void SpaceOnADreamImageEndsTheHistoryChapterWithItsWrapups()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
+            ("WritersBlockCom", 1), ("History9Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", 1), ("StatNov", 4)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
+         GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
+         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+         GhostTests.Face(host, 4.5f, -6f);
+         host.Run(new StringReader("wait 3\nSpace\nwait 40\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         Assert.Equal(new[] { 2, 3, 2 }, new[] { story.StatusNovel, story.StatusLinda, story.StatusTommy });
+         Assert.Equal("Tommy", story.CharOpt.name);
+         string shown = output.ToString();
+         Assert.True(0 < shown.IndexOf("[label] LabelWrapup: Linda wrap-up.") && shown.IndexOf("[label] LabelWrapup: Linda wrap-up.") < shown.IndexOf("[label] LabelWrapup: Tommy wrap-up (compromise)."));
       }
    }
 }
