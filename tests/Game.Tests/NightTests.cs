@@ -34,27 +34,28 @@ namespace Game.Tests
          Assert.Contains("Linda dreams of the yellow house.", GameObject.Find("LindaSleeping3/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
       }
 
-      // A game saved in the last History chapter (History9) after Linda's choice, continued: up in the bedroom the
-      // ghost faces the sleeping Lanvodex and Space on his dream image (the end prompt) whispers. The night's choice
-      // counts as the last chapter's (RelationshipMath: Novel -2, Linda +2, Tommy +1 and his compromise) and the
-      // first chapter's wrap-ups play, Tommy's with his compromise, before the next level is asked for.
+      // A game saved in a History chapter after Linda's choice in the first chapter (Tommy's status at 2), continued:
+      // up in the bedroom the ghost faces the sleeping Lanvodex, and Space on his dream image (the night's end
+      // prompt) whispers. The night counts the last chapter's choice (RelationshipMath: Tommy -2 leaves him at 0,
+      // gone), the wrap-ups play and the dark ending follows: the DarkEnding chapter begins with the letter left by
+      // Tommy and its story object.
       [Fact]
-      public void SpaceOnADreamImageEndsTheHistoryChapterWithItsWrapups()
+      public void SpaceOnADreamImageEndsTheHistoryChapterAndAStatusAtZeroGoesOnToTheDarkEnding()
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
             ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
-            ("WritersBlockCom", 1), ("History9Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", 1), ("StatNov", 4)));
+            ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", 2), ("StatNov", 4)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
          GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
          GhostTests.WalkTo(host, 5f, -3f, 0.5f);
          GhostTests.Face(host, 4.5f, -6f);
-         host.Run(new StringReader("wait 3\nSpace\nwait 40\n"));
+         host.Run(new StringReader("wait 3\nSpace\nwait 120\n"));
          Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         Assert.Equal(new[] { 2, 3, 2 }, new[] { story.StatusNovel, story.StatusLinda, story.StatusTommy });
-         Assert.Equal("Tommy", story.CharOpt.name);
-         string shown = output.ToString();
-         Assert.True(0 < shown.IndexOf("[label] LabelWrapup: Linda wrap-up.") && shown.IndexOf("[label] LabelWrapup: Linda wrap-up.") < shown.IndexOf("[label] LabelWrapup: Tommy wrap-up (compromise)."));
+         Assert.True(story.StatusTommy == 0 && story.TommyGone);
+         Assert.Contains("[label] LabelWrapup: Tommy wrap-up (negative).", output.ToString());
+         Assert.Equal("DarkEnding", story.CurrentChapter.name);
+         Assert.True(GameObject.Find("LetterTGLH").activeInHierarchy && GameObject.Find("LanvodexCouch").activeInHierarchy);
       }
    }
 }
