@@ -5,9 +5,9 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The History night (issue 19): BedSetup stages the family asleep - who sleeps where by Linda's status and
+   // The History night (issues 19, 30): BedSetup stages the family asleep - who sleeps where by Linda's status and
    // the cutoffs, the sleepers placed with the last chapter's dreams as their thoughts - sends StartDreams and
-   // raises Out.
+   // raises Out; Space on a sleeper's dream image ends the night.
    public class NightTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
@@ -32,6 +32,30 @@ namespace Game.Tests
             Assert.True(GameObject.Find(sleeper).GetComponent<Common_Component>().Placed);
          Assert.Contains("Tommy dreams of the old school.", GameObject.Find("TommySleeping/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
          Assert.Contains("Linda dreams of the yellow house.", GameObject.Find("LindaSleeping3/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
+      }
+
+      // A game saved in a History chapter after Linda's choice in the first chapter (Tommy's status at 2), continued:
+      // up in the bedroom the ghost faces the sleeping Lanvodex, and Space on his dream image (the night's end
+      // prompt) whispers. The night counts the last chapter's choice (RelationshipMath: Tommy -2 leaves him at 0,
+      // gone), the wrap-ups play and the dark ending follows: the DarkEnding chapter begins with the letter left by
+      // Tommy and its story object.
+      [Fact]
+      public void SpaceOnADreamImageEndsTheHistoryChapterAndAStatusAtZeroGoesOnToTheDarkEnding()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
+            ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", 2), ("StatNov", 4)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
+         GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
+         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+         GhostTests.Face(host, 4.5f, -6f);
+         host.Run(new StringReader("wait 3\nSpace\nwait 120\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         Assert.True(story.StatusTommy == 0 && story.TommyGone);
+         Assert.Contains("[label] LabelWrapup: Tommy wrap-up (negative).", output.ToString());
+         Assert.Equal("DarkEnding", story.CurrentChapter.name);
+         Assert.True(GameObject.Find("LetterTGLH").activeInHierarchy && GameObject.Find("LanvodexCouch").activeInHierarchy);
       }
    }
 }
