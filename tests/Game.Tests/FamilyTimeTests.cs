@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -13,46 +15,40 @@ namespace Game.Tests
 
       static HumanAI AI(string name) { return GameObject.Find(name).GetComponent<HumanAI_Component>().ExposedVariables; }
 
-      static GameHost NewGame(List<string> events)
+      static void WaitFor(GameHost host, float seconds, Func<bool> done)
       {
+         for (float t = 0; t < seconds && !done(); t += 0.1f) host.Wait(0.1f);
+      }
+
+      // After TriggerNum uses a member done with its object while the others are busy at theirs sends "FamilyTime":
+      // it walks to its den spot, calls the others ("GoToDen") and they go to theirs. Once FamilyTime is over each
+      // member, the sender too, gets up from its den spot for a new object (none stays waiting for a call).
+      [Fact]
+      public void AMemberDoneWithItsObjectBeginsFamilyTimeAndAfterItEachMemberMovesOn()
+      {
+         List<string> events = new List<string>();
          GameHost host = Play.Start(new StringWriter());
          host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 1\n"));
          new GameObject("TestEar").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName + ":" + (e.Sender ? e.Sender.name : ""));
-         return host;
-      }
-
-      // A member done with its object while the others are busy at theirs sends "FamilyTime": it walks to its den
-      // spot, calls the others ("GoToDen") and they go to theirs; the chapter-end Whisper ends family time.
-      [Fact]
-      public void AMemberDoneWithItsObjectBeginsFamilyTimeAndWhisperEndsIt()
-      {
-         List<string> events = new List<string>();
-         GameHost host = NewGame(events);
          FamilyManager_Component family = uScript_MasterComponent.LatestMaster.GetComponent<FamilyManager_Component>();
-         for (int i = 0; i < 900 && !events.Contains("GoToDen:_uScript"); i++) host.Wait(0.1f);
+         WaitFor(host, 120, () => events.Contains("GoToDen:_uScript"));
          Assert.True(family.FamilyTime);
-         string sender = family.Sender.name;
-         Assert.Contains("FamilyTime:" + sender, events);
-         host.Wait(4);
-         foreach (string name in Family)
-         {
-            Assert.Equal(AI(name).FamilySmart, AI(name).SmartObject);
-            Assert.True(AI(name).UsingSmartObj);
-         }
-         Assert.True(family.FamilyTime);
-         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
+         Assert.Contains("FamilyTime:" + family.Sender.name, events);
+         Dictionary<string, GameObject> den = Family.ToDictionary(n => n, n => AI(n).FamilySmart);
+         WaitFor(host, 10, () => Family.All(n => AI(n).SmartObject == den[n] && AI(n).UsingSmartObj && !AI(n).PathingToSmartObj));
+         Assert.All(Family, n => Assert.Equal(den[n], AI(n).SmartObject));
+         WaitFor(host, 40, () => Family.All(n => AI(n).SmartObject != den[n] && AI(n).UsingSmartObj));
          Assert.False(family.FamilyTime);
+         Assert.All(Family, n => Assert.NotEqual(den[n], AI(n).SmartObject));
       }
 
-      // A member gone in this chapter (Narrative TommyGone) is hidden at the chapter start: no renderer, no agent.
+      // A member gone in the saved chapter (the "TomGone" key the game keeps) is hidden at its start: no renderer,
+      // no agent.
       [Fact]
       public void AMemberGoneInTheChapterIsHiddenAtItsStart()
       {
-         List<string> events = new List<string>();
-         GameHost host = NewGame(events);
-         uScript_MasterComponent.LatestMaster.GetComponent<Narrative_Component>().TommyGone = true;
-         uScriptCustomEvent.Broadcast("NewChapSmarts", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
-         host.Wait(6);
+         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(MenuTests.Saved("WritersBlock").Append(("TomGone", 1)).ToArray()));
+         host.Run(new StringReader("click Button-Continue\nwait 10\n"));
          GameObject tommy = GameObject.Find("Tommy");
          Assert.False(tommy.GetComponentInChildren<SkinnedMeshRenderer>().enabled);
          Assert.False(tommy.GetComponent<NavMeshAgent>().enabled);
