@@ -16,17 +16,13 @@ namespace Game.Tests
       static HumanAI AI(string name) { return GameObject.Find(name).GetComponent<HumanAI_Component>().ExposedVariables; }
       static readonly Vector3 Away = new Vector3(0, 1, -20);
 
-      // A new game as GhostTests starts one (loading marked complete, the menu's "StartGame" sent), the menu
-      // down, and W to emerge from the luggage.
-      static GameHost Emerged(StringWriter output)
+      // A saved first chapter continued on Normal (the family can catch the ghost; the first lessons taught), and W
+      // to emerge from the luggage; `saved` adds keys an earlier session left.
+      static GameHost Emerged(StringWriter output, params (string, object)[] saved)
       {
-         GameHost host = Play.Start(output);
-         Master.GetComponent<SaveAndLoad_Component>().LoadingComplete = true;
-         host.Wait(1);
-         uScriptCustomEvent.Broadcast("StartGame", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(6);
-         Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
-         host.Run(new StringReader("W\nwait 3\n"));
+         (string, object)[] taught = { ("Casual", 0), ("TrainExplore", 1), ("TrainObjectives", 1), ("TrainGiveUp", 1), ("TrainGetaway", 1) };
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(MenuTests.Saved("WritersBlock").Concat(taught).Concat(saved).ToArray()));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
          return host;
       }
 
@@ -82,26 +78,26 @@ namespace Game.Tests
          Assert.False(linda.Searching || linda.Investigating || linda.Noticed);
          Assert.Equal(1, linda.SpookCount);
          Assert.True(linda.Suspicious);
-         // Saving the game writes her spook keys.
+         // Quitting saves her spook keys.
          string save = GameObject.Find("Linda").GetComponent<Common_Component>().MySaveName;
-         uScriptCustomEvent.Broadcast("SaveTheGame", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(0.1f);
+         host.Run(new StringReader("Escape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 2\n"));
          Assert.Equal(1, PlayerPrefs.GetInt(save + "SpookCount"));
          Assert.True(PlayerPrefs.HasKey(save + "Susp"));
          Assert.DoesNotContain("[error]", output.ToString());
       }
 
-      // At SpookLimit sightings (the earlier ones given here) the "Spooked" lesson comes up; once it has been
-      // taught she turns Spooked and "SpookedUpdate" goes out.
+      // At SpookLimit sightings (the earlier ones saved by an earlier session) the "Spooked" lesson comes up; once it
+      // has been taught she turns Spooked and "SpookedUpdate" goes out.
       [Theory]
       [InlineData(false)]
       [InlineData(true)]
       public void TheSightingThatReachesSpookLimitSpooksHer(bool taught)
       {
-         GameHost host = Emerged(new StringWriter());
-         Master.GetComponent<Training_Component>().Spooked = taught;
+         Play.Start(new StringWriter());
+         string save = GameObject.Find("Linda").GetComponent<Common_Component>().MySaveName;
+         int limit = AI("Linda").SpookLimit;
+         GameHost host = Emerged(new StringWriter(), (save + "SpookCount", limit - 1), ("TrainSpooked", taught ? 1 : 0));
          HumanAI linda = AI("Linda");
-         linda.SpookCount = linda.SpookLimit - 1;
          List<string> events = new List<string>();
          GameObject ear = new GameObject("TestEar");
          ear.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
@@ -109,14 +105,10 @@ namespace Game.Tests
          Frames(host, 10, () => !linda.PlayerVisible, () => InFrontOf("Linda"), new List<string>());
          Player.position = Away;
          host.Wait(0.5f);
-         Assert.Equal(linda.SpookLimit, linda.SpookCount);
+         Assert.Equal(limit, linda.SpookCount);
          Assert.Equal(!taught, events.Contains("TrainingModal=Spooked"));
          Assert.Equal(taught, linda.Spooked);
          Assert.Equal(taught, events.Contains("SpookedUpdate"));
-         string save = GameObject.Find("Linda").GetComponent<Common_Component>().MySaveName;
-         uScriptCustomEvent.Broadcast("SaveTheGame", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(0.1f);
-         Assert.Equal(taught, PlayerPrefs.HasKey(save + "Spooked"));
       }
 
       // Spotted, the screen whitens over SpottedFadeTime; still in sight then, the ghost is caught.

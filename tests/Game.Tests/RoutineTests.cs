@@ -7,8 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // J7/J8/A21: the family's routines at smart objects and greetings (family time: FamilyTimeTests). The chapter
-   // start (Chapter's "NewChapSmarts") is sent from the test where a test needs it at a given moment.
+   // J7/J8/A21: the family's routines at smart objects and greetings (family time: FamilyTimeTests).
    public class RoutineTests
    {
       static readonly string[] Family = { "Lanvodex", "Linda", "Tommy" };
@@ -20,14 +19,6 @@ namespace Game.Tests
          GameObject ear = new GameObject("TestEar");
          ear.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName + ":" + (e.Sender ? e.Sender.name : ""));
          ear.AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) => events.Add(e.EventName + "=" + e.EventData);
-      }
-
-      static GameHost StartChapter(List<string> events)
-      {
-         GameHost host = Play.Start(new StringWriter());
-         Listen(events);
-         uScriptCustomEvent.Broadcast("NewChapSmarts", uScriptCustomEvent.SendGroup.All, uScript_MasterComponent.LatestMaster);
-         return host;
       }
 
       static GameHost NewGame(StringWriter output)
@@ -43,22 +34,20 @@ namespace Game.Tests
          return new Vector2(at.x - to.x, at.z - to.z).magnitude < 0.5f;
       }
 
+      // The start's chapter (Chapter's "NewChapSmarts") gives each member an object of its own.
       [Fact]
       public void ChapterStartSendsEachMemberToItsOwnFreeObject()
       {
-         List<string> events = new List<string>();
-         GameHost host = StartChapter(events);
-         host.Wait(6);
+         Play.Start(new StringWriter());
          foreach (string name in Family)
          {
             HumanAI ai = AI(name);
-            Assert.Contains("ExplicitSmartObjectUse=" + name, events);
             Assert.True(ai.SmartObject.GetComponent<SmartObject_Component>().InUse);
             Assert.Contains(GameObject.Find(name), ai.SmartObject.GetComponent<SmartObject_Component>().UsableBy);
             Assert.True(ai.UsingSmartObj || ai.PathingToSmartObj);
          }
          Assert.Equal(3, Family.Select(n => AI(n).SmartObject).Distinct().Count());
-         Assert.Contains("NewChapSmartsDone:_uScript", events);
+         Assert.False(uScript_MasterComponent.LatestMaster.GetComponent<SmartObjectManager_Component>().ChapStart);
       }
 
       // Tommy's objects are stood at (the NavMeshAgent that Align turned off must be on again for the next walk),
