@@ -385,12 +385,13 @@ public partial class Memory : uScriptLogic
         // Runs once per human iteration. Equal counts, for example 4 needed and 4 found, call
         // Relay_False_113. Any mismatch, for example 4 needed and 3 found, calls Relay_True_113.
         // Only equality is tested, so a found count above the needed count also takes the mismatch
-        // path.
+        // path. Both outputs are read before branching: the branch runs the next iterations.
+        bool notEqualTo_154 = logic_uScriptCon_IntEquality_uScriptCon_IntEquality_154.NotEqualTo;
         if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_154.EqualTo == true){
 			;
 			Relay_False_113();
 		}
-		if (logic_uScriptCon_IntEquality_uScriptCon_IntEquality_154.NotEqualTo == true){
+		if (notEqualTo_154 == true){
 			;
 			Relay_True_113();
 		}

@@ -13,9 +13,8 @@ namespace Game.Tests
       // A new casual game with the tutorial, played by input: W emerges from the luggage; walking into the intro's
       // first trigger (beside the letter, keeping it in view) asks to read it; Space reads and closes it; Space possesses
       // the hall lamp; Space closes the possess hint; W and a walk to the office end the opening (IntroDone). In the
-      // core loop his journal (a clue book by his desk) is read with Space; the steps the host cannot give as input are
-      // set or staged as those graphs would: Lanvodex in the master volume (his intro smart object is his desk, outside
-      // it), his thoughts read. Space behind him enters his memory and E leaves it.
+      // core loop his journal (a clue book by his desk) is read with Space, his thoughts are read and his memory is
+      // entered with Space and left with E.
       [Fact]
       public void ANewGameWithTheTutorialPlaysTheCoreLoopToItsEnd()
       {
@@ -49,29 +48,26 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 2\nSpace\nwait 8\n"));
          Assert.Contains("[label] Label-TrainingModal: Each character has a number of writings or drawings to discover. You've found one of Lanvodex's.", output.ToString());
 
-         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 6\n")); // the Space that closes the hint reads it again
-         GhostTests.WalkTo(host, 0, 0, 0.3f); // into the master volume
+         // A Space that closes a hint also acts on what is in front: here it reads the journal again, closed by Space.
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 6\n"));
+         // Lanvodex is back at his desk, in the house's volume with the player: his read-thoughts hint, closed.
+         Assert.Contains("[label] Label-TrainingNonModal: NUCLEAR VERSION", output.ToString());
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 3\n"));
+         // Behind him, out of the use probe's reach and in the possess probe's, Space reads his thoughts.
          Transform lanvodex = GameObject.Find("Lanvodex").transform;
-         lanvodex.position = player.position + new Vector3(0, 0, 2);
-         host.Run(new StringReader("wait 5\nSpace\nwait 5\n"));
-         ThoughtText_Component thoughts = GameObject.Find("ThoughtTextLanvodex").GetComponent<ThoughtText_Component>();
-         thoughts.InUse = true; // his thoughts read
-         host.Wait(3);
-         thoughts.InUse = false;
-         host.Run(new StringReader("wait 8\nSpace\nwait 5\n"));
-         // The memory's fade times are not in the scene tables (0; as Inspector values they break the voice test's
-         // timing in HumanStateTests); IntroCoreLoop waits their sum before the next hint, which must outlast the
-         // 0.5 s hide fade of the hint before it.
-         Master.GetComponent<Memory_Component>().MemReleaseTime = 0.6f;
+         GhostTests.WalkTo(host, 4.8f, 11.9f, 0.3f);
          GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
-         UILabel use = GameObject.Find("Label-Use").GetComponent<UILabel>();
-         for (float t = 0; t < 2 && use.text != "Space: Enter Memory"; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
-         host.Run(new StringReader("Space\nwait 8\nSpace\nwait 5\n")); // as the prompt offers his memory
+         host.Run(new StringReader("Space\nwait 9\nSpace\nwait 3\n")); // and closes the memory-cloud hint
+         Assert.Contains("[label] ThoughtTextLanvodex: Can I fix things here?", output.ToString());
+         Assert.Contains("[label] Label-TrainingNonModal: Sneak up behind someone and press Space", output.ToString());
+         // Close behind him Space enters his memory; the Space that closes its hint reads his draft there, Space closes it.
+         GhostTests.WalkTo(host, 6.8f, 9.6f, 0.2f);
+         GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
+         host.Run(new StringReader("Space\nwait 8\nSpace\nwait 5\nSpace\nwait 3\n"));
          Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Contains("[label] Label-TrainingNonModal: Follow the sound", output.ToString());
-         // The Space that closed the hint also possessed the lamp in front: W emerges, E leaves the memory; the
-         // family is home: the last hint, closed.
-         host.Run(new StringReader("W\nwait 3\nE\nwait 10\n"));
+         // The next hint, closed (the draft again, closed by E); E leaves the memory; the last hint, closed.
+         host.Run(new StringReader("Space\nwait 3\nE\nwait 3\nE\nwait 10\n"));
          Assert.False(Master.GetComponent<Memory_Component>().InMemory);
          host.Run(new StringReader("Space\nwait 3\n"));
 
