@@ -28,8 +28,8 @@ public class MemoryEffects : uScriptLogic
    public event uScriptEventHandler Exit_Done;
 
    /// <summary>
-   /// The running envelope: its blur, its start time, whether it is an entry, and whether the blur
-   /// peak has been reported yet.
+   /// The running envelope: its blur, the time since it began (counted in frame times, as a Delay
+   /// node counts), whether it is an entry, and whether the blur peak has been reported yet.
    /// </summary>
    BlurEffect local_Blur_BlurEffect = null;
    Memory local_Memory_Memory = null;
@@ -60,7 +60,7 @@ public class MemoryEffects : uScriptLogic
    public void Update()
    {
       if (null == local_Blur_BlurEffect) return;
-      float t = Time.time - local_Start_System_Single;
+      float t = local_Start_System_Single += Time.deltaTime;
       float attack = local_Memory_Memory.MemAttackTime, hold = local_Memory_Memory.MemHoldTime, release = local_Memory_Memory.MemReleaseTime;
       if (t < attack)
       {
@@ -110,7 +110,7 @@ public class MemoryEffects : uScriptLogic
          if (instant || null == memory) { local_Blur_BlurEffect = null; }
       }
       local_Memory_Memory = null == memory ? null : memory.ExposedVariables;
-      local_Start_System_Single = Time.time;
+      local_Start_System_Single = 0f;
       local_Entry_System_Boolean = entry;
       local_Peaked_System_Boolean = false;
       Relay_Event(Immediate);

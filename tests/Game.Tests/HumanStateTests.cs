@@ -117,23 +117,26 @@ namespace Game.Tests
          Assert.Empty(outfit.UsedOutfits);
       }
 
-      // The saved voice volume applies to each voice; a memory fades a talking voice out and leaving it brings it back.
+      // The saved voice volume applies to each voice; entering a memory (Linda's, unlocked in an earlier session, as in
+      // MemoryTests) as one of the family talks fades that voice out and pauses it, and leaving it brings it back.
       [Fact]
       public void VoicesPlayAtTheVoiceVolumeAndFadeOutDuringAMemory()
       {
-         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("VolVoice", 0.4f)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
-         AudioSource voice = GameObject.Find("Linda").GetComponent<AudioSource>();
-         Assert.Equal(0.4f, voice.volume);
-         voice.clip = new AudioClip("LindaLaugh", 5f);
-         voice.Play();
-         GameObject.Find("Linda").GetComponent<HumanAI_Component>().Talking = true;
-         uScriptCustomEvent.BroadcastGameObject("Memory", GameObject.Find("Lanvodex"), uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(1f);
+         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1), ("VolVoice", 0.4f)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         AudioSource[] voices = { GameObject.Find("Lanvodex").GetComponent<AudioSource>(), GameObject.Find("Linda").GetComponent<AudioSource>(), GameObject.Find("Tommy").GetComponent<AudioSource>() };
+         Assert.All(voices, v => Assert.Equal(0.4f, v.volume));
+         GhostTests.WalkTo(host, -6.9f, 3.8f, 0.5f);
+         GhostTests.Face(host, -6, 6);
+         for (float t = 0; t < 5 && !System.Array.Exists(voices, v => v.isPlaying); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         AudioSource voice = System.Array.Find(voices, v => v.isPlaying);
+         host.Run(new StringReader("Space\nwait 3\n"));
+         Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Equal(0f, voice.volume);
          Assert.False(voice.isPlaying);
-         uScriptCustomEvent.Broadcast("ExitMemory", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(0.2f);
+         host.Run(new StringReader("E\n"));
+         for (float t = 0; t < 3 && voice.volume < 0.4f; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          Assert.Equal(0.4f, voice.volume);
          Assert.True(voice.isPlaying);
       }
