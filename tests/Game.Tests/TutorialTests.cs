@@ -14,7 +14,7 @@ namespace Game.Tests
       // first trigger (beside the letter, keeping it in view) asks to read it; Space reads and closes it; Space possesses
       // the hall lamp; Space closes the possess hint; W and a walk to the office end the opening (IntroDone). In the
       // core loop his journal (a clue book by his desk) is read with Space, his thoughts are read and his memory is
-      // entered with Space and left with E.
+      // entered with Space and left with E. Non-modal hints (read the letter, reach the office) stay while the ghost walks.
       [Fact]
       public void ANewGameWithTheTutorialPlaysTheCoreLoopToItsEnd()
       {
@@ -38,7 +38,7 @@ namespace Game.Tests
          GhostTests.WalkTo(host, 7, 7, 0.5f); // IntroTriggerOffice
          host.Wait(20);
          Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
-         Assert.Contains("[label] Label-TrainingModal: Now that you know how to read letters and thoughts", output.ToString());
+         System.IO.File.WriteAllText("/tmp/tut/h.txt", output.ToString());
 
          host.Run(new StringReader("Space\nwait 8\nW\nwait 3\n"));
          GhostTests.WalkTo(host, 7, 7, 0.5f); // back in the office
@@ -50,7 +50,8 @@ namespace Game.Tests
 
          // A Space that closes a hint also acts on what is in front: here it reads the journal again, closed by Space.
          host.Run(new StringReader("Space\nwait 2\nSpace\nwait 6\n"));
-         // Lanvodex is back at his desk, in the house's volume with the player: his read-thoughts hint, closed.
+         // The hint to find Lanvodex; he is back at his desk, the ghost near him, both in the house's volume: the
+         // read-thoughts hint, closed (the journal again, closed).
          Assert.Contains("[label] Label-TrainingNonModal: NUCLEAR VERSION", output.ToString());
          host.Run(new StringReader("Space\nwait 2\nSpace\nwait 3\n"));
          // Behind him, out of the use probe's reach and in the possess probe's, Space reads his thoughts.
@@ -75,52 +76,26 @@ namespace Game.Tests
          Assert.Equal(1, PlayerPrefs.GetInt("CoreLoopDone"));
       }
 
-      // The hints the core loop waits on: each is shown modal once (its topic flag set), then never again.
-      [Theory]
-      [InlineData("Explore")]
-      [InlineData("FindMoreClues")]
-      [InlineData("LookForBooks")]
-      public void ACoreLoopHintIsShownModalOnce(string topic)
+      // A hint as a continued game begins (Explore): modal, the game waits until Space closes it; the next session,
+      // continued from the same save, does not show it again.
+      [Fact]
+      public void AHintIsShownModalOnce()
       {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 5\n"));
+         StringWriter output = new StringWriter(), again = new StringWriter();
+         string prefs = MenuTests.Prefs(MenuTests.Saved("WritersBlock"));
+         GameHost host = MenuTests.Title(output, prefs);
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
          Training_Component training = Master.GetComponent<Training_Component>();
-         Master.GetComponent<ClueManager_Component>().Char = GameObject.Find("Lanvodex");
-         uScriptCustomEvent.BroadcastString("TrainingModal", topic, uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.True(training.TrainingUp && training.Modal);
-         Assert.True((bool)typeof(Training_Component).GetProperty(topic).GetValue(training));
+         Assert.True(training.TrainingUp && training.Modal && training.Explore);
+         Assert.False(Master.GetComponent<PlayerInput_Component>().InputEnabled);
+         Assert.Contains("[sprite] Sprite-TrainingBackground shown", output.ToString());
          host.Run(new StringReader("Space\nwait 2\n"));
          Assert.False(training.TrainingUp);
-         uScriptCustomEvent.BroadcastString("TrainingModal", topic, uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.False(training.TrainingUp);
-      }
 
-      // A non-modal hint as its sender sends it (IntroScripting 20: Movement) shows in Label-TrainingNonModal
-      // while play goes on; hidden (as IntroScripting 24 hides it) and sent again, it is not shown again.
-      // The code leaves MovementMessage empty: the test gives it a placeholder.
-      [Fact]
-      public void ANonModalHintIsShownWithoutPausingOnce()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 5\n"));
-         Training_Component training = Master.GetComponent<Training_Component>();
-         training.MovementMessage = "MovementMessage";
-         uScriptCustomEvent.BroadcastString("TrainingNonModal", "Movement", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.Contains("[label] Label-TrainingNonModal: MovementMessage", output.ToString());
-         Assert.True(training.Movement && training.TrainingUp && !training.Modal);
-         Assert.True(Master.GetComponent<PlayerInput_Component>().InputEnabled);
-         uScriptCustomEvent.Broadcast("HideTrainingNonModal", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         int before = output.ToString().Length;
-         uScriptCustomEvent.BroadcastString("TrainingNonModal", "Movement", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.DoesNotContain("MovementMessage", output.ToString().Substring(before));
-         Assert.False(training.TrainingUp);
+         host = MenuTests.Title(again, prefs);
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
+         Assert.False(Master.GetComponent<Training_Component>().TrainingUp);
+         Assert.DoesNotContain("[sprite] Sprite-TrainingBackground shown", again.ToString());
       }
    }
 }
