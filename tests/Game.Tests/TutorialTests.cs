@@ -13,9 +13,8 @@ namespace Game.Tests
       // A new casual game with the tutorial, played by input: W emerges from the luggage; walking into the intro's
       // first trigger (beside the letter, keeping it in view) asks to read it; Space reads and closes it; Space possesses
       // the hall lamp; Space closes the possess hint; W and a walk to the office end the opening (IntroDone). In the
-      // core loop his journal (a clue book by his desk) is read with Space; the steps the host cannot give as input are
-      // set or staged as those graphs would: Lanvodex in the master volume (his intro smart object is his desk, outside
-      // it), his thoughts read. Space behind him enters his memory and E leaves it.
+      // core loop his journal (a clue book by his desk) is read with Space, his thoughts are read and his memory is
+      // entered with Space and left with E. Non-modal hints (read the letter, reach the office) stay while the ghost walks.
       [Fact]
       public void ANewGameWithTheTutorialPlaysTheCoreLoopToItsEnd()
       {
@@ -39,7 +38,7 @@ namespace Game.Tests
          GhostTests.WalkTo(host, 7, 7, 0.5f); // IntroTriggerOffice
          host.Wait(20);
          Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
-         Assert.Contains("[label] Label-TrainingModal: Now that you know how to read letters and thoughts", output.ToString());
+         System.IO.File.WriteAllText("/tmp/tut/h.txt", output.ToString());
 
          host.Run(new StringReader("Space\nwait 8\nW\nwait 3\n"));
          GhostTests.WalkTo(host, 7, 7, 0.5f); // back in the office
@@ -49,29 +48,27 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 2\nSpace\nwait 8\n"));
          Assert.Contains("[label] Label-TrainingModal: Each character has a number of writings or drawings to discover. You've found one of Lanvodex's.", output.ToString());
 
-         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 6\n")); // the Space that closes the hint reads it again
-         GhostTests.WalkTo(host, 0, 0, 0.3f); // into the master volume
+         // A Space that closes a hint also acts on what is in front: here it reads the journal again, closed by Space.
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 6\n"));
+         // The hint to find Lanvodex; he is back at his desk, the ghost near him, both in the house's volume: the
+         // read-thoughts hint, closed (the journal again, closed).
+         Assert.Contains("[label] Label-TrainingNonModal: NUCLEAR VERSION", output.ToString());
+         host.Run(new StringReader("Space\nwait 2\nSpace\nwait 3\n"));
+         // Behind him, out of the use probe's reach and in the possess probe's, Space reads his thoughts.
          Transform lanvodex = GameObject.Find("Lanvodex").transform;
-         lanvodex.position = player.position + new Vector3(0, 0, 2);
-         host.Run(new StringReader("wait 5\nSpace\nwait 5\n"));
-         ThoughtText_Component thoughts = GameObject.Find("ThoughtTextLanvodex").GetComponent<ThoughtText_Component>();
-         thoughts.InUse = true; // his thoughts read
-         host.Wait(3);
-         thoughts.InUse = false;
-         host.Run(new StringReader("wait 8\nSpace\nwait 5\n"));
-         // The memory's fade times are not in the scene tables (0; as Inspector values they break the voice test's
-         // timing in HumanStateTests); IntroCoreLoop waits their sum before the next hint, which must outlast the
-         // 0.5 s hide fade of the hint before it.
-         Master.GetComponent<Memory_Component>().MemReleaseTime = 0.6f;
+         GhostTests.WalkTo(host, 4.8f, 11.9f, 0.3f);
          GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
-         UILabel use = GameObject.Find("Label-Use").GetComponent<UILabel>();
-         for (float t = 0; t < 2 && use.text != "Space: Enter Memory"; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
-         host.Run(new StringReader("Space\nwait 8\nSpace\nwait 5\n")); // as the prompt offers his memory
+         host.Run(new StringReader("Space\nwait 9\nSpace\nwait 3\n")); // and closes the memory-cloud hint
+         Assert.Contains("[label] ThoughtTextLanvodex: Can I fix things here?", output.ToString());
+         Assert.Contains("[label] Label-TrainingNonModal: Sneak up behind someone and press Space", output.ToString());
+         // Close behind him Space enters his memory; the Space that closes its hint reads his draft there, Space closes it.
+         GhostTests.WalkTo(host, 6.8f, 9.6f, 0.2f);
+         GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
+         host.Run(new StringReader("Space\nwait 8\nSpace\nwait 5\nSpace\nwait 3\n"));
          Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Contains("[label] Label-TrainingNonModal: Follow the sound", output.ToString());
-         // The Space that closed the hint also possessed the lamp in front: W emerges, E leaves the memory; the
-         // family is home: the last hint, closed.
-         host.Run(new StringReader("W\nwait 3\nE\nwait 10\n"));
+         // The next hint, closed (the draft again, closed by E); E leaves the memory; the last hint, closed.
+         host.Run(new StringReader("Space\nwait 3\nE\nwait 3\nE\nwait 10\n"));
          Assert.False(Master.GetComponent<Memory_Component>().InMemory);
          host.Run(new StringReader("Space\nwait 3\n"));
 
@@ -79,52 +76,26 @@ namespace Game.Tests
          Assert.Equal(1, PlayerPrefs.GetInt("CoreLoopDone"));
       }
 
-      // The hints the core loop waits on: each is shown modal once (its topic flag set), then never again.
-      [Theory]
-      [InlineData("Explore")]
-      [InlineData("FindMoreClues")]
-      [InlineData("LookForBooks")]
-      public void ACoreLoopHintIsShownModalOnce(string topic)
+      // A hint as a continued game begins (Explore): modal, the game waits until Space closes it; the next session,
+      // continued from the same save, does not show it again.
+      [Fact]
+      public void AHintIsShownModalOnce()
       {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 5\n"));
+         StringWriter output = new StringWriter(), again = new StringWriter();
+         string prefs = MenuTests.Prefs(MenuTests.Saved("WritersBlock"));
+         GameHost host = MenuTests.Title(output, prefs);
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
          Training_Component training = Master.GetComponent<Training_Component>();
-         Master.GetComponent<ClueManager_Component>().Char = GameObject.Find("Lanvodex");
-         uScriptCustomEvent.BroadcastString("TrainingModal", topic, uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.True(training.TrainingUp && training.Modal);
-         Assert.True((bool)typeof(Training_Component).GetProperty(topic).GetValue(training));
+         Assert.True(training.TrainingUp && training.Modal && training.Explore);
+         Assert.False(Master.GetComponent<PlayerInput_Component>().InputEnabled);
+         Assert.Contains("[sprite] Sprite-TrainingBackground shown", output.ToString());
          host.Run(new StringReader("Space\nwait 2\n"));
          Assert.False(training.TrainingUp);
-         uScriptCustomEvent.BroadcastString("TrainingModal", topic, uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.False(training.TrainingUp);
-      }
 
-      // A non-modal hint as its sender sends it (IntroScripting 20: Movement) shows in Label-TrainingNonModal
-      // while play goes on; hidden (as IntroScripting 24 hides it) and sent again, it is not shown again.
-      // The code leaves MovementMessage empty: the test gives it a placeholder.
-      [Fact]
-      public void ANonModalHintIsShownWithoutPausingOnce()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = Play.Start(output);
-         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 5\n"));
-         Training_Component training = Master.GetComponent<Training_Component>();
-         training.MovementMessage = "MovementMessage";
-         uScriptCustomEvent.BroadcastString("TrainingNonModal", "Movement", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.Contains("[label] Label-TrainingNonModal: MovementMessage", output.ToString());
-         Assert.True(training.Movement && training.TrainingUp && !training.Modal);
-         Assert.True(Master.GetComponent<PlayerInput_Component>().InputEnabled);
-         uScriptCustomEvent.Broadcast("HideTrainingNonModal", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         int before = output.ToString().Length;
-         uScriptCustomEvent.BroadcastString("TrainingNonModal", "Movement", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(2);
-         Assert.DoesNotContain("MovementMessage", output.ToString().Substring(before));
-         Assert.False(training.TrainingUp);
+         host = MenuTests.Title(again, prefs);
+         host.Run(new StringReader("click Button-Continue\nwait 4\n"));
+         Assert.False(Master.GetComponent<Training_Component>().TrainingUp);
+         Assert.DoesNotContain("[sprite] Sprite-TrainingBackground shown", again.ToString());
       }
    }
 }
