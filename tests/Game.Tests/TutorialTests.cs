@@ -38,7 +38,6 @@ namespace Game.Tests
          GhostTests.WalkTo(host, 7, 7, 0.5f); // IntroTriggerOffice
          host.Wait(20);
          Assert.Equal(1, PlayerPrefs.GetInt("IntroDone"));
-         System.IO.File.WriteAllText("/tmp/tut/h.txt", output.ToString());
 
          host.Run(new StringReader("Space\nwait 8\nW\nwait 3\n"));
          GhostTests.WalkTo(host, 7, 7, 0.5f); // back in the office
@@ -54,17 +53,13 @@ namespace Game.Tests
          // read-thoughts hint, closed (the journal again, closed).
          Assert.Contains("[label] Label-TrainingNonModal: NUCLEAR VERSION", output.ToString());
          host.Run(new StringReader("Space\nwait 2\nSpace\nwait 3\n"));
-         // Behind him, out of the use probe's reach and in the possess probe's, Space reads his thoughts.
-         Transform lanvodex = GameObject.Find("Lanvodex").transform;
-         GhostTests.WalkTo(host, 4.8f, 11.9f, 0.3f);
-         GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
-         host.Run(new StringReader("Space\nwait 9\nSpace\nwait 3\n")); // and closes the memory-cloud hint
+         // He goes about his routine; once he sits at his desk, from behind him, out of the use probe's reach (his
+         // journal and draft lie by the desk) and in the possess probe's, Space reads his thoughts.
+         AtHisDesk(host, -3.2f, 3.9f, "Space\nwait 9\nSpace\nwait 3\n"); // and closes the memory-cloud hint
          Assert.Contains("[label] ThoughtTextLanvodex: Can I fix things here?", output.ToString());
          Assert.Contains("[label] Label-TrainingNonModal: Sneak up behind someone and press Space", output.ToString());
          // Close behind him Space enters his memory; the Space that closes its hint reads his draft there, Space closes it.
-         GhostTests.WalkTo(host, 6.8f, 9.6f, 0.2f);
-         GhostTests.Face(host, lanvodex.position.x, lanvodex.position.z);
-         host.Run(new StringReader("Space\nwait 8\nSpace\nwait 5\nSpace\nwait 3\n"));
+         AtHisDesk(host, -1.2f, 1.6f, "Space\nwait 8\nSpace\nwait 5\nSpace\nwait 3\n");
          Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Contains("[label] Label-TrainingNonModal: Follow the sound", output.ToString());
          // The next hint, closed (the draft again, closed by E); E leaves the memory; the last hint, closed.
@@ -74,6 +69,26 @@ namespace Game.Tests
 
          Assert.True(Master.GetComponent<IntroCoreLoop_Component>().CoreLoopDone);
          Assert.Equal(1, PlayerPrefs.GetInt("CoreLoopDone"));
+      }
+
+      // Waits, reading where Lanvodex is, until he sits at his desk; if the ghost's spot (dx, dz from him) is behind
+      // him, walks there by input, faces him and, while he still sits there, gives the input; else waits for his next visit.
+      static void AtHisDesk(GameHost host, float dx, float dz, string input)
+      {
+         Transform lanvodex = GameObject.Find("Lanvodex").transform;
+         HumanAI ai = lanvodex.GetComponent<HumanAI_Component>().ExposedVariables;
+         for (int tries = 0; tries < 5; tries++)
+         {
+            for (float t = 0; t < 90 && !(ai.UsingSmartObj && ai.Seated && ai.SmartObject.name == "Lanvodex's Desk"); t += 0.1f) host.Wait(0.1f);
+            Vector3 at = lanvodex.position;
+            if (Vector3.Dot(new Vector3(dx, 0, dz), lanvodex.forward) < 0)
+            {
+               GhostTests.WalkTo(host, at.x + dx, at.z + dz, 0.2f);
+               GhostTests.Face(host, at.x, at.z);
+               if (ai.UsingSmartObj && lanvodex.position == at) { host.Run(new StringReader(input)); return; }
+            }
+            for (float t = 0; t < 30 && ai.UsingSmartObj; t += 0.1f) host.Wait(0.1f);
+         }
       }
 
       // A hint as a continued game begins (Explore): modal, the game waits until Space closes it; the next session,
