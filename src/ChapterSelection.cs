@@ -3,9 +3,11 @@ using UnityEngine;
 
 /// <summary>
 /// Graph node that picks the chapter to play next. The chapter just played (Narrative
-/// CurrentChapter) is marked Completed and no longer Current; the first chapter of the list that is
-/// not Completed (HistoryList while Narrative History is set, else ChapterList) becomes Current and
-/// Narrative's CurrentChapter. Once Narrative DarkEnding is set (RelationshipMath), the chapter named
+/// CurrentChapter) is marked Completed and no longer Current. History chapters alternate with the
+/// others, so Narrative's History turns over (a normal chapter's choice is counted in the History
+/// chapter after it, and Narrative 349/373 then read History as the next chapter's: night, Char kept);
+/// the first chapter of the list that is not Completed (HistoryList while History is set, else
+/// ChapterList) becomes Current and Narrative's CurrentChapter. Once Narrative DarkEnding is set (RelationshipMath), the chapter named
 /// DarkEnding is the one, as Narrative 306 expects (a dark choice outside it comes here by 243/66).
 /// Out fires when the choice is made.
 /// </summary>
@@ -59,6 +61,7 @@ public class ChapterSelection : uScriptLogic
             played.Current = false;
             played.Completed = true;
          }
+         narrative.History = !narrative.History;
          foreach (GameObject chapter in narrative.DarkEnding ? new GameObject[] { GameObject.Find("DarkEnding") } : narrative.History ? narrative.HistoryList : narrative.ChapterList)
          {
             Chapter_Component next = null == chapter ? null : chapter.GetComponent<Chapter_Component>();

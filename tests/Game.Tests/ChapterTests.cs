@@ -41,7 +41,9 @@ namespace Game.Tests
 
       // Linda's story clue seen in the first chapter (her phone is usable); Space on the phone asks to confirm, and
       // Space (the prompt key) confirms: Training names her as Narrative's Char and whispers. The first chapter is
-      // not a History chapter, so Narrative records the choice and the next chapter begins.
+      // not a History chapter, so Narrative records the choice and its night, the next History chapter, begins
+      // (History chapters alternate with the others), keeping the choice for the night to count; its Nighttime hint
+      // closed (Space), the night is saved.
       [Fact]
       public void TheChoiceConfirmedEndsTheChapterAndTheNextBegins()
       {
@@ -51,12 +53,14 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 1\n"));
          Assert.Contains("[label] Label-TrainingModal: Selecting LindaStoryPhone will choose Linda's resolution", output.ToString());
          host.Run(new StringReader("Space\nwait 10\n"));
+         Assert.Contains("[label] Label-TrainingModal: The family sleeps.", output.ToString());
+         host.Run(new StringReader("Space\nwait 3\n"));
          Narrative_Component story = Master.GetComponent<Narrative_Component>();
          Assert.Equal(new[] { "HumansLinda" }, story.ChapChars);
          Assert.True(GameObject.Find("WritersBlock").GetComponent<Chapter_Component>().Completed);
-         Assert.Equal("Vacation", story.CurrentChapter.name);
-         Assert.True(GameObject.Find("LanvodexStoryTypewriter").activeInHierarchy);
-         Assert.Equal(1, PlayerPrefs.GetInt("VacationCur"));
+         Assert.Equal("History1", story.CurrentChapter.name);
+         Assert.True(story.History && story.Char.name == "Linda");
+         Assert.Equal(1, PlayerPrefs.GetInt("History1Cur"));
       }
 
       // Prefs of a game that reached the dark ending (RelationshipMath left Tommy gone) in its DarkEnding chapter.

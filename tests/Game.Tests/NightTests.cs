@@ -34,28 +34,46 @@ namespace Game.Tests
          Assert.Contains("Linda dreams of the yellow house.", GameObject.Find("LindaSleeping3/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
       }
 
-      // A game saved in a History chapter after Linda's choice in the first chapter (Tommy's status at 2), continued:
-      // up in the bedroom the ghost faces the sleeping Lanvodex, and Space on his dream image (the night's end
-      // prompt) whispers. The night counts the last chapter's choice (RelationshipMath: Tommy -2 leaves him at 0,
-      // gone), the wrap-ups play and the dark ending follows: the DarkEnding chapter begins with the letter left by
-      // Tommy and its story object.
-      [Fact]
-      public void SpaceOnADreamImageEndsTheHistoryChapterAndAStatusAtZeroGoesOnToTheDarkEnding()
+      // A game saved in a History chapter after Linda's choice in the first chapter, continued: up in the bedroom
+      // the ghost faces the sleeping Lanvodex, and Space on his dream image (the night's end prompt) whispers. The
+      // night counts the last chapter's choice (RelationshipMath: Tommy -2) and the wrap-ups play.
+      static Narrative_Component SpaceOnADreamImage(StringWriter output, int statusTommy)
       {
-         StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
             ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
-            ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", 2), ("StatNov", 4)));
+            ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", statusTommy), ("StatNov", 4)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
          GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
          GhostTests.WalkTo(host, 5f, -3f, 0.5f);
          GhostTests.Face(host, 4.5f, -6f);
          host.Run(new StringReader("wait 3\nSpace\nwait 120\n"));
-         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         return Master.GetComponent<Narrative_Component>();
+      }
+
+      // Tommy's status at 2 falls to 0 (gone): the dark ending follows, the DarkEnding chapter begins with the letter
+      // left by Tommy and its story object.
+      [Fact]
+      public void SpaceOnADreamImageEndsTheHistoryChapterAndAStatusAtZeroGoesOnToTheDarkEnding()
+      {
+         StringWriter output = new StringWriter();
+         Narrative_Component story = SpaceOnADreamImage(output, 2);
          Assert.True(story.StatusTommy == 0 && story.TommyGone);
          Assert.Contains("[label] LabelWrapup: Tommy wrap-up (negative).", output.ToString());
          Assert.Equal("DarkEnding", story.CurrentChapter.name);
          Assert.True(GameObject.Find("LetterTGLH").activeInHierarchy && GameObject.Find("LanvodexCouch").activeInHierarchy);
+      }
+
+      // Every status stays above 0: the History chapters alternate with the others, so the next normal chapter
+      // (Vacation) begins, its title typed and its story object there.
+      [Fact]
+      public void SpaceOnADreamImageWithEveryStatusAboveZeroGoesOnToTheNextChapter()
+      {
+         StringWriter output = new StringWriter();
+         Narrative_Component story = SpaceOnADreamImage(output, 4);
+         Assert.True(story.StatusTommy > 0 && story.StatusLinda > 0 && story.StatusNovel > 0 && !story.History);
+         Assert.Equal("Vacation", story.CurrentChapter.name);
+         Assert.Contains("[label] Label-Chapter: Vacation\n", output.ToString());
+         Assert.True(GameObject.Find("LanvodexStoryTypewriter").activeInHierarchy);
       }
    }
 }
