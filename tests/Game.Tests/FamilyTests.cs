@@ -27,15 +27,16 @@ namespace Game.Tests
       }
 
       // Frame by frame while `more` holds (at most `seconds`): `each` before every frame, and the voice lines
-      // the family plays (their clips) noted in `heard`.
+      // the family starts (their clips) noted in `heard`; a line already playing before the first frame is not.
       static void Frames(GameHost host, float seconds, Func<bool> more, Action each, List<string> heard)
       {
-         Dictionary<AudioSource, AudioClip> playing = new Dictionary<AudioSource, AudioClip>();
+         Func<IEnumerable<AudioSource>> voices = () => GameObject.FindGameObjectsWithTag("Human").Select(h => h.GetComponent<AudioSource>());
+         Dictionary<AudioSource, AudioClip> playing = voices().ToDictionary(v => v, v => v.isPlaying ? v.clip : null);
          for (float t = 0; t < seconds && more(); t += EngineHost.FrameStep)
          {
             each();
             host.Wait(EngineHost.FrameStep);
-            foreach (AudioSource voice in GameObject.FindGameObjectsWithTag("Human").Select(h => h.GetComponent<AudioSource>()))
+            foreach (AudioSource voice in voices())
             {
                AudioClip was;
                if (voice.clip != null && voice.isPlaying && (!playing.TryGetValue(voice, out was) || was != voice.clip)) heard.Add(voice.clip.name);
