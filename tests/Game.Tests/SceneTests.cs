@@ -57,10 +57,11 @@ namespace Game.Tests
          Assert.Contains("[label] ThoughtTextTommy: Tommy dreams of the old school.", output.ToString());
       }
 
-      // A saved first chapter continued on Normal. A member who has sat still for a while (where the routine put her
-      // is read, never set) and could see a spot just inside a wall: the ghost goes round to the wall's far side,
-      // creeps through it into her view until she notices, waits until she has spotted it and steps back behind the
-      // wall. Her sight stops on the wall: she says LostLoS, searches and gives up; quitting saves her counts.
+      // A saved first chapter continued on Normal. A member sitting still at a smart object (where the routine put her
+      // is read, never set) who could see a spot just inside a wall: the ghost goes round to the wall's far side and
+      // waits there for a member who sits facing that spot (a walk outlasts her use), creeps through the wall into her
+      // view until she notices, waits until she has spotted it and steps back behind the wall. Her sight stops on the
+      // wall: she says LostLoS, searches and gives up; quitting saves her counts.
       [Fact]
       public void AHumanWhoLosesSightOfTheGhostBehindAWallSearchesAndGivesUp()
       {
@@ -73,13 +74,14 @@ namespace Game.Tests
          Dictionary<GameObject, (Vector3 at, float since)> sat = new Dictionary<GameObject, (Vector3, float)>();
          GameObject seer = null;
          Vector3 seen = default, hidden = default;
-         for (float t = 0; t < 150 && seer == null; t += 0.5f)
+         bool parked = false;
+         for (float t = 0; t < 300 && seer == null; t += 0.5f)
          {
             host.Wait(0.5f);
             foreach (GameObject m in GameObject.FindGameObjectsWithTag("Human"))
             {
                if (!sat.ContainsKey(m) || sat[m].at != m.transform.position) sat[m] = (m.transform.position, Time.time);
-               if (!m.GetComponent<HumanAI_Component>().ExposedVariables.UsingSmartObj || m.transform.position.y > 0.5f || Time.time - sat[m].since < 10) continue;
+               if (!m.GetComponent<HumanAI_Component>().ExposedVariables.UsingSmartObj || m.transform.position.y > 0.5f || Time.time - sat[m].since < 0.5f) continue;
                Vector3 eyes = m.transform.Find(m.name + "Head/Eyes").position;
                foreach (Transform wall in GameObject.Find("Walls").transform)
                {
@@ -90,16 +92,19 @@ namespace Game.Tests
                         Vector3 s = wall.position + along * a + across * side * 0.6f, h = wall.position + along * a - across * side * 0.9f;
                         s.y = h.y = ghostY;
                         RaycastHit hit;
-                        if (seer == null && Vector3.Angle(m.transform.forward, s - eyes) < 25 && (s - eyes).magnitude < 12 && !Physics.Raycast(eyes, s - eyes, (s - eyes).magnitude, sight)
+                        if (seer == null && (!parked || (h - GameObject.Find("Player").transform.position).magnitude < 0.5f) && Vector3.Angle(m.transform.forward, s - eyes) < 25 && (s - eyes).magnitude < 12 && !Physics.Raycast(eyes, s - eyes, (s - eyes).magnitude, sight)
                            && Physics.Raycast(eyes, h - eyes, out hit, (h - eyes).magnitude, sight) && hit.collider.transform == wall)
                         { seer = m; seen = s; hidden = h; }
                      }
                }
             }
+            if (seer == null) continue;
+            Vector3 at = seer.transform.position;
+            if (!parked) { GhostTests.WalkTo(host, hidden.x, hidden.z, 0.3f); GhostTests.WalkTo(host, hidden.x, hidden.z, 0.2f); }
+            parked = true;
+            GhostTests.Face(host, seen.x, seen.z);
+            if (seer.transform.position != at) seer = null;
          }
-         GhostTests.WalkTo(host, hidden.x, hidden.z, 0.3f);
-         GhostTests.WalkTo(host, hidden.x, hidden.z, 0.2f);
-         GhostTests.Face(host, seen.x, seen.z);
          HumanAI ai = seer.GetComponent<HumanAI_Component>().ExposedVariables;
          host.Run(new StringReader("axis Vertical 0.25\n"));
          for (float t = 0; t < 5 && !ai.Noticed; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
