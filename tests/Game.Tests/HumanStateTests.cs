@@ -127,9 +127,7 @@ namespace Game.Tests
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
          AudioSource[] voices = { GameObject.Find("Lanvodex").GetComponent<AudioSource>(), GameObject.Find("Linda").GetComponent<AudioSource>(), GameObject.Find("Tommy").GetComponent<AudioSource>() };
          Assert.All(voices, v => Assert.Equal(0.4f, v.volume));
-         GhostTests.WalkTo(host, -6.9f, 3.8f, 0.5f);
-         GhostTests.Face(host, -6, 6);
-         for (float t = 0; t < 5 && !System.Array.Exists(voices, v => v.isPlaying); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         MemoryTests.BehindLinda(host, () => System.Array.Exists(voices, v => v.isPlaying));
          AudioSource voice = System.Array.Find(voices, v => v.isPlaying);
          host.Run(new StringReader("Space\nwait 3\n"));
          Assert.True(Master.GetComponent<Memory_Component>().InMemory);

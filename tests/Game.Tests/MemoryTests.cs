@@ -10,8 +10,8 @@ namespace Game.Tests
    public class MemoryTests
    {
       // An earlier session unlocked Linda's memory and was taught exploring memories and the objectives. Continued,
-      // Space closes the Explore hint, the ghost emerges and walks up behind Linda in her den chair: the prompt offers
-      // her memory and Space enters it.
+      // Space closes the Explore hint, the ghost emerges and walks up behind Linda seated in her den chair: the
+      // prompt offers her memory and Space enters it.
       // Tab shows what to look for there. E leaves it: the ghost is back where it entered, the family resumes and
       // the game is saved.
       [Fact]
@@ -21,8 +21,7 @@ namespace Game.Tests
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
             ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
          host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
-         GhostTests.WalkTo(host, -6.9f, 3.8f, 0.5f);
-         GhostTests.Face(host, -6, 6);
+         BehindLinda(host);
          Assert.Equal("Space: Enter Memory", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
 
          GameObject master = uScript_MasterComponent.LatestMaster;
@@ -47,6 +46,37 @@ namespace Game.Tests
          List<string> after = sent.GetRange(exit, sent.Count - exit);
          Assert.Equal(new[] { "MemResume Lanvodex", "MemResume Linda", "MemResume Tommy" }, after.FindAll(x => x.StartsWith("MemResume")));
          Assert.Contains("SaveTheGame", after);
+      }
+
+      // Linda's routine is random (den couches and chair, bedroom), and a use lasts seconds. The ghost walks by input
+      // behind her den chair, facing it, and waits (reading her state, never setting it) until she has sat in it;
+      // from her position and forward, it walks on behind her if it is not there yet, waits up to 5 s for `then`
+      // (if given), and if she has got up meanwhile, waits for her next time in the chair.
+      internal static void BehindLinda(GameHost host, System.Func<bool> then = null)
+      {
+         GameObject linda = GameObject.Find("Linda"), chair = GameObject.Find("DenChair");
+         HumanAI ai = linda.GetComponent<HumanAI_Component>().ExposedVariables;
+         Transform player = GameObject.Find("Player").transform;
+         GhostTests.WalkTo(host, chair.transform.position.x, chair.transform.position.z - 2, 0.3f);
+         GhostTests.WalkTo(host, chair.transform.position.x, chair.transform.position.z - 2, 0.2f);
+         GhostTests.Face(host, chair.transform.position.x, chair.transform.position.z);
+         for (int tries = 0; tries < 10; tries++)
+         {
+            float sat = 0;
+            for (float t = 0; t < 120 && sat < 0.3f; t += EngineHost.FrameStep)
+            {
+               host.Wait(EngineHost.FrameStep);
+               sat = ai.UsingSmartObj && !ai.PathingToSmartObj && ai.SmartObject == chair ? sat + EngineHost.FrameStep : 0;
+            }
+            Vector3 at = linda.transform.position, behind = at - linda.transform.forward * 2;
+            if (new Vector2(behind.x - player.position.x, behind.z - player.position.z).magnitude > 0.5f)
+            {
+               GhostTests.WalkTo(host, behind.x, behind.z, 0.3f);
+               GhostTests.Face(host, at.x, at.z);
+            }
+            for (float t = 0; t < 5 && then != null && !then(); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+            if (ai.UsingSmartObj && linda.transform.position == at && (then == null || then())) return;
+         }
       }
    }
 }
