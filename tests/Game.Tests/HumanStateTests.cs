@@ -19,7 +19,8 @@ namespace Game.Tests
          return host;
       }
 
-      // Linda's phone chosen and whispered: the chapter ends and the next begins (PlayerInput never sends Whisper).
+      // Linda's phone chosen and whispered: the chapter ends and its night (a History chapter) begins; whispered
+      // again, the night counts the choice, its wrap-ups play and the next chapter begins.
       static void NextChapter(GameHost host)
       {
          GameObject choice = GameObject.Find("LindaStoryPhone");
@@ -27,6 +28,8 @@ namespace Game.Tests
          Master.GetComponent<Narrative_Component>().Char = choice.GetComponent<Common_Component>().Owner;
          uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, Master);
          host.Wait(8f);
+         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, Master);
+         host.Wait(120f);
       }
 
       // Escape freezes Linda mid-animation (the clip is a placeholder: no art) and Escape again carries it on from there.
