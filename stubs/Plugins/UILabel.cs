@@ -8,7 +8,7 @@ public class UILabel : UIWidget
 	public int lineWidth;
 
 	string mText;
-	bool placed, inView;
+	bool inView = true; // a label that starts off the screen prints once it moves onto it
 
 	public string text
 	{
@@ -24,8 +24,7 @@ public class UILabel : UIWidget
 	void Update()
 	{
 		bool now = Mathf.Abs(transform.localPosition.y) < Screen.height / 2f;
-		if (placed && now && !inView) EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + mText);
-		placed = true;
+		if (now && !inView) EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + mText);
 		inView = now;
 	}
 
