@@ -331,6 +331,7 @@ public partial class MainMenu : uScriptLogic
    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_223 = null;
    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_293 = null;
    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_369 = null;
+   private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_862 = null;
    private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_6 = false;
    private UnityEngine.GameObject property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_6 = null;
    private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_11 = false;

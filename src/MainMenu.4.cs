@@ -394,6 +394,14 @@ public partial class MainMenu : uScriptLogic  {
          logic_MenuTransition_Enable_Panel_224[0] = GameObject.Find( "Panel-Help" );
       }
 
+      if ( null == logic_MenuTransition_Disable_Panel_864[0] || !m_RegisteredForEvents ) {
+         logic_MenuTransition_Disable_Panel_864[0] = GameObject.Find( "Panel-Help" );
+      }
+
+      if ( null == logic_MenuTransition_Enable_Panel_864[0] || !m_RegisteredForEvents ) {
+         logic_MenuTransition_Enable_Panel_864[0] = GameObject.Find( "Panel-MainMenu" );
+      }
+
       if ( null == logic_MenuTransition_Disable_Panel_278[0] || !m_RegisteredForEvents ) {
          logic_MenuTransition_Disable_Panel_278[0] = GameObject.Find( "Panel-MainMenu" );
       }

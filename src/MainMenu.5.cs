@@ -370,6 +370,25 @@ public partial class MainMenu : uScriptLogic
             }
          }
       }
+      if ((null == event_UnityEngine_GameObject_Instance_862 || false == m_RegisteredForEvents))
+      {
+         // The Help page starts off: it is found, and its keys heard, once Help has turned it on.
+         event_UnityEngine_GameObject_Instance_862 = GameObject.Find("Sprite-Help");
+         {
+            if (null != event_UnityEngine_GameObject_Instance_862)
+            {
+               uScript_Input component = event_UnityEngine_GameObject_Instance_862.GetComponent<uScript_Input>();
+               if (null == component)
+               {
+                  component = event_UnityEngine_GameObject_Instance_862.AddComponent<uScript_Input>();
+               }
+               if (null != component)
+               {
+                  component.KeyEvent += new uScript_Input.uScriptEventHandler(Instance_KeyEvent_862);
+               }
+            }
+         }
+      }
    }
    /// <summary>
    /// Mirrors SyncEventListeners block for block, using the same cached objects. It only uses
@@ -531,6 +550,14 @@ public partial class MainMenu : uScriptLogic
          if (null != component)
          {
             component.KeyEvent -= new uScript_Input.uScriptEventHandler(Instance_KeyEvent_369);
+         }
+      }
+      if (null != event_UnityEngine_GameObject_Instance_862)
+      {
+         uScript_Input component = event_UnityEngine_GameObject_Instance_862.GetComponent<uScript_Input>();
+         if (null != component)
+         {
+            component.KeyEvent -= new uScript_Input.uScriptEventHandler(Instance_KeyEvent_862);
          }
       }
    }

@@ -24,6 +24,7 @@ public partial class MainMenu : uScriptLogic
       logic_MenuTransition_MenuTransition_181.Awake();
       logic_MenuTransition_MenuTransition_221.Awake();
       logic_MenuTransition_MenuTransition_224.Awake();
+      logic_MenuTransition_MenuTransition_864.Awake();
       logic_BoolCheck_BoolCheck_228.Awake();
       logic_LoadStringList_LoadStringList_241.Awake();
       logic_LoadStringList_LoadStringList_244.Awake();

@@ -270,6 +270,11 @@ public partial class MainMenu : uScriptLogic
       Relay_KeyEvent_369();
    }
    
+   void Instance_KeyEvent_862 (object o, System.EventArgs e)
+   {
+      Relay_KeyEvent_862();
+   }
+   
    /// <summary>
    /// Node output handlers turn a node's .NET event into a call on the graph's relay method for
    /// that output, which carries the flow on to the next connected node.

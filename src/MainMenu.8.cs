@@ -225,6 +225,26 @@ public partial class MainMenu : uScriptLogic
    }
 
 
+   private void Relay_KeyEvent_862() {
+      Relay_In_863();
+   }
+
+
+   // Escape on the Help page goes back to the title menu, as Recap's Escape does.
+   private void Relay_In_863() {
+      logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_863.In(logic_uScriptAct_OnInputEventFilter_KeyCode_863);
+      bool test = logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_863.KeyDown;
+      if (test == true) {
+         Relay_In_864();
+      }
+   }
+
+
+   private void Relay_In_864() {
+      logic_MenuTransition_MenuTransition_864.In(logic_MenuTransition_Disable_Panel_864, logic_MenuTransition_Enable_Panel_864);
+   }
+
+
    private void Relay_In_26() {
       // MainMenuEnabled chooses between Relay_True_182 and Relay_In_278; both outputs are tested
       // independently after a single In call.

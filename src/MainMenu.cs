@@ -659,6 +659,13 @@ public partial class MainMenu : uScriptLogic
       null};
    private UnityEngine.GameObject[] logic_MenuTransition_Enable_Panel_224 = new UnityEngine.GameObject[1]{
       null};
+   private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_863 = new uScriptAct_OnInputEventFilter( );
+   private UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_863 = UnityEngine.KeyCode.Escape;
+   private MenuTransition logic_MenuTransition_MenuTransition_864 = new MenuTransition( );
+   private UnityEngine.GameObject[] logic_MenuTransition_Disable_Panel_864 = new UnityEngine.GameObject[1]{
+      null};
+   private UnityEngine.GameObject[] logic_MenuTransition_Enable_Panel_864 = new UnityEngine.GameObject[1]{
+      null};
    private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_225 = new uScriptAct_SetBool( );
    private bool logic_uScriptAct_SetBool_Out_225 = true;
    private bool logic_uScriptAct_SetBool_SetTrue_225 = true;

@@ -163,6 +163,20 @@ namespace Game.Tests
          Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>().InputEnabled);
       }
 
+      // Help shows its page; Escape goes back to the title menu, whose buttons work again.
+      [Fact]
+      public void HelpAndEscapeReturnToTheMenu()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output);
+         host.Run(new StringReader("click Button-Help\nwait 1\nEscape\nwait 1\nclick Button-Options\nwait 1\n"));
+         string text = output.ToString();
+         int help = text.IndexOf("[panel] Panel-Help shown: Sprite-Help");
+         Assert.True(help > 0 && text.LastIndexOf("[panel] Panel-MainMenu shown") > help);
+         Assert.Contains("[panel] Panel-Options shown", text);
+         Assert.DoesNotContain("[host] no active object", text);
+      }
+
       // A save with one chapter played (Linda chosen): Recap lists it with the chapter's recap lines; Escape goes back.
       [Fact]
       public void RecapListsThePlayedChapterAndEscapeReturns()
