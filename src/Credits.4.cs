@@ -375,7 +375,7 @@ Relay_Begin_90();
     // In method
     private void Relay_In_72()
     {
-          // Endgame true continues to Relay_In_89. False goes to Relay_TurnOn_41 instead.
+          // Endgame true continues to Relay_In_89. False goes to Relay_TurnOn_41 instead and puts the label back (34).
           logic_uScriptCon_CompareBool_Bool_72 = (bool) Endgame;
   logic_uScriptCon_CompareBool_uScriptCon_CompareBool_72.In(logic_uScriptCon_CompareBool_Bool_72);
 
@@ -389,6 +389,7 @@ Relay_In_89();
 if (test_1)
 {
 Relay_TurnOn_41();
+Relay_In_34();
 }}
 
     // In method

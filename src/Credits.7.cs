@@ -490,6 +490,27 @@ public partial class Credits : uScriptLogic
         }
     }
 
+    // Back to the menu: the label goes back to its place (34) at full alpha (36), so the next roll starts there again.
+    private void Relay_In_34()
+    {
+        logic_uScriptAct_SetVector3_uScriptAct_SetVector3_34.In(logic_uScriptAct_SetVector3_Value_34, out logic_uScriptAct_SetVector3_TargetVector3_34);
+        property_localPosition_Detox_ScriptEditor_Parameter_localPosition_33 = logic_uScriptAct_SetVector3_TargetVector3_34;
+        property_localPosition_Detox_ScriptEditor_Parameter_localPosition_33_Set_Refresh();
+        if (logic_uScriptAct_SetVector3_uScriptAct_SetVector3_34.Out == true)
+        {
+            Relay_In_36();
+        }
+    }
+
+    private void Relay_In_36()
+    {
+        logic_uScriptAct_SetFloat_uScriptAct_SetFloat_36.In(logic_uScriptAct_SetFloat_Value_36, out logic_uScriptAct_SetFloat_Target_36);
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_35 = logic_uScriptAct_SetFloat_Target_36;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_35_Set_Refresh();
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_37 = logic_uScriptAct_SetFloat_Target_36;
+        property_alpha_Detox_ScriptEditor_Parameter_alpha_37_Set_Refresh();
+    }
+
     private void Relay_TurnOff_47()
     {
         logic_uScriptAct_Toggle_uScriptAct_Toggle_47.TurnOff(logic_uScriptAct_Toggle_Target_47, logic_uScriptAct_Toggle_IgnoreChildren_47);

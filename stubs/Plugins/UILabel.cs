@@ -1,6 +1,7 @@
 // Stand-in for NGUI's UILabel: keeps its text; a new text is printed as the player would read it:
-// "[label] <gameObject.name>: <text>" on UnityEngine.EngineHost.Output, and again when the label moves onto the
-// screen from above or below it (its localPosition within half the screen's height). No font, no drawing.
+// "[label] <gameObject.name>: <text>" on UnityEngine.EngineHost.Output, and again (if it has a text) when the label
+// comes onto the screen: moved there from above or below it (its position under the UI root within half the
+// screen's height), or switched on there after it was switched off. No font, no drawing.
 using UnityEngine;
 
 public class UILabel : UIWidget
@@ -23,10 +24,13 @@ public class UILabel : UIWidget
 
 	void Update()
 	{
-		bool now = Mathf.Abs(transform.localPosition.y) < Screen.height / 2f;
-		if (now && !inView) EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + mText);
+		bool now = Mathf.Abs(transform.position.y) < Screen.height / 2f;
+		if (now && !inView && !string.IsNullOrEmpty(mText)) EngineHost.Output.WriteLine("[label] " + gameObject.name + ": " + mText);
 		inView = now;
 	}
+
+	// switched off, it is out of view until it is switched on again
+	void OnDisable() { inView = false; }
 
 	// Size of the text in character cells (no font here): longest line by number of lines.
 	public Vector2 relativeSize

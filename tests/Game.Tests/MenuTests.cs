@@ -148,17 +148,30 @@ namespace Game.Tests
          Assert.True(master.GetComponent<PlayerInput_Component>().InputEnabled);
       }
 
-      // While a human sees the player (PlayerScript.Visible), Escape stops game time with a message instead; Space resumes.
+      // While a human sees the ghost, Escape stops game time with a message instead; Space resumes. The emerged ghost
+      // walks by input to a spot in front of a member seated in the den (read, never set: their routine is random)
+      // and stays there until "Player Visible: True".
       [Fact]
       public void EscapeWhileSeenIsATimePause()
       {
          StringWriter output = new StringWriter();
          GameHost host = Continued(output);
-         GameObject.Find("Player").GetComponent<PlayerScript_Component>().Visible = true;
+         host.Run(new StringReader("W\nwait 3\n"));
+         Transform member = null;
+         for (float t = 0; t < 60 && member == null; t += 0.5f, host.Wait(0.5f))
+            member = GameObject.FindGameObjectsWithTag("Human").Select(h => h.transform).FirstOrDefault(h =>
+            {
+               HumanAI ai = h.GetComponent<HumanAI_Component>().ExposedVariables;
+               return ai.UsingSmartObj && !ai.PathingToSmartObj && ai.SmartObject.name.StartsWith("Den");
+            });
+         Vector3 front = member.position + member.forward * 3;
+         int from = output.ToString().Length;
+         GhostTests.WalkTo(host, front.x, front.z, 0.3f);
+         for (float t = 0; t < 10 && !output.ToString().Substring(from).Contains("[print] Player Visible: True"); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          host.Give("Escape");
          Assert.Contains("[label] Label-TrainingModal: Press [Esc] to continue", output.ToString());
          Assert.Equal(0f, Time.timeScale);
-         host.Run(new StringReader("Space\nwait 1\n"));
+         host.Give("Space");
          Assert.Equal(1f, Time.timeScale);
          Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>().InputEnabled);
       }
@@ -205,6 +218,17 @@ namespace Game.Tests
          host.Run(new StringReader("Escape\nwait 2\n"));
          Assert.False(credits.Rolling);
          Assert.True(output.ToString().LastIndexOf("[panel] Panel-MainMenu shown") > hidden);
+      }
+
+      // The label rolls up into view again on the next click, after a full roll and after an Escape.
+      [Fact]
+      public void CreditsRollAgainAfterAFullRollAndAfterEscape()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = Title(output);
+         host.Run(new StringReader("click Button-Credits\nwait 25\nclick Button-Credits\nwait 5\nEscape\nwait 2\nclick Button-Credits\nwait 5\n"));
+         string[] lines = output.ToString().Split('\n');
+         Assert.Equal(3, lines.Count(l => l == "[label] Label-Credits: Credits: the team."));
       }
 
       [Fact]

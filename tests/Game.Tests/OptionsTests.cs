@@ -70,13 +70,16 @@ namespace Game.Tests
          Assert.Equal(1280, PlayerPrefs.GetInt("ScreenWidth"));
       }
 
-      // Only one description shows: hovering another option hides the first one's.
+      // Hovering an option shows its description; only one shows: hovering another option hides the first one's.
       [Fact]
       public void HoveringAnotherOptionHidesTheFirstDescription()
       {
          StringWriter output = new StringWriter();
          GameHost host = Options(output);
          host.Run(new StringReader("hover Music\nwait 0.1\nhover SFX\nwait 0.1\n"));
+         string text = output.ToString();
+         int music = text.IndexOf("[label] MusicDescrip-Label: "), sfx = text.IndexOf("[label] SFXDescrip-Label: ");
+         Assert.True(music > 0 && sfx > music);
          Assert.Null(GameObject.Find("MusicDescrip-Label"));
          Assert.NotNull(GameObject.Find("SFXDescrip-Label"));
       }
