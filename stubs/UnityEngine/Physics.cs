@@ -152,29 +152,24 @@ namespace UnityEngine
         public bool isGrounded { get { return grounded; } }
         public Vector3 velocity;
 
-        // Moves by `motion`. Downward motion stops on the first collider below (grounded); where no collider
-        // lies below at all there is no floor modelled, so the controller stays at its height and is grounded.
+        // Moves by `motion`, its sides passing through colliders. The ground under the moved controller is looked for
+        // from stepOffset above its feet: ground up to that high and no steeper than slopeLimit is climbed onto (a step,
+        // a slope), as Unity's controller does; higher ground (a wall, a taller step) is passed through. Downward motion
+        // stops on the ground (grounded); where no collider lies below at all there is no floor modelled, so the
+        // controller stays at its height and is grounded.
         public CollisionFlags Move(Vector3 motion)
         {
             Vector3 start = transform.position;
-            Vector3 flat = new Vector3(motion.x, 0f, motion.z);
-            Vector3 pos = start + flat;
-            grounded = false;
+            Vector3 pos = start + new Vector3(motion.x, 0f, motion.z);
+            float half = System.Math.Max(height, radius * 2f) * 0.5f * System.Math.Abs(transform.lossyScale.y);
+            RaycastHit hit;
+            Ray ray = new Ray(pos + new Vector3(0f, center.y - half + stepOffset, 0f), Vector3.down);
+            bool below = Physics.CastIgnoring(ray, out hit, float.MaxValue, Physics.DefaultRaycastLayers, this);
+            float gap = below ? hit.distance - stepOffset : 0f;
+            if (gap < 0f && Vector3.Angle(hit.normal, Vector3.up) <= slopeLimit) { pos.y -= gap; gap = 0f; }
             if (motion.y > 0f) pos.y += motion.y;
-            else
-            {
-                float half = System.Math.Max(height, radius * 2f) * 0.5f * System.Math.Abs(transform.lossyScale.y);
-                Vector3 bottom = pos + new Vector3(0f, center.y - half, 0f);
-                RaycastHit hit;
-                Ray ray = new Ray(bottom + Vector3.up * skinWidth, Vector3.down);
-                if (Physics.CastIgnoring(ray, out hit, float.MaxValue, Physics.DefaultRaycastLayers, this))
-                {
-                    float drop = System.Math.Min(-motion.y, System.Math.Max(0f, hit.distance - skinWidth));
-                    pos.y -= drop;
-                    grounded = drop < -motion.y || hit.distance - skinWidth <= skinWidth;
-                }
-                else grounded = true;
-            }
+            else if (below) pos.y -= System.Math.Min(-motion.y, System.Math.Max(0f, gap));
+            grounded = motion.y <= 0f && (!below || gap + motion.y <= skinWidth);
             transform.position = pos;
             if (Time.deltaTime > 0f) velocity = (pos - start) / Time.deltaTime;
             return grounded ? CollisionFlags.Below : CollisionFlags.None;
