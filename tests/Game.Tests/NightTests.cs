@@ -34,17 +34,26 @@ namespace Game.Tests
          Assert.Contains("Linda dreams of the yellow house.", GameObject.Find("LindaSleeping3/HistImgGeo").GetComponent<HumanChapterData_Component>().StatusThoughts);
       }
 
-      // A game saved in a History chapter after Linda's choice in the first chapter, continued: up in the bedroom
-      // the ghost faces the sleeping Lanvodex, and Space on his dream image (the night's end prompt) whispers. The
-      // night counts the last chapter's choice (RelationshipMath: Tommy -2) and the wrap-ups play.
+      // From where the ghost emerges in the front hall, it walks by input round to the foot of the stairs, up them and
+      // on into the master bedroom (63-stairs.txt).
+      internal static void Upstairs(GameHost host)
+      {
+         GhostTests.WalkTo(host, -3f, -6f, 0.3f);
+         GhostTests.WalkTo(host, -3f, -8f, 0.3f);
+         GhostTests.WalkTo(host, 3.5f, -8f, 0.3f);
+         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+      }
+
+      // A game saved in a History chapter after Linda's choice in the first chapter, continued: up the stairs in the
+      // bedroom the ghost faces the sleeping Lanvodex, and Space on his dream image (the night's end prompt) whispers.
+      // The night counts the last chapter's choice (RelationshipMath: Tommy -2) and the wrap-ups play.
       static Narrative_Component SpaceOnADreamImage(StringWriter output, int statusTommy)
       {
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
             ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
             ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", statusTommy), ("StatNov", 4)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
-         GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
-         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+         Upstairs(host);
          GhostTests.Face(host, 4.5f, -6f);
          host.Run(new StringReader("wait 3\nSpace\nwait 120\n"));
          return Master.GetComponent<Narrative_Component>();

@@ -38,9 +38,8 @@ namespace Game.Tests
       }
 
       // A History chapter continued (an earlier session saved it, its night hint seen): the sleepers lie in the
-      // master bedroom and dream. The ghost emerges; no dream shows from downstairs. Up in the bedroom (the
-      // stand-in has no stairs: the ghost's own controller lifts it a floor) it walks into the volume and faces
-      // the beds: their thoughts show.
+      // master bedroom and dream. The ghost emerges; no dream shows from downstairs. It walks up the stairs into the
+      // bedroom, inside the volume, and faces the beds: their thoughts show.
       [Fact]
       public void ADreamImagesThoughtsShowWhileTheGhostIsInsideItsVolume()
       {
@@ -50,8 +49,8 @@ namespace Game.Tests
             ("WritersBlockCom", 1), ("History9Cur", 1)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
          Assert.DoesNotContain("dreams of", output.ToString());
-         GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
-         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+         NightTests.Upstairs(host);
+         Assert.True(GameObject.Find("BedroomVolume").GetComponent<VolumeTrigger_Component>().ExposedVariables.PlayerIn);
          GhostTests.Face(host, 5f, -6f);
          host.Run(new StringReader("wait 8\n"));
          Assert.Contains("[label] ThoughtTextTommy: Tommy dreams of the old school.", output.ToString());
