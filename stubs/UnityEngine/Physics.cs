@@ -154,7 +154,8 @@ namespace UnityEngine
 
         // Moves by `motion`, its sides passing through colliders. The ground under the moved controller is looked for
         // from stepOffset above its feet: ground up to that high and no steeper than slopeLimit is climbed onto (a step,
-        // a slope), as Unity's controller does; higher ground (a wall, a taller step) is passed through. Downward motion
+        // a slope), as Unity's controller does; higher ground (a wall, a taller step) is passed through, and so are the
+        // colliders under the controller's own object (the camera's sight collider, 31-minds.txt). Downward motion
         // stops on the ground (grounded); where no collider lies below at all there is no floor modelled, so the
         // controller stays at its height and is grounded.
         public CollisionFlags Move(Vector3 motion)
@@ -225,7 +226,7 @@ namespace UnityEngine
                 foreach (Component c in go.components)
                 {
                     Collider col = c as Collider;
-                    if ((object)col == null || !col.enabled || col == self) continue;
+                    if ((object)col == null || !col.enabled || ((object)self != null && col.transform.IsChildOf(self.transform))) continue;
                     if ((object)self != null && (ignored.Contains(new KeyValuePair<Collider, Collider>(self, col)) || ignored.Contains(new KeyValuePair<Collider, Collider>(col, self)))) continue;
                     Vector3 n;
                     float t = col.Intersect(ray, out n);
