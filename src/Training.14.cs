@@ -129,6 +129,7 @@ public partial class Training : uScriptLogic
             Relay_In_193();
             Relay_In_496();
             Relay_In_530();
+            Relay_In_535();
             Relay_In_20();
             Relay_In_152();
             Relay_In_158();

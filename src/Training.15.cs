@@ -259,6 +259,48 @@ public partial class Training : uScriptLogic
         }
     }
 
+    private void Relay_In_535()
+    {
+        logic_uScriptCon_CompareString_A_535 = Concept;
+        logic_uScriptCon_CompareString_uScriptCon_CompareString_535.In( logic_uScriptCon_CompareString_A_535, logic_uScriptCon_CompareString_B_535 );
+        if ( logic_uScriptCon_CompareString_uScriptCon_CompareString_535.Same == true )
+        {
+            Relay_In_537();
+        }
+    }
+
+    private void Relay_In_537()
+    {
+        logic_uScriptCon_CompareBool_Bool_537 = GiveUp;
+        logic_uScriptCon_CompareBool_uScriptCon_CompareBool_537.In( logic_uScriptCon_CompareBool_Bool_537 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_537.False == true )
+        {
+            Relay_True_538();
+        }
+    }
+
+    private void Relay_True_538()
+    {
+        logic_uScriptAct_SetBool_uScriptAct_SetBool_538.True( out logic_uScriptAct_SetBool_Target_538 );
+        GiveUp = logic_uScriptAct_SetBool_Target_538;
+        if ( logic_uScriptAct_SetBool_uScriptAct_SetBool_538.Out == true )
+        {
+            Relay_In_540();
+        }
+    }
+
+    // The member who gave up is the TrainingModal sender (HumanAI's TrainingMessage 566).
+    private void Relay_In_540()
+    {
+        logic_TraningGiveUp_Human_540 = local_Sender_UnityEngine_GameObject;
+        logic_TraningGiveUp_TraningGiveUp_540.In( logic_TraningGiveUp_Human_540, out logic_TraningGiveUp_Training_Text_540 );
+        TrainingText = logic_TraningGiveUp_Training_Text_540;
+        if ( logic_TraningGiveUp_TraningGiveUp_540.Out == true )
+        {
+            Relay_In_96();
+        }
+    }
+
     private void Relay_In_29()
     {
         logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_29.In( logic_uScriptAct_SetPreferenceKeyBool_KeyName_29, logic_uScriptAct_SetPreferenceKeyBool_Value_29 );
