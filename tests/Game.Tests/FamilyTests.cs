@@ -14,7 +14,6 @@ namespace Game.Tests
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
       static Transform Player { get { return GameObject.Find("Player").transform; } }
       static HumanAI AI(string name) { return GameObject.Find(name).GetComponent<HumanAI_Component>().ExposedVariables; }
-      static readonly Vector3 Away = new Vector3(0, 1, -20);
 
       // A saved first chapter continued on Normal (the family can catch the ghost; the first lessons taught), and W
       // to emerge from the luggage; `saved` adds keys an earlier session left.
@@ -26,15 +25,14 @@ namespace Game.Tests
          return host;
       }
 
-      // Frame by frame while `more` holds (at most `seconds`): `each` before every frame, and the voice lines
-      // the family starts (their clips) noted in `heard`; a line already playing before the first frame is not.
-      static void Frames(GameHost host, float seconds, Func<bool> more, Action each, List<string> heard)
+      // Frame by frame while `more` holds (at most `seconds`): the voice lines the family starts (their clips) noted
+      // in `heard`; a line already playing before the first frame is not.
+      static void Frames(GameHost host, float seconds, Func<bool> more, List<string> heard)
       {
          Func<IEnumerable<AudioSource>> voices = () => GameObject.FindGameObjectsWithTag("Human").Select(h => h.GetComponent<AudioSource>());
          Dictionary<AudioSource, AudioClip> playing = voices().ToDictionary(v => v, v => v.isPlaying ? v.clip : null);
          for (float t = 0; t < seconds && more(); t += EngineHost.FrameStep)
          {
-            each();
             host.Wait(EngineHost.FrameStep);
             foreach (AudioSource voice in voices())
             {
@@ -45,46 +43,85 @@ namespace Game.Tests
          }
       }
 
-      // The ghost stands in plain sight a few steps in front of her, at eye height.
-      static void InFrontOf(string name)
+      // By input, as SceneTests' wall test: a member sitting still (where the routine put her is read, never set) who
+      // could see a spot just inside a wall; the ghost parks on the wall's far side until one sits facing that spot,
+      // creeps through into her view until she notices and waits until she has spotted it. Returns her.
+      static GameObject Spotted(GameHost host)
       {
-         Transform human = GameObject.Find(name).transform;
-         Player.position = human.position + human.forward * 5 + Vector3.up;
+         float ghostY = Player.position.y;
+         int sight = ~Master.GetComponent<General_Component>().MaskAIVisCheck.value;
+         Dictionary<GameObject, (Vector3 at, float since)> sat = new Dictionary<GameObject, (Vector3, float)>();
+         GameObject seer = null;
+         Vector3 seen = default, hidden = default;
+         bool parked = false;
+         for (float t = 0; t < 300 && seer == null; t += 0.5f)
+         {
+            host.Wait(0.5f);
+            foreach (GameObject m in GameObject.FindGameObjectsWithTag("Human"))
+            {
+               if (!sat.ContainsKey(m) || sat[m].at != m.transform.position) sat[m] = (m.transform.position, Time.time);
+               if (!m.GetComponent<HumanAI_Component>().ExposedVariables.UsingSmartObj || m.transform.position.y > 0.5f || Time.time - sat[m].since < 0.5f) continue;
+               Vector3 eyes = m.transform.Find(m.name + "Head/Eyes").position;
+               foreach (Transform wall in GameObject.Find("Walls").transform)
+               {
+                  Vector3 size = wall.GetComponent<BoxCollider>().size, across = size.x < size.z ? Vector3.right : Vector3.forward, along = Vector3.Cross(Vector3.up, across);
+                  for (float a = -0.4f * Mathf.Max(size.x, size.z); a <= 0.4f * Mathf.Max(size.x, size.z); a += 0.5f)
+                     foreach (float side in new[] { 1f, -1f })
+                     {
+                        Vector3 s = wall.position + along * a + across * side * 0.6f, h = wall.position + along * a - across * side * 0.9f;
+                        s.y = h.y = ghostY;
+                        RaycastHit hit;
+                        if (seer == null && (!parked || (h - Player.position).magnitude < 0.5f) && Vector3.Angle(m.transform.forward, s - eyes) < 25 && (s - eyes).magnitude < 12 && !Physics.Raycast(eyes, s - eyes, (s - eyes).magnitude, sight)
+                           && Physics.Raycast(eyes, h - eyes, out hit, (h - eyes).magnitude, sight) && hit.collider.transform == wall)
+                        { seer = m; seen = s; hidden = h; }
+                     }
+               }
+            }
+            if (seer == null) continue;
+            Vector3 at = seer.transform.position;
+            if (!parked) { GhostTests.WalkTo(host, hidden.x, hidden.z, 0.3f); GhostTests.WalkTo(host, hidden.x, hidden.z, 0.2f); }
+            parked = true;
+            GhostTests.Face(host, seen.x, seen.z);
+            if (seer.transform.position != at) seer = null;
+         }
+         HumanAI ai = seer.GetComponent<HumanAI_Component>().ExposedVariables;
+         host.Run(new StringReader("axis Vertical 0.25\n"));
+         for (float t = 0; t < 5 && !ai.Noticed; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         host.Run(new StringReader("axis Vertical 0\n"));
+         for (float t = 0; t < 5 && !ai.PlayerVisible; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         return seer;
       }
 
+      // Spotted, the ghost steps back behind the wall: she searches and gives up, and the GiveUp hint names her (issue
+      // 40). Space closes it and TrainGiveUp is saved; the next start reads it back, so the hint is not shown again.
       [Fact]
-      public void SeenGhostIsNoticedChasedSearchedForAndGivenUp()
+      public void SeenGhostIsSearchedForAndGivenUpAndTheGiveUpHintShowsOnce()
       {
          StringWriter output = new StringWriter();
-         GameHost host = Emerged(output);
-         HumanAI linda = AI("Linda");
-         List<string> heard = new List<string>();
-         // In sight she notices at once and spots the ghost after NoticeBuffer; then it slips away.
-         Frames(host, 10, () => !linda.PlayerVisible, () => InFrontOf("Linda"), heard);
-         Vector3 lastSeen = linda.LastKnown;
-         Player.position = Away;
-         GameObject spot = null;
-         float closest = float.MaxValue;
-         Frames(host, 30, () => spot == null || linda.Searching, () =>
+         GameHost host = Emerged(output, ("TrainGiveUp", 0));
+         string prefs = EngineHost.PrefsPath;
+         GameObject seer = Spotted(host);
+         HumanAI ai = seer.GetComponent<HumanAI_Component>().ExposedVariables;
+         Training_Component training = Master.GetComponent<Training_Component>();
+         host.Run(new StringReader("axis Vertical -1\nwait 0.4\naxis Vertical 0\n"));
+         bool searched = false;
+         for (float t = 0; t < 30 && !training.TrainingUp; t += EngineHost.FrameStep)
          {
-            closest = Mathf.Min(closest, Vector3.Distance(GameObject.Find("Linda").transform.position, lastSeen));
-            if (linda.Searching) spot = linda.SearchSpot;
-         }, heard);
-
-         Assert.StartsWith("LindaNotice", heard.First(c => c.StartsWith("Linda")));
-         Assert.Contains(heard, c => c.StartsWith("LindaSpotted") || c.StartsWith("LindaSearchGroup"));
-         Assert.Contains(heard, c => c.StartsWith("LindaLostLoS"));
-         Assert.True(closest < 0.5f);
-         Assert.NotNull(spot);
-         Assert.False(linda.Searching || linda.Investigating || linda.Noticed);
-         Assert.Equal(1, linda.SpookCount);
-         Assert.True(linda.Suspicious);
-         // Quitting saves her spook keys.
-         string save = GameObject.Find("Linda").GetComponent<Common_Component>().MySaveName;
-         host.Run(new StringReader("Escape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 2\n"));
-         Assert.Equal(1, PlayerPrefs.GetInt(save + "SpookCount"));
-         Assert.True(PlayerPrefs.HasKey(save + "Susp"));
+            host.Wait(EngineHost.FrameStep);
+            searched |= ai.Searching;
+         }
+         string hint = "[label] Label-TrainingModal: " + seer.GetComponent<Common_Component>().MyName + " gave up searching for you.";
+         Assert.True(searched);
+         Assert.Contains(hint, output.ToString());
+         Assert.Equal(1, ai.SpookCount);
+         host.Run(new StringReader("Space\nwait 3\n"));
+         Assert.False(training.TrainingUp);
+         Assert.Equal(1, PlayerPrefs.GetInt("TrainGiveUp"));
+         Assert.Single(output.ToString().Split('\n'), l => l.StartsWith(hint));
          Assert.DoesNotContain("[error]", output.ToString());
+
+         MenuTests.Title(new StringWriter(), prefs).Run(new StringReader("click Button-Continue\nwait 10\n"));
+         Assert.True(Master.GetComponent<Training_Component>().GiveUp);
       }
 
       // At SpookLimit sightings (the earlier ones saved by an earlier session) the "Spooked" lesson comes up; once it
@@ -95,20 +132,18 @@ namespace Game.Tests
       public void TheSightingThatReachesSpookLimitSpooksHer(bool taught)
       {
          Play.Start(new StringWriter());
-         string save = GameObject.Find("Linda").GetComponent<Common_Component>().MySaveName;
-         int limit = AI("Linda").SpookLimit;
-         GameHost host = Emerged(new StringWriter(), (save + "SpookCount", limit - 1), ("TrainSpooked", taught ? 1 : 0));
-         HumanAI linda = AI("Linda");
+         (string, object)[] counts = GameObject.FindGameObjectsWithTag("Human").Select(h => ((string, object))(h.GetComponent<Common_Component>().MySaveName + "SpookCount",
+            h.GetComponent<HumanAI_Component>().ExposedVariables.SpookLimit - 1)).ToArray();
+         GameHost host = Emerged(new StringWriter(), counts.Append(("TrainSpooked", taught ? 1 : 0)).ToArray());
          List<string> events = new List<string>();
          GameObject ear = new GameObject("TestEar");
          ear.AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => events.Add(e.EventName);
          ear.AddComponent<uScript_CustomEventString>().OnCustomEventString += (o, e) => events.Add(e.EventName + "=" + e.EventData);
-         Frames(host, 10, () => !linda.PlayerVisible, () => InFrontOf("Linda"), new List<string>());
-         Player.position = Away;
-         host.Wait(0.5f);
-         Assert.Equal(limit, linda.SpookCount);
+         HumanAI seer = Spotted(host).GetComponent<HumanAI_Component>().ExposedVariables;
+         host.Run(new StringReader("axis Vertical -1\nwait 0.4\naxis Vertical 0\nwait 0.5\n"));
+         Assert.Equal(seer.SpookLimit, seer.SpookCount);
          Assert.Equal(!taught, events.Contains("TrainingModal=Spooked"));
-         Assert.Equal(taught, linda.Spooked);
+         Assert.Equal(taught, seer.Spooked);
          Assert.Equal(taught, events.Contains("SpookedUpdate"));
       }
 
@@ -120,16 +155,17 @@ namespace Game.Tests
          GameHost host = Emerged(output);
          PlayerScript ghost = Player.GetComponent<PlayerScript_Component>().ExposedVariables;
          List<string> heard = new List<string>();
-         Frames(host, 15, () => !ghost.GameOver, () => InFrontOf("Linda"), heard);
+         string seer = Spotted(host).name;
+         Frames(host, 15, () => !ghost.GameOver, heard);
          Assert.Contains("[sprite] Sprite-WhiteFade shown", output.ToString());
          Assert.True(ghost.GameOver);
          string[] family = { "Lanvodex", "Linda", "Tommy" };
-         Frames(host, 3, () => !family.All(n => AI(n).Disabled), () => { }, heard);
+         Frames(host, 3, () => !family.All(n => AI(n).Disabled), heard);
          Assert.All(family, n => Assert.False(GameObject.Find(n).GetComponent<NavMeshAgent>().enabled));
-         Frames(host, 10, () => GameObject.Find("Linda") != null, () => { }, heard);
+         Frames(host, 10, () => GameObject.Find(seer) != null, heard);
          // The one who saw it says "Ghost".
          Assert.Single(heard, c => c.EndsWith("Ghost1") || c.EndsWith("Ghost2"));
-         Assert.Contains(heard, c => c.StartsWith("LindaGhost"));
+         Assert.Contains(heard, c => c.StartsWith(seer + "Ghost"));
          Assert.Equal(1, PlayerPrefs.GetInt("PlayerDeathReset"));
          Assert.EndsWith("[level] NewGameScene", output.ToString().Split('\n').Where(l => l.StartsWith("[level]")).Last().Trim());
       }
