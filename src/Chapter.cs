@@ -243,10 +243,9 @@ public partial class Chapter : uScriptLogic
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_A_21 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptCon_CompareGameObjects_B_21 = default(UnityEngine.GameObject);
     /// <summary>
-    /// Compares by tag only, so two different objects with the same tag count as equal, and name
-    /// differences are ignored.
+    /// Compares the objects themselves: every human has the same tag, so by tag each would own the first story object.
     /// </summary>
-    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_21 = (bool) true;
+    private bool logic_uScriptCon_CompareGameObjects_CompareByTag_21 = (bool) false;
     private bool logic_uScriptCon_CompareGameObjects_CompareByName_21 = (bool) false;
     private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_22 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_22 = default(UnityEngine.GameObject);

@@ -68,6 +68,7 @@ namespace Game.Tests
                host.Wait(EngineHost.FrameStep);
                sat = ai.UsingSmartObj && !ai.PathingToSmartObj && ai.SmartObject == chair ? sat + EngineHost.FrameStep : 0;
             }
+            if (sat < 0.3f) continue;   // elsewhere all that while (a long use): wait for her next time in the chair
             Vector3 at = linda.transform.position, behind = at - linda.transform.forward * 2;
             if (new Vector2(behind.x - player.position.x, behind.z - player.position.z).magnitude > 0.5f)
             {
