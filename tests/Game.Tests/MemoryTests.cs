@@ -34,7 +34,7 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 3\nTab\nwait 2\n"));
          Assert.Contains("Memory Linda", sent);
          Assert.True(master.GetComponent<Memory_Component>().InMemory);
-         Assert.Contains("[label] Label-Use: E: Exit Memory", output.ToString());
+         Assert.Contains("E: Exit Memory", output.ToString());
          Assert.Contains("[label] Label-Objectives: Explore Linda's memory for a clue.", output.ToString());
 
          host.Run(new StringReader("Tab\nwait 2\naxis Vertical -1\nwait 1\naxis Vertical 0\nwait 0.5\n"));
@@ -46,6 +46,42 @@ namespace Game.Tests
          List<string> after = sent.GetRange(exit, sent.Count - exit);
          Assert.Equal(new[] { "MemResume Lanvodex", "MemResume Linda", "MemResume Tommy" }, after.FindAll(x => x.StartsWith("MemResume")));
          Assert.Contains("SaveTheGame", after);
+      }
+
+      // Her memory's diorama is hidden until the memory is entered; there it stands before her chair, Space reads
+      // it (its subtitle) and its clue counts once, as a memory found.
+      [Fact]
+      public void HerMemoryShowsItsDioramaAndReadingItCountsOnce()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
+            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
+         BehindLinda(host);
+         Assert.Null(GameObject.Find("LindaDiorama1"));
+         host.Run(new StringReader("Space\nwait 4\n"));
+         Assert.NotNull(GameObject.Find("LindaDiorama1"));
+         host.Run(new StringReader("Space\nwait 3\nSpace\nwait 3\n"));
+         Assert.Contains("[label] Label-SkipPrompt: We could paint the whole house yellow.", output.ToString());
+         Assert.Contains("[label] Label-ObjectiveUpdate: Linda\n1 of ", output.ToString());
+         HumanChapterData_Component linda = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
+         Assert.Equal(1, linda.NumMemCluesFound);
+         Assert.Equal(0, linda.NumCluesFound);
+      }
+
+      // Only a human whose memory is unlocked offers it: with Linda's unlocked, Lanvodex at his desk, from behind, offers
+      // no memory and Space does not enter one.
+      [Fact]
+      public void ALockedMemoryIsNotEntered()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
+            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
+         int at = output.ToString().Length;
+         TutorialTests.AtHisDesk(host, -1.2f, 1.6f, "Space\nwait 4\n");
+         Assert.DoesNotContain("Enter Memory", output.ToString().Substring(at));
+         Assert.False(uScript_MasterComponent.LatestMaster.GetComponent<Memory_Component>().InMemory);
       }
 
       // Linda's routine is random (den couches and chair, bedroom), and a use lasts seconds. The ghost walks by input

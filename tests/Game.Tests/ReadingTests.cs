@@ -40,6 +40,8 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("LabelSummary"));   // the text is off the screen
          Assert.False(Master.GetComponent<General_Component>().Paused);
          Assert.Equal(music, piano.volume);
+         // Linda's memory holds a clue too, so the letter alone does not end her clues (nor save); quitting saves
+         host.Run(new StringReader("Escape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 3\n"));
          Assert.Equal(1, PlayerPrefs.GetInt("BooksWelcomeLetterUsed"));
       }
 
@@ -100,16 +102,14 @@ namespace Game.Tests
          Assert.Contains("[label] ThoughtTextLanvodex: I NEED TO GET AWAY FROM THIS DESK.", output.ToString());
          Assert.True(data.StoryClueSeen);
          Assert.True(data.StoryObject.GetComponent<StoryObject_Component>().Interactive);
-      }
-
-      [Fact]
-      public void ReadingAMemoryObjectShowsItsSubtitleAndMarksItRead()
-      {
-         StringWriter output = new StringWriter();
-         GameHost host = InTheLuggageFacing(output, "LindaDiorama1");
-         host.Run(new StringReader("Space\nwait 1\n"));
-         Assert.Contains("[label] Label-SkipPrompt: We could paint the whole house yellow.", output.ToString());
-         Assert.True(GameObject.Find("LindaDiorama1").GetComponent<Common_Component>().Used);
+         // his own story object (his notebook by the desk), not Linda's phone; at it the prompt reads its text and name
+         Assert.Equal("LanvodexStoryNotebook", data.StoryObject.name);
+         Assert.False(GameObject.Find("LindaStoryPhone").GetComponent<StoryObject_Component>().Interactive);
+         host.Run(new StringReader("W\nwait 3\n"));
+         GhostTests.WalkTo(host, 7, 9, 1.5f);
+         GhostTests.Face(host, 7, 9);
+         host.Wait(0.5f);
+         Assert.Equal("Space: Absorb LanvodexStoryNotebook", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
       }
    }
 }
