@@ -73,7 +73,7 @@ namespace Game.Tests
 
       // Waits, reading where Lanvodex is, until he sits at his desk; if the ghost's spot (dx, dz from him) is behind
       // him, walks there by input, faces him and, while he still sits there, gives the input; else waits for his next visit.
-      internal static void AtHisDesk(GameHost host, float dx, float dz, string input)
+      static void AtHisDesk(GameHost host, float dx, float dz, string input)
       {
          Transform lanvodex = GameObject.Find("Lanvodex").transform;
          HumanAI ai = lanvodex.GetComponent<HumanAI_Component>().ExposedVariables;
