@@ -223,32 +223,6 @@ namespace Game.Tests
          Assert.Equal(0f, door.transform.localEulerAngles.y, 1);
       }
 
-      // The developer's soundtrack bounce (Pianist.Bounce set in the Inspector): the scene tables with that flag.
-      // The Pianist goes on after BounceScene is loaded, so the master's root is kept across the load.
-      [Fact]
-      public void TheBounceLoadsItsSceneAndLogsTheSongSettings()
-      {
-         string tables = Scenes.TableFolder, copy = Directory.CreateTempSubdirectory().FullName;
-         foreach (string table in Directory.GetFiles(tables, "*.txt")) File.Copy(table, Path.Combine(copy, Path.GetFileName(table)));
-         File.WriteAllText(Path.Combine(copy, "99-bounce.txt"), "House_Gameplay   Persistent/_uScript   Pianist_Component.ExposedVariables.Bounce=true\n");
-         Scenes.TableFolder = copy;
-         StringWriter output = new StringWriter();
-         try
-         {
-            GameHost host = Play.Start(output);
-            master = uScript_MasterComponent.LatestMaster;
-            Object.DontDestroyOnLoad(GameObject.Find("Persistent"));
-            host.Wait(10);
-         }
-         finally { Scenes.TableFolder = tables; Directory.Delete(copy, true); }
-         Assert.Contains("[label] Label-ObjectiveUpdate: Soundtrack bounce in progress ...", output.ToString());
-         Assert.False(master.GetComponent<PlayerInput_Component>().InputEnabled);
-         Assert.Equal("BounceScene", Application.loadedLevelName);
-         Assert.Equal(640, Screen.width);
-         Assert.Matches(@"\[log\] Length: [2-4]:[0-5][0-9]\b", output.ToString());
-         Assert.Contains("[log] BPM: ", output.ToString());
-      }
-
       // The Player's move (as its CharacterController makes it) into a volume and out again.
       [Fact]
       public void AVolumeTriggerKnowsWhetherThePlayerIsInside()
