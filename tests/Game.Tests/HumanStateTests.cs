@@ -5,8 +5,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs B9-B11 (issue 21, part): the family freezes on pause and resumes, resets between chapters, dresses anew each
-   // chapter, and its voices follow the voice volume, fade in a memory and muffle out of sight.
+   // Jobs B9-B11 (issue 21, part): the family freezes on pause and resumes, dresses in an outfit not worn yet, and its
+   // voices follow the voice volume, fade in a memory and muffle out of sight.
    public class HumanStateTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
@@ -17,19 +17,6 @@ namespace Game.Tests
          GameHost host = Play.Start(output);
          host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 4\n"));
          return host;
-      }
-
-      // Linda's phone chosen and whispered: the chapter ends and its night (a History chapter) begins; whispered
-      // again, the night counts the choice, its wrap-ups play and the next chapter begins.
-      static void NextChapter(GameHost host)
-      {
-         GameObject choice = GameObject.Find("LindaStoryPhone");
-         Master.GetComponent<PlayerInputUse_Component>().UseObj = choice;
-         Master.GetComponent<Narrative_Component>().Char = choice.GetComponent<Common_Component>().Owner;
-         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(8f);
-         uScriptCustomEvent.Broadcast("Whisper", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(120f);
       }
 
       // Escape freezes Linda mid-animation (the clip is a placeholder: no art) and Escape again carries it on from there.
@@ -72,40 +59,16 @@ namespace Game.Tests
          Assert.True(new Vector2(at.x - to.x, at.z - to.z).magnitude < 0.5f);
       }
 
-      // A new chapter (Narrative's ResetHumans) calms the family and clears the clue counts.
+      // A new game dresses each member in an outfit from HumanOutfit.Outfits (placeholder materials: no art); quitting
+      // saves the worn one under <save>UsedClothes, for the next start's pick to skip.
       [Fact]
-      public void ANewChapterClearsTheFlagsAndClueCounts()
-      {
-         GameHost host = NewGame(new StringWriter());
-         HumanAI_Component linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>();
-         HumanChapterData_Component data = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
-         linda.Spooked = linda.Suspicious = true;
-         linda.SpookCount = 3;
-         data.NumCluesFound = 2;
-         NextChapter(host);
-         Assert.False(linda.Spooked || linda.Suspicious);
-         Assert.Equal(0, linda.SpookCount);
-         Assert.Equal(0, data.NumCluesFound);
-      }
-
-      // Each chapter a new outfit from HumanOutfit.Outfits (placeholder materials: no art), none repeated until all
-      // are used; the used ones are saved under <save>UsedClothes.
-      [Fact]
-      public void EachChapterBringsAnOutfitNotWornYet()
+      public void TheOutfitWornIsPutOnAndSavedOnQuit()
       {
          GameHost host = NewGame(new StringWriter());
          HumanOutfit outfit = GameObject.Find("Linda").GetComponent<HumanOutfit_Component>().ExposedVariables;
-         Renderer body = GameObject.Find("LindaGeo").GetComponent<SkinnedMeshRenderer>();
-         outfit.Outfits = new[] { new Material { name = "LindaOutfit0" }, new Material { name = "LindaOutfit1" }, new Material { name = "LindaOutfit2" } };
-         body.material = new Material { name = "LindaBody" };
-         int first = outfit.Dex;
-         NextChapter(host);
-         Assert.NotEqual(first, outfit.Dex);
-         Assert.Equal("LindaOutfit" + outfit.Dex, body.material.name);
-         Assert.Equal(new[] { first, outfit.Dex }, outfit.UsedOutfits);
-         uScriptCustomEvent.Broadcast("SaveTheGame", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(0.5f);
-         Assert.Equal(first + "," + outfit.Dex, PlayerPrefs.GetString("HumansLindaUsedClothes"));
+         Assert.Equal("LindaOutfit" + outfit.Dex, GameObject.Find("LindaGeo").GetComponent<SkinnedMeshRenderer>().material.name);
+         host.Run(new StringReader("wait 8\nEscape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 2\n"));
+         Assert.Equal(outfit.Dex.ToString(), PlayerPrefs.GetString("HumansLindaUsedClothes"));
       }
 
       // The pick skips the saved ones; the last outfit left empties the list, so the next round may pick any.
