@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Host;
@@ -20,9 +21,10 @@ namespace Game.Tests
          return host;
       }
 
-      // The notes struck since the last frame: piano key sources that have just started.
-      static string[] Struck(float since = 0f)
+      // The notes struck in the last frame: piano key sources started within it (time runs on at a frame's end).
+      static string[] Struck()
       {
+         float since = EngineHost.FrameStep * 1.5f;
          return master.GetComponent<Pianist_Component>().PianoKeys.Select(k => k.GetComponent<AudioSource>())
             .Where(s => s.isPlaying && s.time <= since).Select(s => s.clip.name).ToArray();
       }
@@ -30,7 +32,7 @@ namespace Game.Tests
       static int NotesIn(GameHost host, float seconds)
       {
          int notes = 0;
-         for (int i = 0; i < seconds / EngineHost.FrameStep; i++) { host.Give("wait 0.03"); notes += Struck(EngineHost.FrameStep * 1.5f).Length; }
+         for (int i = 0; i < seconds / EngineHost.FrameStep; i++) { host.Give("wait 0.03"); notes += Struck().Length; }
          return notes;
       }
 
@@ -46,6 +48,54 @@ namespace Game.Tests
       {
          GameHost host = NewGame();
          Assert.True(NotesIn(host, 9) >= 4);
+      }
+
+      // Linda's phone chosen by input (as ChapterTests): the confirming Space whispers, which strikes a chord on the
+      // bass note at Position; the night that begins starts a new song on the other scale of the bag (two scales a
+      // round, refilled when empty: the continued chapter's song took the first).
+      [Fact]
+      public void TheChoicesWhisperStrikesAChordAndTheNightsSongTakesAnotherScale()
+      {
+         GameHost host = ChapterTests.ContinuedAndAt(new StringWriter(), "LindaStoryPhone", -2, 6, ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
+            ("NarDoneOnce", 1), ("WritersBlockCur", 1), ("TrainExplore", 1), ("Casual", 1), ("HumansLindaClueSeen", 1));
+         master = uScript_MasterComponent.LatestMaster;
+         Pianist pianist = master.GetComponent<Pianist_Component>().ExposedVariables;
+         host.Run(new StringReader("Space\nwait 1\n"));
+         GameObject first = pianist.CurScale;
+         host.Give("Space");
+         Until(host, 3, () => Struck().Length >= 2);
+         Assert.Contains(pianist.ScaleNotes[pianist.Position].name, Struck());
+         host.Run(new StringReader("wait 10\nSpace\nwait 3\n"));
+         Assert.Equal("History1", master.GetComponent<Narrative_Component>().CurrentChapter.name);
+         Assert.True(NotesIn(host, 3) > 0);
+         Assert.NotNull(first);
+         Assert.NotEqual(first, pianist.CurScale);
+      }
+
+      // The dark ending's choice by input (as ActBreakTests): its wrap-ups send ChordPunch, which moves to the wrap-up
+      // scale and strikes its chord (the bass note at Position, the top note WrapLength above it when still on the
+      // scale); the run goes on until RunKill, then the music rests (each wrap-up sends both).
+      [Fact]
+      public void TheWrapUpsChordPunchStrikesTheWrapUpChordAndRunKillRestsTheMusic()
+      {
+         List<(string, object)> saved = new List<(string, object)>(ChapterTests.DarkSaved) { ("HumansLanvodexClueSeen", 1) };
+         GameHost host = ChapterTests.ContinuedAndAt(new StringWriter(), "LanvodexCouch", -2, 6, saved.ToArray());
+         master = uScript_MasterComponent.LatestMaster;
+         Pianist pianist = master.GetComponent<Pianist_Component>().ExposedVariables;
+         List<string> sent = new List<string>();
+         new GameObject("TestEar").AddComponent<uScript_CustomEvent>().OnCustomEvent += (o, e) => sent.Add(e.EventName);
+         host.Run(new StringReader("Space\nwait 1\nSpace\n"));
+         Until(host, 60, () => sent.Contains("ChordPunch"));
+         string[] chord = Struck();
+         Assert.Equal(pianist.WrapScale, pianist.CurScale);
+         int top = pianist.Position + pianist.WrapLength;
+         Assert.NotEmpty(chord);
+         Assert.Subset(new HashSet<string>(pianist.ScaleNotes.Where((note, i) => i == pianist.Position || (i == top && top < pianist.ScaleSize)).Select(n => n.name)), new HashSet<string>(chord));
+         int notes = 0;
+         Until(host, 60, () => { notes += Struck().Length; return sent.Contains("RunKill"); });
+         Assert.True(notes > 0);
+         host.Run(new StringReader("wait 1\n")); // the run's last note lands on a chord
+         Assert.Equal(0, NotesIn(host, 2)); // till the next wrap-up's ChordPunch (4 s after RunKill)
       }
 
       // Linda's memory (unlocked in an earlier session, as MemoryTests) entered by input holds the music at the end of
