@@ -19,27 +19,21 @@ namespace Game.Tests
          return host;
       }
 
-      // Escape freezes Linda mid-animation (the clip is a placeholder: no art) and Escape again carries it on from there.
+      // Escape freezes the family (HumanPause: Disabled and blind) and Escape again lets it carry on. Not mid-animation:
+      // no animation plays in the routines (the scene tables give the smart objects no AnimDown*/AnimUp* names and the
+      // skeletons no clips).
       [Fact]
-      public void EscapeFreezesTheFamilyMidAnimationAndEscapeResumesIt()
+      public void EscapeFreezesTheFamilyAndEscapeResumesIt()
       {
-         GameHost host = MenuTests.Continued(new StringWriter());
+         GameHost host = NewGame(new StringWriter());
          HumanAI_Component linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>();
-         Animation anim = linda.Skel.GetComponent<Animation>();
-         anim.AddClip(new AnimationClip("Typing", 10f), "Typing");
-         anim.Play("Typing");
-         host.Wait(3f);
-         linda.CurAnim = "Typing";
+         host.Run(new StringReader("wait 8\n"));
+         Assert.False(linda.Disabled);
          host.Run(new StringReader("Escape\nwait 2\n"));
          Assert.True(linda.Disabled);
          Assert.False(linda.CanSee);
-         Assert.False(anim.IsPlaying("Typing"));
-         float paused = linda.PausedAnimNorm * 10f;
-         Assert.InRange(paused, 2.99f, 3.5f);
          host.Run(new StringReader("Escape\nwait 1\n"));
          Assert.False(linda.Disabled);
-         Assert.True(anim.IsPlaying("Typing"));
-         Assert.InRange(anim["Typing"].time, paused, paused + 1.1f);
       }
 
       // Escape stops a walker on the way (HumanPause's StopPath); it has not arrived there, so after Escape
@@ -105,19 +99,19 @@ namespace Game.Tests
          Assert.True(voice.isPlaying);
       }
 
-      // A voice is clear while the ghost is in the speaker's sight and muffled (low-pass on) behind a wall.
+      // A voice is clear while the ghost is in the speaker's sight: walked up behind Linda in her den chair (as
+      // MemoryTests); walked out to the hall behind the den's wall, it is muffled (low-pass on).
       [Fact]
       public void AVoiceIsMuffledOutOfSight()
       {
-         GameHost host = MenuTests.Continued(new StringWriter());
-         Transform eyes = GameObject.Find("Linda").GetComponent<HumanAI_Component>().Eyes.transform;
+         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("Casual", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
          AudioLowPassFilter filter = GameObject.Find("Linda").GetComponent<AudioLowPassFilter>();
-         GameObject.Find("Player").transform.position = eyes.position + new Vector3(0, -1.5f, 4);
+         MemoryTests.BehindLinda(host);
          host.Wait(1f);
          Assert.False(filter.enabled);
-         GameObject wall = new GameObject("Wall");
-         wall.AddComponent<BoxCollider>().size = new Vector3(4, 4, 0.2f);
-         wall.transform.position = eyes.position + new Vector3(0, 0, 2);
+         GhostTests.WalkTo(host, -1, 1, 0.5f);
+         GhostTests.WalkTo(host, 0, 7, 0.5f);
          host.Wait(1f);
          Assert.True(filter.enabled);
       }
