@@ -555,6 +555,7 @@ public class ChoiceCheck : uScriptLogic
 					Training_Component property_ChoiceUp_Detox_ScriptEditor_Parameter_ChoiceUp_19_InstanceAsT = property_ChoiceUp_Detox_ScriptEditor_Parameter_Instance_19.GetComponent<Training_Component>();
 					if ((null != property_ChoiceUp_Detox_ScriptEditor_Parameter_ChoiceUp_19_InstanceAsT)) {
 						property_ChoiceUp_Detox_ScriptEditor_Parameter_ChoiceUp_19_InstanceAsT.ChoiceUp = (System.Boolean)property_ChoiceUp_Detox_ScriptEditor_Parameter_ChoiceUp_19;
+						property_ChoiceUp_Detox_ScriptEditor_Parameter_ChoiceUp_19_InstanceAsT.DismissAllowed = (System.Boolean)property_ChoiceUp_Detox_ScriptEditor_Parameter_ChoiceUp_19;
 					}
 				}
 			}

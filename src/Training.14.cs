@@ -502,6 +502,10 @@ public partial class Training : uScriptLogic
     private void Relay_In_577()
     {
         logic_uScriptCon_CompareBool_uScriptCon_CompareBool_577.In( logic_uScriptCon_CompareBool_Bool_577 );
+        if ( logic_uScriptCon_CompareBool_uScriptCon_CompareBool_577.False == true )
+        {
+            Relay_In_271();
+        }
     }
 
     private void Relay_OnCustomEvent_25()
