@@ -82,6 +82,71 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("TommyRoom"));
       }
 
+      // The game played through by input (issue 39). A new game (Linda's story clue seen in an earlier game) starts
+      // the family at the Inspector statuses; each chapter's choice (Space asks, Space confirms, Space closes the
+      // night's hint) begins its night, and Space on the sleeping Lanvodex's dream image ends it. Each later chapter
+      // is continued from the save the night's end wrote, with its story clue and the explore hint seen: Vacation's
+      // typewriter (Lanvodex), The Funeral's drawing (Tommy), The Road Ahead's canvas (Linda) and the last chapter's
+      // couch (Lanvodex). Nobody is lost on the way; act 1 plays after Vacation's night, act 2 after the last night's,
+      // and the last chapter's choice plays act 3 and rolls the credits, which keep the playthrough and start over.
+      [Fact]
+      public void ANewGamePlaysThroughEveryChapterAndNightToTheCredits()
+      {
+         StringWriter output = new StringWriter();
+         string prefs = MenuTests.Prefs(("HumansLindaClueSeen", 1));
+         GameHost host = Play.Start(output, prefs);
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 15\nW\nwait 3\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         Assert.True(story.StatusNovel > 0 && story.StatusLinda > 0 && story.StatusTommy > 0);
+         ChooseAndSleep(host, "LindaStoryPhone", -2, 6);
+         Assert.Equal("Vacation", Master.GetComponent<Narrative_Component>().CurrentChapter.name);
+         foreach (var (who, name, x, z) in new[] { ("Lanvodex", "LanvodexStoryTypewriter", 7f, 8f), ("Tommy", "TommyStoryDrawing", -1f, 6f), ("Linda", "LindaStoryCanvas", -8f, 6f), ("Lanvodex", "LanvodexCouch", -2f, 6f) })
+         {
+            EngineHost.Reset();
+            EngineHost.PrefsPath = prefs;
+            PlayerPrefs.SetInt("Humans" + who + "ClueSeen", 1);
+            PlayerPrefs.SetInt("TrainExplore", 1);
+            host = MenuTests.Title(output, prefs);
+            host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+            ChooseAndSleep(host, name, x, z);
+         }
+         string shown = output.ToString();
+         Assert.DoesNotContain("[error]", shown);
+         int act1 = shown.IndexOf("[label] LabelWrapup: End of act 1"), act2 = shown.IndexOf("[label] LabelWrapup: End of act 2"), act3 = shown.IndexOf("[label] LabelWrapup: End of act 3");
+         Assert.True(0 < act1 && act1 < act2 && act2 < act3 && act3 < shown.IndexOf("[label] Label-Credits:") && act3 < shown.LastIndexOf("[level] NewGameScene"));
+         Assert.Equal("WritersBlock,Vacation,TheFuneral,TheRoadAhead,DarkEnding", PlayerPrefs.GetString("PriorChaps"));
+      }
+
+      // The ghost walks up to the story object and chooses it; a night follows a chapter (the last one rolls the
+      // credits instead): up in the bedroom (set up there, as NightTests does until the house has stairs) Space on
+      // the sleeping Lanvodex's dream image ends it, and the next chapter begins (or the game starts over).
+      static void ChooseAndSleep(GameHost host, string name, float x, float z)
+      {
+         GameObject target = GameObject.Find(name);
+         GhostTests.Face(host, x, z);
+         EngineHost.SetAxis("Vertical", 1);
+         for (float t = 0; t < 8 && Master.GetComponent<PlayerInputUse_Component>().ExposedVariables.UseObj != target; t += EngineHost.FrameStep)
+            host.Wait(EngineHost.FrameStep);
+         EngineHost.SetAxis("Vertical", 0);
+         host.Run(new StringReader("Space\nwait 1\nSpace\nwait 10\n"));
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         if (!story.History)
+         {
+            for (float t = 0; t < 150 && Application.loadedLevelName != "NewGameScene"; t += 1)
+               host.Wait(1);
+            return;
+         }
+         GameObject night = story.CurrentChapter;
+         host.Run(new StringReader("Space\nwait 3\nW\nwait 8\n"));
+         GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
+         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+         GhostTests.Face(host, 4.5f, -6f);
+         host.Run(new StringReader("wait 3\nSpace\n"));
+         for (float t = 0; t < 150 && !(story.CurrentChapter != night && Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady); t += 1)
+            host.Wait(1);
+         host.Wait(10);
+      }
+
       // A chapter begun after others were completed lights only its share of the lamps (ChapterPercentages
       // at ChapsCompleted: 0.8 of 3), and its start goes on past the last lamp: CurrentChapter is set.
       [Fact]
