@@ -834,8 +834,10 @@ public event uScriptEventHandler Out;
       bool test_1 = logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_2.Iteration;
       // The current prop is hidden, and the toggle's OffOut output calls Passthrough 5, which
       // calls this method again. Each element therefore adds a few nested calls to the stack.
+      // Done turns the SmartObject's PropsToHide back on (the use has ended) before Out.
       if ( test_0 == true )
       {
+         Relay_In_60();
          Relay_Connection_23();
       }
       if ( test_1 == true )

@@ -132,5 +132,20 @@ namespace Game.Tests
          Assert.Contains("TalkTurd: Attempting to remove parent", output.ToString());
          Assert.DoesNotContain(partner, GameObject.Find(caller).GetComponent<TalkProbe_Component>().Partners);
       }
+
+      // The book on the den chair (its PropsToHide) goes while someone reads there and is back once the use ends.
+      [Fact]
+      public void APropHiddenForAUseShowsAgainWhenTheUseEnds()
+      {
+         GameHost host = NewGame(new StringWriter());
+         GameObject chair = GameObject.Find("DenChair"), book = chair.transform.Find("DenChairBook").gameObject;
+         int i = 0;
+         for (; i < 3000 && book.activeSelf; i++) host.Wait(0.1f);
+         Assert.False(book.activeSelf);
+         string reader = Family.First(n => AI(n).SmartObject == chair && AI(n).UsingSmartObj);
+         for (; i < 3000 && AI(reader).SmartObject == chair; i++) host.Wait(0.1f);
+         Assert.NotEqual(chair, AI(reader).SmartObject);
+         Assert.True(book.activeSelf);
+      }
    }
 }
