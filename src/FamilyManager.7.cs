@@ -710,8 +710,15 @@ public partial class FamilyManager : uScriptLogic
         // SafetyDelay seconds.
         logic_uScriptAct_Delay_DrivenDelay_106 = true;
         {
-            bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_106.AfterDelay;
+            // Immediate turns FamilyTime on for the members' den requests, even where a Whisper
+            // turned it off while the caller was on its way (SetBool 107's True input).
+            bool test_0 = logic_uScriptAct_Delay_uScriptAct_Delay_106.Immediate;
+            bool test_1 = logic_uScriptAct_Delay_uScriptAct_Delay_106.AfterDelay;
             if (test_0 == true)
+            {
+                Relay_True_107();
+            }
+            if (test_1 == true)
             {
                 Relay_False_107();
             }
