@@ -118,7 +118,7 @@ namespace Game.Tests
       }
 
       // The ghost walks up to the story object and chooses it; a night follows a chapter (the last one rolls the
-      // credits instead): up in the bedroom (set up there, as NightTests does until the house has stairs) Space on
+      // credits instead): up the stairs in the bedroom Space on
       // the sleeping Lanvodex's dream image ends it, and the next chapter begins (or the game starts over).
       static void ChooseAndSleep(GameHost host, string name, float x, float z)
       {
@@ -138,8 +138,7 @@ namespace Game.Tests
          }
          GameObject night = story.CurrentChapter;
          host.Run(new StringReader("Space\nwait 3\nW\nwait 8\n"));
-         GameObject.Find("Player").GetComponent<CharacterController>().Move(Vector3.up * 3f);
-         GhostTests.WalkTo(host, 5f, -3f, 0.5f);
+         NightTests.Upstairs(host);
          GhostTests.Face(host, 4.5f, -6f);
          host.Run(new StringReader("wait 3\nSpace\n"));
          for (float t = 0; t < 150 && !(story.CurrentChapter != night && Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady); t += 1)
