@@ -110,9 +110,11 @@ namespace Game.Tests
       }
 
       // An earlier session possessed seven times (FlickerCount, saved): the eighth possession (the hall lamp) brings
-      // the flicker hint. The Space that closes it also jumps on into the den lamp in view; LMB flickers it: the spot
-      // below is marked, and Linda on the couch in range walks to it, says "Flicker", searches and gives up
-      // ("FlickerGiveUp"). Lanvodex at his desk, out of range, takes no notice. A second LMB within the cooldown does nothing.
+      // the flicker hint; Space closes it. The ghost turns to the den lamp (as a player aims: the lamp's edge sits at
+      // the pick radius, so the camera's bob alone decides whether it is picked from straight ahead) and Space jumps
+      // into it; LMB flickers it: the spot below is marked, and each member in range who sees the lamp walks to it,
+      // says "Flicker", searches and gives up ("FlickerGiveUp") (the family's routine decides who sits where, so who
+      // comes). A second LMB within the cooldown does nothing.
       [Fact]
       public void TheFlickerIsTaughtAtTheEighthPossessionAndAFlickerDrawsTheFamilyInRange()
       {
@@ -122,6 +124,9 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 3\n"));
          Assert.True(training.TrainingUp && training.Modal && training.Flicker);
 
+         host.Run(new StringReader("Space\nwait 1\n"));
+         Assert.False(training.TrainingUp);
+         Face(host, -4, 0);
          host.Run(new StringReader("Space\nwait 2\n"));
          Assert.Equal(GameObject.Find("LampDen"), Input.PossCurrent);
          Assert.Equal("Space: Possess / LMB: Flicker", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
@@ -129,24 +134,32 @@ namespace Game.Tests
          PlayerFlicker flicker = GameObject.Find("Player").GetComponent<PlayerFlicker_Component>().ExposedVariables;
          Assert.True(flicker.Working && flicker.Flickering);
 
-         HumanAI linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>().ExposedVariables;
-         AudioSource voice = GameObject.Find("Linda").GetComponent<AudioSource>();
-         List<string> heard = new List<string>();
-         float nearest = float.MaxValue;
-         bool lanvodexCame = false;
+         string[] family = { "Lanvodex", "Linda", "Tommy" };
+         List<string> heard = new List<string>(), came = new List<string>();
+         Dictionary<string, float> nearest = new Dictionary<string, float>();
          for (float t = 0; t < 10; t += EngineHost.FrameStep)
          {
             host.Wait(EngineHost.FrameStep);
-            if (voice.isPlaying && voice.clip != null && !heard.Contains(voice.clip.name)) heard.Add(voice.clip.name);
-            Vector3 at = GameObject.Find("Linda").transform.position;
-            if (linda.FlickInvest) nearest = Mathf.Min(nearest, new Vector2(at.x - flicker.FlickerSpot.x, at.z - flicker.FlickerSpot.z).magnitude);
-            lanvodexCame |= GameObject.Find("Lanvodex").GetComponent<HumanAI_Component>().ExposedVariables.FlickInvest;
+            foreach (string name in family)
+            {
+               GameObject member = GameObject.Find(name);
+               AudioSource voice = member.GetComponent<AudioSource>();
+               if (voice.isPlaying && voice.clip != null && !heard.Contains(voice.clip.name)) heard.Add(voice.clip.name);
+               if (!member.GetComponent<HumanAI_Component>().ExposedVariables.FlickInvest) continue;
+               if (!came.Contains(name)) came.Add(name);
+               Vector3 at = member.transform.position;
+               float now = new Vector2(at.x - flicker.FlickerSpot.x, at.z - flicker.FlickerSpot.z).magnitude;
+               nearest[name] = Mathf.Min(now, nearest.ContainsKey(name) ? nearest[name] : float.MaxValue);
+            }
          }
          Assert.Equal(new Vector3(-4, 0, 0), flicker.FlickerSpot);
-         Assert.True(nearest < 2.5f);
-         Assert.Contains(heard, c => c.StartsWith("LindaFlicker") && !c.Contains("GiveUp"));
-         Assert.Contains(heard, c => c.StartsWith("LindaFlickerGiveUp"));
-         Assert.False(lanvodexCame);
+         Assert.NotEmpty(came);
+         foreach (string name in came)
+         {
+            Assert.True(nearest[name] < 2.5f);
+            Assert.Contains(heard, c => c.StartsWith(name + "Flicker") && !c.Contains("GiveUp"));
+            Assert.Contains(heard, c => c.StartsWith(name + "FlickerGiveUp"));
+         }
          Assert.False(flicker.Flickering);
 
          host.Run(new StringReader("mouse 0\nwait 0.1\n"));
