@@ -68,7 +68,8 @@ namespace Game.Tests
 
          Transform camera = GameObject.Find("Main Camera").transform;
          float clamp = Input.ExposedVariables.High_Clamp;
-         host.Run(new StringReader("axis Mouse Y 3\nwait 5\n"));
+         // Quick looks: the family's routine walks a member past here soon after, and a ghost seen loses its input.
+         host.Run(new StringReader("axis Mouse Y 6\nwait 1\n"));
          // It turns a step a frame while the pitch is inside the allowed range, so it stops within a step of the clamp.
          Assert.InRange(camera.localEulerAngles.x, clamp - 5f, clamp + 5f);
          host.Run(new StringReader("axis Mouse Y -3\nwait 0.5\naxis Mouse Y 0\n"));
