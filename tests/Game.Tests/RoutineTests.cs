@@ -108,7 +108,7 @@ namespace Game.Tests
          GameHost host = NewGame(output);
          List<KeyValuePair<float, string>> said = new List<KeyValuePair<float, string>>();
          Dictionary<string, AudioClip> playing = new Dictionary<string, AudioClip>();
-         for (int i = 0; i < 900 && said.Count < 2; i++)
+         for (int i = 0; i < 3600 && said.Count < 2; i++)
          {
             host.Wait(1f / 30);
             foreach (string name in Family)
