@@ -149,31 +149,51 @@ namespace Game.Tests
       }
 
       // While a human sees the ghost, Escape stops game time with a message instead; Space resumes. The emerged ghost
-      // walks by input to a spot in front of a member seated in the den (read, never set: their routine is random)
-      // and stays there until "Player Visible: True".
+      // glides by input (W/S and A/D, not turning) into the den, then to a spot 2 m in front of a member using a Den*
+      // object (read, never set: their routine is random): one walking there faces the way it walks, and sits so; one
+      // seated faces its forward. It follows the next one until a human sees it.
       [Fact]
       public void EscapeWhileSeenIsATimePause()
       {
          StringWriter output = new StringWriter();
          GameHost host = Continued(output);
          host.Run(new StringReader("W\nwait 3\n"));
-         Transform member = null;
-         for (float t = 0; t < 60 && member == null; t += 0.5f, host.Wait(0.5f))
-            member = GameObject.FindGameObjectsWithTag("Human").Select(h => h.transform).FirstOrDefault(h =>
+         PlayerScript ghost = GameObject.Find("Player").GetComponent<PlayerScript_Component>().ExposedVariables;
+         Glide(host, ghost, new Vector3(-6, 0, 0));
+         for (float t = 0; t < 90 && !ghost.Visible; t += 0.25f)
+         {
+            host.Wait(0.25f);
+            foreach (GameObject h in GameObject.FindGameObjectsWithTag("Human"))
             {
                HumanAI ai = h.GetComponent<HumanAI_Component>().ExposedVariables;
-               return ai.UsingSmartObj && !ai.PathingToSmartObj && ai.SmartObject.name.StartsWith("Den");
-            });
-         Vector3 front = member.position + member.forward * 3;
-         int from = output.ToString().Length;
-         GhostTests.WalkTo(host, front.x, front.z, 0.3f);
-         for (float t = 0; t < 10 && !output.ToString().Substring(from).Contains("[print] Player Visible: True"); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+               if (!ai.UsingSmartObj || !ai.SmartObject.name.StartsWith("Den")) continue;
+               Vector3 seat = ai.SmartObject.transform.position, way = ai.PathingToSmartObj ? Vector3.Scale(seat - h.transform.position, new Vector3(1, 0, 1)).normalized : h.transform.forward;
+               Glide(host, ghost, (ai.PathingToSmartObj ? seat : h.transform.position) + way * 2);
+               break;
+            }
+         }
+         Assert.Contains("[print] Player Visible: True", output.ToString());
          host.Give("Escape");
          Assert.Contains("[label] Label-TrainingModal: Press [Esc] to continue", output.ToString());
          Assert.Equal(0f, Time.timeScale);
          host.Give("Space");
          Assert.Equal(1f, Time.timeScale);
          Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>().InputEnabled);
+      }
+
+      // Holds W/S and A/D, as the ghost faces, toward the point until within 0.3 m of it (or seen, or 5 s).
+      static void Glide(GameHost host, PlayerScript ghost, Vector3 to)
+      {
+         Transform player = GameObject.Find("Player").transform;
+         for (float t = 0; t < 5 && !ghost.Visible && new Vector2(to.x - player.position.x, to.z - player.position.z).magnitude > 0.3f; t += EngineHost.FrameStep)
+         {
+            Vector3 local = (Quaternion.Euler(0, -player.eulerAngles.y, 0) * new Vector3(to.x - player.position.x, 0, to.z - player.position.z)).normalized;
+            EngineHost.SetAxis("Horizontal", local.x);
+            EngineHost.SetAxis("Vertical", local.z);
+            host.Wait(EngineHost.FrameStep);
+         }
+         EngineHost.SetAxis("Horizontal", 0);
+         EngineHost.SetAxis("Vertical", 0);
       }
 
       // Help shows its page; Escape goes back to the title menu, whose buttons work again.
