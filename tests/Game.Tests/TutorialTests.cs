@@ -55,11 +55,13 @@ namespace Game.Tests
          host.Run(new StringReader("Space\nwait 2\nSpace\nwait 3\n"));
          // He goes about his routine; once he sits at his desk, from behind him, out of the use probe's reach (his
          // journal and draft lie by the desk) and in the possess probe's, Space reads his thoughts.
-         AtHisDesk(host, -3.2f, 3.9f, "Space\nwait 9\nSpace\nwait 3\n"); // and closes the memory-cloud hint
+         AtHisDesk(host, -3.2f, 3.9f, "Space\nwait 9\nSpace\nwait 3\n", // and closes the memory-cloud hint
+            () => output.ToString().Contains("[label] ThoughtTextLanvodex: Can I fix things here?"));
          Assert.Contains("[label] ThoughtTextLanvodex: Can I fix things here?", output.ToString());
          Assert.Contains("[label] Label-TrainingNonModal: Sneak up behind someone and press Space", output.ToString());
          // Close behind him Space enters his memory; the Space that closes its hint reads his draft there, Space closes it.
-         AtHisDesk(host, -1.2f, 1.6f, "Space\nwait 8\nSpace\nwait 5\nSpace\nwait 3\n");
+         AtHisDesk(host, -1.2f, 1.6f, "Space\nwait 8\nSpace\nwait 5\nSpace\nwait 3\n",
+            () => Master.GetComponent<Memory_Component>().InMemory);
          Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Contains("[label] Label-TrainingNonModal: Follow the sound", output.ToString());
          // The next hint, closed (the draft again, closed by E); E leaves the memory; the last hint, closed.
@@ -72,22 +74,21 @@ namespace Game.Tests
       }
 
       // Waits, reading where Lanvodex is, until he sits at his desk; if the ghost's spot (dx, dz from him) is behind
-      // him, walks there by input, faces him and, while he still sits there, gives the input; else waits for his next visit.
-      static void AtHisDesk(GameHost host, float dx, float dz, string input)
+      // him, walks there by input, faces him and, while he still sits there, gives the input. Until it is done, retries
+      // at his next sit (he may face another way, or family time call him to the den as the ghost walks).
+      static void AtHisDesk(GameHost host, float dx, float dz, string input, System.Func<bool> done)
       {
          Transform lanvodex = GameObject.Find("Lanvodex").transform;
          HumanAI ai = lanvodex.GetComponent<HumanAI_Component>().ExposedVariables;
-         for (int tries = 0; tries < 5; tries++)
+         for (int tries = 0; tries < 10 && !done(); tries++)
          {
-            for (float t = 0; t < 90 && !(ai.UsingSmartObj && ai.Seated && ai.SmartObject.name == "Lanvodex's Desk"); t += 0.1f) host.Wait(0.1f);
+            for (float t = 0; t < 30 && tries > 0 && ai.UsingSmartObj; t += 0.1f) host.Wait(0.1f);
+            for (float t = 0; t < 180 && !(ai.UsingSmartObj && ai.Seated && ai.SmartObject.name == "Lanvodex's Desk"); t += 0.1f) host.Wait(0.1f);
             Vector3 at = lanvodex.position;
-            if (Vector3.Dot(new Vector3(dx, 0, dz), lanvodex.forward) < 0)
-            {
-               GhostTests.WalkTo(host, at.x + dx, at.z + dz, 0.2f);
-               GhostTests.Face(host, at.x, at.z);
-               if (ai.UsingSmartObj && lanvodex.position == at) { host.Run(new StringReader(input)); return; }
-            }
-            for (float t = 0; t < 30 && ai.UsingSmartObj; t += 0.1f) host.Wait(0.1f);
+            if (Vector3.Dot(new Vector3(dx, 0, dz), lanvodex.forward) >= 0) continue;
+            GhostTests.WalkTo(host, at.x + dx, at.z + dz, 0.2f);
+            GhostTests.Face(host, at.x, at.z);
+            if (ai.UsingSmartObj && lanvodex.position == at) host.Run(new StringReader(input));
          }
       }
 
