@@ -69,47 +69,31 @@ namespace Game.Tests
          Assert.Equal(1, PlayerPrefs.GetInt("BooksLanvodexDraftUsed"));   // SaveTheGame was sent
       }
 
-      // A new game starts inside the luggage (see GhostTests); the menu down, possessing and the thoughts taught
-      // as those graphs would leave them, and the object to read put in front of the luggage.
-      static GameHost InTheLuggageFacing(StringWriter output, string name)
-      {
-         GameHost host = Play.Start(output);
-         Master.GetComponent<SaveAndLoad_Component>().LoadingComplete = true;
-         host.Wait(1);
-         uScriptCustomEvent.Broadcast("StartGame", uScriptCustomEvent.SendGroup.All, Master);
-         host.Wait(6);
-         Master.GetComponent<MainMenu_Component>().MainMenuUp = false;
-         Master.GetComponent<PlayerInputPoss_Component>().ExposedVariables.PossEnabled = true;
-         Master.GetComponent<Training_Component>().ReadThoughts = true;
-         Object.DestroyImmediate(GameObject.Find("LampHall"));
-         GameObject.Find(name).transform.position = new Vector3(0, 1, -3);
-         host.Wait(0.3f);
-         return host;
-      }
-
-      // His story clue is in his thoughts once his clues are found (above); reading it sends ClueUpdate and his
-      // story object becomes usable.
+      // An earlier session found Linda's clues (her story clue in her thoughts) and was taught reading thoughts;
+      // continued, the ghost walks up behind her in her den chair (as MemoryTests) until she is the one in view: Space
+      // reads the story clue above her and her own story object (her phone; his is his notebook, still unusable) becomes
+      // usable; at it the prompt reads its text and name.
       [Fact]
-      public void ReadingHisStoryClueThoughtShowsItAboveHimAndMakesTheStoryObjectUsable()
+      public void ReadingHerStoryClueThoughtShowsItAboveHerAndMakesHerStoryObjectUsable()
       {
          StringWriter output = new StringWriter();
-         GameHost host = InTheLuggageFacing(output, "Lanvodex");
-         HumanChapterData_Component data = GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>();
-         data.StatusThoughts = new[] { data.Clue };
-         Assert.Contains("[label] Label-Use: Space: Read Thoughts", output.ToString());
-
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainReadThoughts", 1), ("Casual", 1), ("HumansLindaClueEnabled", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         HumanChapterData_Component data = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
+         MemoryTests.BehindLinda(host, () => Master.GetComponent<PlayerInputPoss_Component>().PossObj == data.gameObject);
          host.Run(new StringReader("Space\nwait 1\n"));
-         Assert.Contains("[label] ThoughtTextLanvodex: I NEED TO GET AWAY FROM THIS DESK.", output.ToString());
+         Assert.Contains("[label] ThoughtTextLinda: WE SHOULD CALL MY SISTER.", output.ToString());
          Assert.True(data.StoryClueSeen);
+         Assert.Equal("LindaStoryPhone", data.StoryObject.name);
          Assert.True(data.StoryObject.GetComponent<StoryObject_Component>().Interactive);
-         // his own story object (his notebook by the desk), not Linda's phone; at it the prompt reads its text and name
-         Assert.Equal("LanvodexStoryNotebook", data.StoryObject.name);
-         Assert.False(GameObject.Find("LindaStoryPhone").GetComponent<StoryObject_Component>().Interactive);
-         host.Run(new StringReader("W\nwait 3\n"));
-         GhostTests.WalkTo(host, 7, 9, 1.5f);
-         GhostTests.Face(host, 7, 9);
-         host.Wait(0.5f);
-         Assert.Equal("Space: Absorb LanvodexStoryNotebook", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+         Assert.False(GameObject.Find("LanvodexStoryNotebook").GetComponent<StoryObject_Component>().Interactive);
+         Assert.Equal("LanvodexStoryNotebook", GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>().StoryObject.name);
+         GhostTests.Face(host, -2, 6);   // and walks up to it as ChapterTests does
+         EngineHost.SetAxis("Vertical", 1);
+         for (float t = 0; t < 8 && Master.GetComponent<PlayerInputUse_Component>().UseObj != data.StoryObject; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         EngineHost.SetAxis("Vertical", 0);
+         Assert.Equal("Space: Absorb LindaStoryPhone", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
       }
    }
 }
