@@ -6,7 +6,7 @@ using Xunit;
 namespace Game.Tests
 {
    // Jobs B9-B11 (issue 21, part): the family freezes on pause and resumes, dresses in an outfit not worn yet, and its
-   // voices follow the voice volume, fade in a memory and muffle out of sight.
+   // voices follow the voice volume, fade in a memory and muffle out of sight; a normal chapter's start clears their counts.
    public class HumanStateTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
@@ -97,6 +97,29 @@ namespace Game.Tests
          for (float t = 0; t < 3 && voice.volume < 0.4f; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          Assert.Equal(0.4f, voice.volume);
          Assert.True(voice.isPlaying);
+      }
+
+      // At a normal chapter's start ResetHumans clears what each member carried over (Narrative 349/356; a History
+      // night keeps it): a game saved in the first night (as NightTests) with spooks and clues counted by an earlier
+      // session, continued; up the stairs Space on the sleeping Lanvodex's dream image ends the night, and as Vacation
+      // begins every member's spook and clue counts are back at 0.
+      [Fact]
+      public void ANormalChaptersStartClearsEveryMembersSpookAndClueCounts()
+      {
+         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"), ("WritersBlockCom", 1),
+            ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 4), ("StatTom", 4), ("StatNov", 4),
+            ("HumansLindaSpookCount", 2), ("HumansTommySpookCount", 2), ("HumansLanvodexSpookCount", 2), ("HumansLindaNumFound", 1), ("HumansLanvodexNumFound", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
+         Assert.Equal(2, GameObject.Find("Linda").GetComponent<HumanAI_Component>().SpookCount);   // read from the save
+         NightTests.Upstairs(host);
+         GhostTests.Face(host, 4.5f, -6f);
+         Narrative_Component story = Master.GetComponent<Narrative_Component>();
+         host.Run(new StringReader("wait 3\nSpace\n"));
+         for (float t = 0; t < 150 && !(story.CurrentChapter.name == "Vacation" && Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady); t += 1)
+            host.Wait(1);
+         Assert.Equal("Vacation", story.CurrentChapter.name);
+         Assert.All(GameObject.FindGameObjectsWithTag("Human"), h => Assert.Equal(0, h.GetComponent<HumanAI_Component>().SpookCount + h.GetComponent<HumanChapterData_Component>().NumCluesFound));
       }
 
       // A voice is clear while the ghost is in the speaker's sight: walked up behind Linda in her den chair (as
