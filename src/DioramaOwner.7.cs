@@ -15,12 +15,12 @@ public partial class DioramaOwner : uScriptLogic
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_0 = (bool)true;
     uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_0 = new uScriptAct_InterpolateFloatLinearSmooth( );
     string logic_uScriptCon_CompareString_A_1 = "";
-    string logic_uScriptCon_CompareString_B_1 = "";
+    string logic_uScriptCon_CompareString_B_1 = "ExitMemory";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_1 = new uScriptCon_CompareString();
     System.String local_5_System_String = "";
     string event_UnityEngine_GameObject_EventName_6 = "";
     string logic_uScriptCon_CompareString_A_9 = "";
-    string logic_uScriptCon_CompareString_B_9 = "";
+    string logic_uScriptCon_CompareString_B_9 = "ClueUpdate";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_9 = new uScriptCon_CompareString();
     System.String local_10_System_String = "";
     string event_UnityEngine_GameObject_EventName_11 = "";
@@ -33,7 +33,7 @@ public partial class DioramaOwner : uScriptLogic
     uScriptAct_InterpolateFloatLinearSmooth logic_uScriptAct_InterpolateFloatLinearSmooth_uScriptAct_InterpolateFloatLinearSmooth_17 = new uScriptAct_InterpolateFloatLinearSmooth( );
     System.String local_21_System_String = "";
     string logic_uScriptCon_CompareString_A_22 = "";
-    string logic_uScriptCon_CompareString_B_22 = "";
+    string logic_uScriptCon_CompareString_B_22 = "Memory";
     uScriptCon_CompareString logic_uScriptCon_CompareString_uScriptCon_CompareString_22 = new uScriptCon_CompareString();
     string event_UnityEngine_GameObject_EventName_24 = "";
     UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_25 = new UnityEngine.GameObject[] { };
@@ -50,7 +50,10 @@ public partial class DioramaOwner : uScriptLogic
     string[] logic_uScriptAct_DestroyComponent_ComponentName_50 = new string[] {};
     GameObject[] logic_uScriptAct_DestroyComponent_Target_50 = new GameObject[] { };
     uScriptAct_DestroyComponent logic_uScriptAct_DestroyComponent_uScriptAct_DestroyComponent_50 = new uScriptAct_DestroyComponent();
-    System.String logic_uScriptAct_GetChildrenByName_Name_52 = "";
+    /// <summary>
+    /// The name of the memory's sound among its children (placeholder: the scene tables name it so).
+    /// </summary>
+    System.String logic_uScriptAct_GetChildrenByName_Name_52 = "DioSound";
     uScriptAct_GetChildrenByName logic_uScriptAct_GetChildrenByName_uScriptAct_GetChildrenByName_52 = new uScriptAct_GetChildrenByName( );
     uScriptAct_GetAllChildren logic_uScriptAct_GetAllChildren_uScriptAct_GetAllChildren_55 = new uScriptAct_GetAllChildren( );
     UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_57 = new UnityEngine.GameObject[] {};
@@ -58,7 +61,7 @@ public partial class DioramaOwner : uScriptLogic
     UnityEngine.GameObject[] local_59_UnityEngine_GameObjectArray = new UnityEngine.GameObject[] {};
     UnityEngine.GameObject[] logic_uScriptAct_ForEachListGameObject_GameObjectList_60 = new UnityEngine.GameObject[] { };
     uScriptAct_ForEachListGameObject logic_uScriptAct_ForEachListGameObject_uScriptAct_ForEachListGameObject_60 = new uScriptAct_ForEachListGameObject( );
-    System.String[] logic_uScriptCon_GameObjectHasTag_Tag_62 = new System.String[] {};
+    System.String[] logic_uScriptCon_GameObjectHasTag_Tag_62 = new System.String[] {"Diorama"};
     uScriptCon_GameObjectHasTag logic_uScriptCon_GameObjectHasTag_uScriptCon_GameObjectHasTag_62 = new uScriptCon_GameObjectHasTag( );
     UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_GameObjectList_64 = new UnityEngine.GameObject[]{};
     UnityEngine.GameObject[] logic_uScriptAct_ModifyListGameObject_Target_64 = new UnityEngine.GameObject[]{};
