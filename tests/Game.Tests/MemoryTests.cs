@@ -48,25 +48,35 @@ namespace Game.Tests
          Assert.Contains("SaveTheGame", after);
       }
 
-      // Her memory's diorama is hidden until the memory is entered; there it stands before her chair, Space reads
-      // it (its subtitle) and its clue counts once, as a memory found.
+      // Her memory's diorama is hidden until the memory is entered; there it stands before her chair and its sound fades
+      // in, Space reads it (its subtitle) and its clue counts once, as her one memory found; E hides it again.
       [Fact]
       public void HerMemoryShowsItsDioramaAndReadingItCountsOnce()
       {
-         StringWriter output = new StringWriter();
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
-            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
-         BehindLinda(host);
-         Assert.Null(GameObject.Find("LindaDiorama1"));
-         host.Run(new StringReader("Space\nwait 4\n"));
-         Assert.NotNull(GameObject.Find("LindaDiorama1"));
-         host.Run(new StringReader("Space\nwait 3\nSpace\nwait 3\n"));
-         Assert.Contains("[label] Label-SkipPrompt: We could paint the whole house yellow.", output.ToString());
-         Assert.Contains("[label] Label-ObjectiveUpdate: Linda\n1 of ", output.ToString());
-         HumanChapterData_Component linda = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
-         Assert.Equal(1, linda.NumMemCluesFound);
-         Assert.Equal(0, linda.NumCluesFound);
+         bool world = World.Show;
+         World.Show = true;
+         try
+         {
+            StringWriter output = new StringWriter();
+            GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
+               ("TrainMemoryExplore", 1), ("TrainMemoryExit", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
+            host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
+            BehindLinda(host);
+            Assert.Null(GameObject.Find("LindaDiorama1"));
+            host.Run(new StringReader("Space\nwait 4\n"));
+            Assert.NotNull(GameObject.Find("LindaDiorama1"));
+            Assert.Contains("[sound] DioSound: LindaMemorySound at 0", output.ToString());
+            Assert.Contains("[sound] DioSound: volume 1", output.ToString());
+            host.Run(new StringReader("Space\nwait 3\nSpace\nwait 3\n"));
+            Assert.Contains("[label] Label-SkipPrompt: We could paint the whole house yellow.", output.ToString());
+            Assert.Contains("[label] Label-ObjectiveUpdate: Linda\n1 of 1\nMemories Found", output.ToString());
+            HumanChapterData_Component linda = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
+            Assert.Equal(1, linda.NumMemCluesFound);
+            Assert.Equal(0, linda.NumCluesFound);
+            host.Run(new StringReader("E\nwait 3\n"));
+            Assert.Null(GameObject.Find("LindaDiorama1"));
+         }
+         finally { World.Show = world; }
       }
 
       // Only a human whose memory is unlocked offers it: with Lanvodex's unlocked, Linda in her den chair, from behind,
