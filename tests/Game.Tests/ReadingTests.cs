@@ -40,7 +40,7 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("LabelSummary"));   // the text is off the screen
          Assert.False(Master.GetComponent<General_Component>().Paused);
          Assert.Equal(music, piano.volume);
-         // Linda's memory holds a clue too, so the letter alone does not end her clues (nor save); quitting saves
+         // quitting saves the letter read
          host.Run(new StringReader("Escape\nwait 2\nclick Button-Quit\nwait 1\nclick Quit-ButtonYes\nwait 3\n"));
          Assert.Equal(1, PlayerPrefs.GetInt("BooksWelcomeLetterUsed"));
       }
