@@ -43,10 +43,10 @@ namespace Game.Tests
          }
       }
 
-      // By input, as SceneTests' wall test: a member sitting still (where the routine put her is read, never set) who
+      // By input (SceneTests' wall test too): a member sitting still (where the routine put her is read, never set) who
       // could see a spot just inside a wall; the ghost parks on the wall's far side until one sits facing that spot,
       // creeps through into her view until she notices and waits until she has spotted it. Returns her.
-      static GameObject Spotted(GameHost host)
+      internal static GameObject Spotted(GameHost host)
       {
          float ghostY = Player.position.y;
          int sight = ~Master.GetComponent<General_Component>().MaskAIVisCheck.value;

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Host;
@@ -68,47 +67,8 @@ namespace Game.Tests
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
             ("TrainObjectives", 1), ("Casual", 0)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
-         float ghostY = GameObject.Find("Player").transform.position.y;
-         int sight = ~uScript_MasterComponent.LatestMaster.GetComponent<General_Component>().MaskAIVisCheck.value;
-         Dictionary<GameObject, (Vector3 at, float since)> sat = new Dictionary<GameObject, (Vector3, float)>();
-         GameObject seer = null;
-         Vector3 seen = default, hidden = default;
-         bool parked = false;
-         for (float t = 0; t < 300 && seer == null; t += 0.5f)
-         {
-            host.Wait(0.5f);
-            foreach (GameObject m in GameObject.FindGameObjectsWithTag("Human"))
-            {
-               if (!sat.ContainsKey(m) || sat[m].at != m.transform.position) sat[m] = (m.transform.position, Time.time);
-               if (!m.GetComponent<HumanAI_Component>().ExposedVariables.UsingSmartObj || m.transform.position.y > 0.5f || Time.time - sat[m].since < 0.5f) continue;
-               Vector3 eyes = m.transform.Find(m.name + "Head/Eyes").position;
-               foreach (Transform wall in GameObject.Find("Walls").transform)
-               {
-                  Vector3 size = wall.GetComponent<BoxCollider>().size, across = size.x < size.z ? Vector3.right : Vector3.forward, along = Vector3.Cross(Vector3.up, across);
-                  for (float a = -0.4f * Mathf.Max(size.x, size.z); a <= 0.4f * Mathf.Max(size.x, size.z); a += 0.5f)
-                     foreach (float side in new[] { 1f, -1f })
-                     {
-                        Vector3 s = wall.position + along * a + across * side * 0.6f, h = wall.position + along * a - across * side * 0.9f;
-                        s.y = h.y = ghostY;
-                        RaycastHit hit;
-                        if (seer == null && (!parked || (h - GameObject.Find("Player").transform.position).magnitude < 0.5f) && Vector3.Angle(m.transform.forward, s - eyes) < 25 && (s - eyes).magnitude < 12 && !Physics.Raycast(eyes, s - eyes, (s - eyes).magnitude, sight)
-                           && Physics.Raycast(eyes, h - eyes, out hit, (h - eyes).magnitude, sight) && hit.collider.transform == wall)
-                        { seer = m; seen = s; hidden = h; }
-                     }
-               }
-            }
-            if (seer == null) continue;
-            Vector3 at = seer.transform.position;
-            if (!parked) { GhostTests.WalkTo(host, hidden.x, hidden.z, 0.3f); GhostTests.WalkTo(host, hidden.x, hidden.z, 0.2f); }
-            parked = true;
-            GhostTests.Face(host, seen.x, seen.z);
-            if (seer.transform.position != at) seer = null;
-         }
+         GameObject seer = FamilyTests.Spotted(host);
          HumanAI ai = seer.GetComponent<HumanAI_Component>().ExposedVariables;
-         host.Run(new StringReader("axis Vertical 0.25\n"));
-         for (float t = 0; t < 5 && !ai.Noticed; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
-         host.Run(new StringReader("axis Vertical 0\n"));
-         for (float t = 0; t < 5 && !ai.PlayerVisible; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          host.Run(new StringReader("axis Vertical -1\nwait 0.4\naxis Vertical 0\n"));
          AudioSource voice = seer.GetComponent<AudioSource>();
          GameObject lostOn = null;
