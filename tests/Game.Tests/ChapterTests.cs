@@ -30,13 +30,19 @@ namespace Game.Tests
       {
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(saved));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         WalkUpTo(host, name, x, z);
+         return host;
+      }
+
+      // The ghost faces the point and walks (W) up to the object until the use probe holds it.
+      static void WalkUpTo(GameHost host, string name, float x, float z)
+      {
          GameObject target = GameObject.Find(name);
          GhostTests.Face(host, x, z);
          EngineHost.SetAxis("Vertical", 1);
          for (float t = 0; t < 8 && Master.GetComponent<PlayerInputUse_Component>().ExposedVariables.UseObj != target; t += EngineHost.FrameStep)
             host.Wait(EngineHost.FrameStep);
          EngineHost.SetAxis("Vertical", 0);
-         return host;
       }
 
       // Linda's story clue seen in the first chapter (her phone is usable); Space on the phone asks to confirm, and
@@ -122,12 +128,7 @@ namespace Game.Tests
       // the sleeping Lanvodex's dream image ends it, and the next chapter begins (or the game starts over).
       static void ChooseAndSleep(GameHost host, string name, float x, float z)
       {
-         GameObject target = GameObject.Find(name);
-         GhostTests.Face(host, x, z);
-         EngineHost.SetAxis("Vertical", 1);
-         for (float t = 0; t < 8 && Master.GetComponent<PlayerInputUse_Component>().ExposedVariables.UseObj != target; t += EngineHost.FrameStep)
-            host.Wait(EngineHost.FrameStep);
-         EngineHost.SetAxis("Vertical", 0);
+         WalkUpTo(host, name, x, z);
          host.Run(new StringReader("Space\nwait 1\nSpace\nwait 10\n"));
          Narrative_Component story = Master.GetComponent<Narrative_Component>();
          if (!story.History)
