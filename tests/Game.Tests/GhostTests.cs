@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using Host;
@@ -98,16 +99,26 @@ namespace Game.Tests
       internal static void WalkTo(GameHost host, float x, float z, float stop)
       {
          Face(host, x, z);
-         EngineHost.SetAxis("Vertical", 1);
+         Glide(host, new Vector3(x, 0, z), stop, 8, () => false, false);
+         host.Wait(0.5f);
+      }
+
+      // Holds W/S and A/D, as the ghost faces, toward the point (W alone unless `steer`: the ghost faces it) until
+      // within `stop` metres of it (or past it, or `until` holds, or `seconds` have gone).
+      internal static void Glide(GameHost host, Vector3 to, float stop, float seconds, Func<bool> until, bool steer)
+      {
          float left = float.MaxValue, now = 1000;
-         for (float t = 0; t < 8 && now > stop && now < left; t += EngineHost.FrameStep)
+         for (float t = 0; t < seconds && now > stop && now < left && !until(); t += EngineHost.FrameStep)
          {
+            Vector3 local = !steer ? Vector3.forward : (Quaternion.Euler(0, -Player.eulerAngles.y, 0) * new Vector3(to.x - Player.position.x, 0, to.z - Player.position.z)).normalized;
+            EngineHost.SetAxis("Horizontal", local.x);
+            EngineHost.SetAxis("Vertical", local.z);
             left = now;
             host.Wait(EngineHost.FrameStep);
-            now = new Vector2(x - Player.position.x, z - Player.position.z).magnitude;
+            now = new Vector2(to.x - Player.position.x, to.z - Player.position.z).magnitude;
          }
+         EngineHost.SetAxis("Horizontal", 0);
          EngineHost.SetAxis("Vertical", 0);
-         host.Wait(0.5f);
       }
 
       // An earlier session possessed seven times (FlickerCount, saved): the eighth possession (the hall lamp) brings

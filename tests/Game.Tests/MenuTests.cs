@@ -159,7 +159,7 @@ namespace Game.Tests
          GameHost host = Continued(output);
          host.Run(new StringReader("W\nwait 3\n"));
          PlayerScript ghost = GameObject.Find("Player").GetComponent<PlayerScript_Component>().ExposedVariables;
-         Glide(host, ghost, new Vector3(-6, 0, 0));
+         GhostTests.Glide(host, new Vector3(-6, 0, 0), 0.3f, 5, () => ghost.Visible, true);
          for (float t = 0; t < 90 && !ghost.Visible; t += 0.25f)
          {
             host.Wait(0.25f);
@@ -168,7 +168,7 @@ namespace Game.Tests
                HumanAI ai = h.GetComponent<HumanAI_Component>().ExposedVariables;
                if (!ai.UsingSmartObj || !ai.SmartObject.name.StartsWith("Den")) continue;
                Vector3 seat = ai.SmartObject.transform.position, way = ai.PathingToSmartObj ? Vector3.Scale(seat - h.transform.position, new Vector3(1, 0, 1)).normalized : h.transform.forward;
-               Glide(host, ghost, (ai.PathingToSmartObj ? seat : h.transform.position) + way * 2);
+               GhostTests.Glide(host, (ai.PathingToSmartObj ? seat : h.transform.position) + way * 2, 0.3f, 5, () => ghost.Visible, true);
                break;
             }
          }
@@ -179,21 +179,6 @@ namespace Game.Tests
          host.Give("Space");
          Assert.Equal(1f, Time.timeScale);
          Assert.True(uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>().InputEnabled);
-      }
-
-      // Holds W/S and A/D, as the ghost faces, toward the point until within 0.3 m of it (or seen, or 5 s).
-      static void Glide(GameHost host, PlayerScript ghost, Vector3 to)
-      {
-         Transform player = GameObject.Find("Player").transform;
-         for (float t = 0; t < 5 && !ghost.Visible && new Vector2(to.x - player.position.x, to.z - player.position.z).magnitude > 0.3f; t += EngineHost.FrameStep)
-         {
-            Vector3 local = (Quaternion.Euler(0, -player.eulerAngles.y, 0) * new Vector3(to.x - player.position.x, 0, to.z - player.position.z)).normalized;
-            EngineHost.SetAxis("Horizontal", local.x);
-            EngineHost.SetAxis("Vertical", local.z);
-            host.Wait(EngineHost.FrameStep);
-         }
-         EngineHost.SetAxis("Horizontal", 0);
-         EngineHost.SetAxis("Vertical", 0);
       }
 
       // Help shows its page; Escape goes back to the title menu, whose buttons work again.
