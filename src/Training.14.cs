@@ -27,6 +27,15 @@ public partial class Training : uScriptLogic
     private void Relay_SendCustomEvent_8()
     {
         logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_8.SendCustomEvent( logic_uScriptAct_SendCustomEvent_EventName_8, logic_uScriptAct_SendCustomEvent_sendGroup_8, logic_uScriptAct_SendCustomEvent_EventSender_8 );
+        if ( logic_uScriptAct_SendCustomEvent_uScriptAct_SendCustomEvent_8.Out == true )
+        {
+            Relay_Pause_4();
+        }
+    }
+
+    private void Relay_Pause_4()
+    {
+        logic_HumanPauseNonMem_HumanPauseNonMem_4.Pause();
     }
 
     private void Relay_In_11()
