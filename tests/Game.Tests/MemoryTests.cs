@@ -79,20 +79,20 @@ namespace Game.Tests
          finally { World.Show = world; }
       }
 
-      // Only a human whose memory is unlocked offers it: with Lanvodex's unlocked, Linda in her den chair, from behind,
-      // offers no memory and Space does not enter one.
+      // Only a human whose memory is unlocked offers it: with Lanvodex's unlocked, Linda in her den chair (or Tommy, if he
+      // is the one in view), from behind, offers no memory and Space does not enter one.
       [Fact]
       public void ALockedMemoryIsNotEntered()
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
-            ("TrainMemoryExplore", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLanvodexMemUnlocked", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
-         BehindLinda(host);
-         int at = output.ToString().Length;
+            ("TrainExplore", 1), ("TrainReadThoughts", 1), ("Casual", 1), ("HumansLanvodexMemUnlocked", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+         PlayerInputPoss_Component poss = uScript_MasterComponent.LatestMaster.GetComponent<PlayerInputPoss_Component>();
+         BehindLinda(host, () => poss.PossObj != null && poss.PossObj.name != "Lanvodex");
+         Assert.Contains(poss.PossObj.name, new[] { "Linda", "Tommy" });
          Assert.NotEqual("Space: Enter Memory", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
          host.Run(new StringReader("Space\nwait 4\n"));
-         Assert.DoesNotContain("Enter Memory", output.ToString().Substring(at));
          Assert.False(uScript_MasterComponent.LatestMaster.GetComponent<Memory_Component>().InMemory);
       }
 

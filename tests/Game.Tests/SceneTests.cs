@@ -65,7 +65,7 @@ namespace Game.Tests
       {
          StringWriter output = new StringWriter();
          GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
-            ("TrainObjectives", 1), ("Casual", 0)));
+            ("TrainObjectives", 1), ("TrainGetaway", 1), ("Casual", 0)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
          GameObject seer = FamilyTests.Spotted(host);
          HumanAI ai = seer.GetComponent<HumanAI_Component>().ExposedVariables;
