@@ -35,7 +35,7 @@ namespace Game.Tests
       }
 
       // The ghost faces the point and walks (W) up to the object until the use probe holds it.
-      static void WalkUpTo(GameHost host, string name, float x, float z)
+      internal static void WalkUpTo(GameHost host, string name, float x, float z)
       {
          GameObject target = GameObject.Find(name);
          GhostTests.Face(host, x, z);
@@ -124,8 +124,7 @@ namespace Game.Tests
       }
 
       // The ghost walks up to the story object and chooses it; a night follows a chapter (the last one rolls the
-      // credits instead): up the stairs in the bedroom Space on
-      // the sleeping Lanvodex's dream image ends it, and the next chapter begins (or the game starts over).
+      // credits instead): up the stairs in the bedroom Space on the sleeping Lanvodex's dream image ends it, and the next chapter begins (or the game starts over).
       static void ChooseAndSleep(GameHost host, string name, float x, float z)
       {
          WalkUpTo(host, name, x, z);
@@ -139,9 +138,7 @@ namespace Game.Tests
          }
          GameObject night = story.CurrentChapter;
          host.Run(new StringReader("Space\nwait 3\nW\nwait 8\n"));
-         NightTests.Upstairs(host);
-         GhostTests.Face(host, 4.5f, -6f);
-         host.Run(new StringReader("wait 3\nSpace\n"));
+         NightTests.SleepersDream(host);
          for (float t = 0; t < 150 && !(story.CurrentChapter != night && Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady); t += 1)
             host.Wait(1);
          host.Wait(10);

@@ -106,16 +106,12 @@ namespace Game.Tests
       [Fact]
       public void ANormalChaptersStartClearsEveryMembersSpookAndClueCounts()
       {
-         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
-            ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"), ("WritersBlockCom", 1),
-            ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 4), ("StatTom", 4), ("StatNov", 4),
+         GameHost host = MenuTests.Title(new StringWriter(), NightTests.FirstNight(("StatLin", 4), ("StatTom", 4),
             ("HumansLindaSpookCount", 2), ("HumansTommySpookCount", 2), ("HumansLanvodexSpookCount", 2), ("HumansLindaNumFound", 1), ("HumansLanvodexNumFound", 1)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
          Assert.Equal(2, GameObject.Find("Linda").GetComponent<HumanAI_Component>().SpookCount);   // read from the save
-         NightTests.Upstairs(host);
-         GhostTests.Face(host, 4.5f, -6f);
          Narrative_Component story = Master.GetComponent<Narrative_Component>();
-         host.Run(new StringReader("wait 3\nSpace\n"));
+         NightTests.SleepersDream(host);
          for (float t = 0; t < 150 && !(story.CurrentChapter.name == "Vacation" && Master.GetComponent<SaveAndLoad_Component>().ExposedVariables.CurChapterReady); t += 1)
             host.Wait(1);
          Assert.Equal("Vacation", story.CurrentChapter.name);

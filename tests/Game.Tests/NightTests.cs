@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -49,14 +50,29 @@ namespace Game.Tests
       // The night counts the last chapter's choice (RelationshipMath: Tommy -2) and the wrap-ups play.
       static Narrative_Component SpaceOnADreamImage(StringWriter output, int statusTommy)
       {
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
-            ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
-            ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatLin", 1), ("StatTom", statusTommy), ("StatNov", 4)));
+         GameHost host = MenuTests.Title(output, FirstNight(("StatLin", 1), ("StatTom", statusTommy)));
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 8\n"));
+         SleepersDream(host);
+         host.Wait(120);
+         return Master.GetComponent<Narrative_Component>();
+      }
+
+      // Prefs of a game saved in the first night (History1) after Linda's choice in Writer's Block, its lessons taught,
+      // Lanvodex's status 4; `saved` adds the other statuses and what else the earlier session left.
+      internal static string FirstNight(params (string, object)[] saved)
+      {
+         return MenuTests.Prefs(new (string, object)[] { ("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainObjectives", 1), ("TrainNighttime", 1), ("Casual", 1), ("NarDoneOnce", 1), ("History", 1), ("PrevChap", "WritersBlock"),
+            ("WritersBlockCom", 1), ("History1Cur", 1), ("ChapList", "WritersBlock"), ("Char", "HumansLinda"), ("ChapsCom", 1), ("StatNov", 4) }.Concat(saved).ToArray());
+      }
+
+      // From the front hall, up the stairs into the bedroom: the ghost faces the sleeping Lanvodex, and Space on his dream
+      // image (the night's end prompt) whispers.
+      internal static void SleepersDream(GameHost host)
+      {
          Upstairs(host);
          GhostTests.Face(host, 4.5f, -6f);
-         host.Run(new StringReader("wait 3\nSpace\nwait 120\n"));
-         return Master.GetComponent<Narrative_Component>();
+         host.Run(new StringReader("wait 3\nSpace\n"));
       }
 
       // Tommy's status at 2 falls to 0 (gone): the dark ending follows, the DarkEnding chapter begins with the letter

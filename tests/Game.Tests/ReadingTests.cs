@@ -89,10 +89,7 @@ namespace Game.Tests
          Assert.True(data.StoryObject.GetComponent<StoryObject_Component>().Interactive);
          Assert.False(GameObject.Find("LanvodexStoryNotebook").GetComponent<StoryObject_Component>().Interactive);
          Assert.Equal("LanvodexStoryNotebook", GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>().StoryObject.name);
-         GhostTests.Face(host, -2, 6);   // and walks up to it as ChapterTests does
-         EngineHost.SetAxis("Vertical", 1);
-         for (float t = 0; t < 8 && Master.GetComponent<PlayerInputUse_Component>().UseObj != data.StoryObject; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
-         EngineHost.SetAxis("Vertical", 0);
+         ChapterTests.WalkUpTo(host, "LindaStoryPhone", -2, 6);
          Assert.Equal("Space: Absorb LindaStoryPhone", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
       }
    }
