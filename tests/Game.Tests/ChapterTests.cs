@@ -124,7 +124,8 @@ namespace Game.Tests
       }
 
       // The ghost walks up to the story object and chooses it; a night follows a chapter (the last one rolls the
-      // credits instead): up the stairs in the bedroom Space on the sleeping Lanvodex's dream image ends it, and the next chapter begins (or the game starts over).
+      // credits instead): up the stairs in the bedroom Space on the sleeping Lanvodex's dream image ends it, and the
+      // next chapter begins (or the game starts over).
       static void ChooseAndSleep(GameHost host, string name, float x, float z)
       {
          WalkUpTo(host, name, x, z);
