@@ -496,10 +496,10 @@ private UnityEngine.Resolution[] local_ResList_UnityEngine_ResolutionArray = {};
       private System.Boolean logic_uScriptCon_CompareString_Different_220 = true;
       private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_221 = new uScriptAct_Toggle( );
       /// <summary>
-      /// This toggles eighteen objects as one group. Every slot must be filled in the scene for all
+      /// This toggles nineteen objects as one group. Every slot must be filled in the scene for all
       /// of them to switch.
       /// </summary>
-      private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_221 = new UnityEngine.GameObject[18];
+      private UnityEngine.GameObject[] logic_uScriptAct_Toggle_Target_221 = new UnityEngine.GameObject[19];
       private System.Boolean logic_uScriptAct_Toggle_Out_221 = true;
       private uScriptAct_SetResolution logic_uScriptAct_SetResolution_uScriptAct_SetResolution_224 = new uScriptAct_SetResolution( );
       private System.Boolean logic_uScriptAct_SetResolution_Out_224 = true;

@@ -409,7 +409,7 @@ public partial class MenuOptions : uScriptLogic
         }
 
         // The array slots below are filled by index, so each array must already be allocated with
-        // enough length. Target_221 needs at least 18 slots (0 to 17), Target_227 needs 3,
+        // enough length. Target_221 needs at least 19 slots (0 to 18), Target_227 needs 3,
         // Target_217 and Target_234 need 2, and the others need 1. Writing past the end throws
         // IndexOutOfRangeException.
         if (null == this.logic_MenuTransition_Disable_Panel_14[0] || !this.m_RegisteredForEvents)
@@ -507,6 +507,10 @@ public partial class MenuOptions : uScriptLogic
         if (null == this.logic_uScriptAct_Toggle_Target_221[17] || !this.m_RegisteredForEvents)
         {
             this.logic_uScriptAct_Toggle_Target_221[17] = UnityEngine.GameObject.Find("VSyncDescrip-Label");
+        }
+        if (null == this.logic_uScriptAct_Toggle_Target_221[18] || !this.m_RegisteredForEvents)
+        {
+            this.logic_uScriptAct_Toggle_Target_221[18] = UnityEngine.GameObject.Find("DioSubDescrip-Label");
         }
         if (null == this.logic_uScriptAct_Toggle_Target_227[0] || !this.m_RegisteredForEvents)
         {

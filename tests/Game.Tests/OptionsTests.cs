@@ -70,7 +70,8 @@ namespace Game.Tests
          Assert.Equal(1280, PlayerPrefs.GetInt("ScreenWidth"));
       }
 
-      // Hovering an option shows its description; only one shows: hovering another option hides the first one's.
+      // No description shows before a hover; hovering an option shows its description; only one shows: hovering another
+      // option hides the first one's.
       [Fact]
       public void HoveringAnotherOptionHidesTheFirstDescription()
       {
@@ -80,6 +81,7 @@ namespace Game.Tests
          string text = output.ToString();
          int music = text.IndexOf("[label] MusicDescrip-Label: "), sfx = text.IndexOf("[label] SFXDescrip-Label: ");
          Assert.True(music > 0 && sfx > music);
+         Assert.DoesNotContain("Descrip-Label:", text.Substring(0, music));
          Assert.Null(GameObject.Find("MusicDescrip-Label"));
          Assert.NotNull(GameObject.Find("SFXDescrip-Label"));
       }
