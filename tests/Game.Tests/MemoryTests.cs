@@ -63,6 +63,7 @@ namespace Game.Tests
             host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
             BehindLinda(host);
             Assert.Null(GameObject.Find("LindaDiorama1"));
+            Assert.DoesNotContain("[sound] DioSound", output.ToString());
             host.Run(new StringReader("Space\nwait 4\n"));
             Assert.NotNull(GameObject.Find("LindaDiorama1"));
             Assert.Contains("[sound] DioSound: LindaMemorySound at 0", output.ToString());
@@ -75,6 +76,7 @@ namespace Game.Tests
             Assert.Equal(0, linda.NumCluesFound);
             host.Run(new StringReader("E\nwait 3\n"));
             Assert.Null(GameObject.Find("LindaDiorama1"));
+            Assert.False(GameObject.Find("LindaMemory").transform.Find("DioSound").GetComponent<AudioSource>().isPlaying);
          }
          finally { World.Show = world; }
       }
