@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -91,6 +92,33 @@ namespace Game.Tests
          Assert.Equal("LanvodexStoryNotebook", GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>().StoryObject.name);
          ChapterTests.WalkUpTo(host, "LindaStoryPhone", -2, 6);
          Assert.Equal("Space: Absorb LindaStoryPhone", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
+      }
+
+      // A first chapter begun (no status saved: the family's statuses and thoughts are a new game's), reading taught:
+      // from the den lamp, ten reads of whoever is in view each show a thought (Narrative's relationship texts and
+      // Tommy's thought of the chapter before are set, 47-statuses.txt): ten lines not blank (a blank one is also
+      // printed when a caption is cleared after its fade).
+      [Fact]
+      public void TenReadsFromTheDenLampShowNoBlankThought()
+      {
+         StringWriter output = new StringWriter();
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
+            ("TrainReadThoughts", 1), ("Casual", 1)));
+         host.Run(new StringReader("click Button-Continue\nwait 10\nSpace\nwait 2\n"));
+         GhostTests.Face(host, -4, 0);
+         host.Run(new StringReader("Space\nwait 2\n"));
+         Assert.Equal(GameObject.Find("LampDen"), Master.GetComponent<PlayerInput_Component>().PossCurrent);
+         PlayerInputPoss_Component poss = Master.GetComponent<PlayerInputPoss_Component>();
+         int reads = 0, mark = output.ToString().Length;
+         for (int i = 0; reads < 10 && i < 100; i++)
+         {
+            GameObject member = GameObject.Find(new[] { "Lanvodex", "Linda", "Tommy" }[i % 3]);
+            GhostTests.Face(host, member.transform.position.x, member.transform.position.z);
+            if (poss.PossObj != member) continue;
+            host.Run(new StringReader("Space\nwait 1\n"));
+            reads++;
+         }
+         Assert.Equal(10, output.ToString().Substring(mark).Split('\n').Count(l => l.StartsWith("[label] ThoughtText") && !l.EndsWith(": ")));
       }
    }
 }
