@@ -101,5 +101,14 @@ namespace UnityEngine
     public sealed class AudioLowPassFilter : Behaviour
     {
         public float cutoffFrequency = 5000f;
+        bool shown = true;
+        // Prints the member's voice going muffled (filter on) or clear (off) when its switch changes.
+        void OnEnable() { Show(); }
+        void OnDisable() { Show(); }
+        void Show()
+        {
+            if (enabled != shown) World.Print("[sound] " + name + ": " + (enabled ? "muffled" : "clear"));
+            shown = enabled;
+        }
     }
 }

@@ -52,6 +52,8 @@ namespace UnityEngine
         public void Resume() { stopped = false; }
         public void ResetPath() { path = false; vel = Vector3.zero; }
         public bool Warp(Vector3 newPosition) { transform.position = newPosition; path = false; return true; }
+        // An agent switched off leaves the mesh and drops its path.
+        void OnDisable() { ResetPath(); }
 
         internal override void EngineUpdate()
         {

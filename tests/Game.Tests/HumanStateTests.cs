@@ -119,20 +119,27 @@ namespace Game.Tests
       }
 
       // A voice is clear while the ghost is in the speaker's sight: walked up behind Linda in her den chair (as
-      // MemoryTests); walked out to the hall behind the den's wall, it is muffled (low-pass on).
+      // MemoryTests); walked out to the hall behind the den's wall, it is muffled (low-pass on). Each switch prints.
       [Fact]
       public void AVoiceIsMuffledOutOfSight()
       {
-         GameHost host = MenuTests.Title(new StringWriter(), MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("Casual", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
-         AudioLowPassFilter filter = GameObject.Find("Linda").GetComponent<AudioLowPassFilter>();
-         MemoryTests.BehindLinda(host);
-         host.Wait(1f);
-         Assert.False(filter.enabled);
-         GhostTests.WalkTo(host, -1, 1, 0.5f);
-         GhostTests.WalkTo(host, 0, 7, 0.5f);
-         host.Wait(1f);
-         Assert.True(filter.enabled);
+         bool world = World.Show;
+         World.Show = true;
+         try
+         {
+            StringWriter output = new StringWriter();
+            GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("Casual", 1)));
+            host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
+            System.Func<string, int> last = s => output.ToString().LastIndexOf("[sound] Linda: " + s + "\n");
+            MemoryTests.BehindLinda(host);
+            host.Wait(1f);
+            Assert.True(last("clear") > last("muffled"));
+            GhostTests.WalkTo(host, -1, 1, 0.5f);
+            GhostTests.WalkTo(host, 0, 7, 0.5f);
+            host.Wait(1f);
+            Assert.True(last("muffled") > last("clear"));
+         }
+         finally { World.Show = world; }
       }
    }
 }
