@@ -123,9 +123,7 @@ namespace Game.Tests
       [Fact]
       public void AVoiceIsMuffledOutOfSight()
       {
-         bool world = World.Show;
-         World.Show = true;
-         try
+         using (new WorldShown())
          {
             StringWriter output = new StringWriter();
             GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1), ("Casual", 1)));
@@ -139,7 +137,6 @@ namespace Game.Tests
             host.Wait(1f);
             Assert.True(last("muffled") > last("clear"));
          }
-         finally { World.Show = world; }
       }
    }
 }

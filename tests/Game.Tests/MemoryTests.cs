@@ -53,9 +53,7 @@ namespace Game.Tests
       [Fact]
       public void HerMemoryShowsItsDioramaAndReadingItCountsOnce()
       {
-         bool world = World.Show;
-         World.Show = true;
-         try
+         using (new WorldShown())
          {
             StringWriter output = new StringWriter();
             GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
@@ -78,7 +76,6 @@ namespace Game.Tests
             Assert.Null(GameObject.Find("LindaDiorama1"));
             Assert.False(GameObject.Find("LindaMemory").transform.Find("DioSound").GetComponent<AudioSource>().isPlaying);
          }
-         finally { World.Show = world; }
       }
 
       // Only a human whose memory is unlocked offers it: with Lanvodex's unlocked, Linda in her den chair (or Tommy, if he

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Host;
 using UnityEngine;
@@ -12,9 +13,7 @@ namespace Game.Tests
       [Fact]
       public void ThePianoPrintsItsNotesAtTheMusicVolume()
       {
-         bool was = World.Show;
-         World.Show = true;
-         try
+         using (new WorldShown())
          {
             StringWriter output = new StringWriter();
             GameHost host = MenuTests.Title(output, MenuTests.Prefs(("VolMusic", 0.2f)));
@@ -23,7 +22,14 @@ namespace Game.Tests
             // a note playing takes the new volume; a note started later starts at it
             Assert.Matches(@"\[sound\] Piano\d+: (volume|Piano\w+ at) 0\.[345]\r?\n", output.ToString());
          }
-         finally { World.Show = was; }
       }
+   }
+
+   // GAME_WORLD's lines on for a test's using block, and as they were after it.
+   sealed class WorldShown : IDisposable
+   {
+      readonly bool was = World.Show;
+      public WorldShown() { World.Show = true; }
+      public void Dispose() { World.Show = was; }
    }
 }
