@@ -409,6 +409,12 @@ public partial class Training : uScriptLogic
     {
         logic_uScriptAct_SetBool_uScriptAct_SetBool_216.True( out logic_uScriptAct_SetBool_Target_216 );
         Bypass = logic_uScriptAct_SetBool_Target_216;
+        // A skipped tutorial counts as taught the lessons that only its core loop (IntroCoreLoop) teaches and that gate
+        // what the ghost can do: reading thoughts (PlayerInputPoss 183), the objectives on Tab (Objectives 126) and a
+        // memory's use prompt (Memory 162), without which Space reads nothing and E does not leave a memory.
+        ReadThoughts = logic_uScriptAct_SetBool_Target_216;
+        Objectives = logic_uScriptAct_SetBool_Target_216;
+        MemoryExplore = logic_uScriptAct_SetBool_Target_216;
     }
 
     private void Relay_In_505()

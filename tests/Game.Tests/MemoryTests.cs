@@ -48,31 +48,37 @@ namespace Game.Tests
          Assert.Contains("SaveTheGame", after);
       }
 
+      // A new game, the tutorial skipped (its lessons count as taught); the welcome letter read unlocks Linda's memory.
       // Her memory's diorama is hidden until the memory is entered; there it stands before her chair and its sound fades
-      // in, Space reads it (its subtitle) and its clue counts once, as her one memory found; E hides it again.
+      // in, Tab shows what to look for, Space reads it (its subtitle) and its clue counts once, as her one memory found;
+      // E leaves the memory and hides it again.
       [Fact]
       public void HerMemoryShowsItsDioramaAndReadingItCountsOnce()
       {
          using (new WorldShown())
          {
             StringWriter output = new StringWriter();
-            GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1),
-               ("TrainMemoryExplore", 1), ("TrainMemoryExit", 1), ("TrainObjectives", 1), ("Casual", 1), ("HumansLindaMemUnlocked", 1)));
-            host.Run(new StringReader("click Button-Continue\nwait 4\nSpace\nwait 8\nW\nwait 3\n"));
+            GameHost host = MenuTests.Title(output, MenuTests.Prefs());
+            host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 20\n" +
+               "W\nwait 3\nSpace\nwait 2\nSpace\nwait 3\n"));
             BehindLinda(host);
+            HumanChapterData_Component linda = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
+            int clues = linda.NumCluesFound;   // the welcome letter is one of hers
             Assert.Null(GameObject.Find("LindaDiorama1"));
             Assert.DoesNotContain("[sound] DioSound", output.ToString());
             host.Run(new StringReader("Space\nwait 4\n"));
             Assert.NotNull(GameObject.Find("LindaDiorama1"));
             Assert.Contains("[sound] DioSound: LindaMemorySound at 0", output.ToString());
             Assert.Contains("[sound] DioSound: volume 1", output.ToString());
+            host.Run(new StringReader("Tab\nwait 2\nTab\nwait 2\n"));
+            Assert.Contains("[label] Label-Objectives: Explore Linda's memory for a clue.", output.ToString());
             host.Run(new StringReader("Space\nwait 3\nSpace\nwait 3\n"));
             Assert.Contains("[label] Label-SkipPrompt: We could paint the whole house yellow.", output.ToString());
             Assert.Contains("[label] Label-ObjectiveUpdate: Linda\n1 of 1\nMemories Found", output.ToString());
-            HumanChapterData_Component linda = GameObject.Find("Linda").GetComponent<HumanChapterData_Component>();
             Assert.Equal(1, linda.NumMemCluesFound);
-            Assert.Equal(0, linda.NumCluesFound);
+            Assert.Equal(clues, linda.NumCluesFound);
             host.Run(new StringReader("E\nwait 3\n"));
+            Assert.False(uScript_MasterComponent.LatestMaster.GetComponent<Memory_Component>().InMemory);
             Assert.Null(GameObject.Find("LindaDiorama1"));
             Assert.False(GameObject.Find("LindaMemory").transform.Find("DioSound").GetComponent<AudioSource>().isPlaying);
          }

@@ -94,19 +94,20 @@ namespace Game.Tests
          Assert.Equal("Space: Absorb LindaStoryPhone", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
       }
 
-      // A first chapter begun (no status saved: the family's statuses and thoughts are a new game's), reading taught:
-      // from the den lamp, ten reads of whoever is in view each show a thought (Narrative's relationship texts and
-      // Tommy's thought of the chapter before are set, 47-statuses.txt): ten lines not blank (a blank one is also
-      // printed when a caption is cleared after its fade).
+      // A new game, the tutorial skipped (its lessons count as taught, reading thoughts too): from the den lamp, ten
+      // reads of whoever is in view each show a thought (Narrative's relationship texts and Tommy's thought of the
+      // chapter before are set, 47-statuses.txt): ten lines not blank (a blank one is also printed when a caption is
+      // cleared after its fade).
       [Fact]
       public void TenReadsFromTheDenLampShowNoBlankThought()
       {
          StringWriter output = new StringWriter();
-         GameHost host = MenuTests.Title(output, MenuTests.Prefs(("GameStarted", 1), ("IntroDone", 1), ("CoreLoopDone", 1), ("TrainExplore", 1),
-            ("TrainReadThoughts", 1), ("Casual", 1)));
-         host.Run(new StringReader("click Button-Continue\nwait 10\nSpace\nwait 2\n"));
+         GameHost host = MenuTests.Title(output, MenuTests.Prefs());
+         host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\nclick TutorialCheck-ButtonNo\nwait 20\n"));
+         GhostTests.Face(host, 0, -4);
+         host.Run(new StringReader("Space\nwait 2\n"));   // from the luggage into the hall lamp ahead
          GhostTests.Face(host, -4, 0);
-         host.Run(new StringReader("Space\nwait 2\n"));
+         host.Run(new StringReader("Space\nwait 2\n"));   // on into the den lamp
          Assert.Equal(GameObject.Find("LampDen"), Master.GetComponent<PlayerInput_Component>().PossCurrent);
          PlayerInputPoss_Component poss = Master.GetComponent<PlayerInputPoss_Component>();
          int reads = 0, mark = output.ToString().Length;
