@@ -89,7 +89,8 @@ namespace Game.Tests
       }
 
       // Every status stays above 0: the History chapters alternate with the others, so the next normal chapter
-      // (Vacation) begins, its title typed and its story object there.
+      // (Vacation) begins, its title typed and its story object there, and no thought a read picks from is blank (Tommy's
+      // thought of the chapter before is one of Writer's Block's end thoughts, 47-statuses.txt).
       [Fact]
       public void SpaceOnADreamImageWithEveryStatusAboveZeroGoesOnToTheNextChapter()
       {
@@ -99,6 +100,8 @@ namespace Game.Tests
          Assert.Equal("Vacation", story.CurrentChapter.name);
          Assert.Contains("[label] Label-Chapter: Vacation\n", output.ToString());
          Assert.True(GameObject.Find("LanvodexStoryTypewriter").activeInHierarchy);
+         foreach (string member in new[] { "Lanvodex", "Linda", "Tommy" })
+            Assert.DoesNotContain("", GameObject.Find(member).GetComponent<HumanChapterData_Component>().StatusThoughts);
       }
    }
 }
