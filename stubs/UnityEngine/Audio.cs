@@ -1,6 +1,6 @@
 // Stand-in for UnityEngine.AudioClip, AudioSource, AudioListener, AudioLowPassFilter: no sound is made;
-// a source reports isPlaying for the clip's length after Play (always while looping). With GAME_WORLD=1 a source
-// prints each clip it starts and the volume a playing source settles at (World).
+// a source reports isPlaying after Play until its clip has played to the end (always while looping). With
+// GAME_WORLD=1 a source prints each clip it starts and the volume a playing source settles at (World).
 namespace UnityEngine
 {
     public sealed class AudioClip : Object
@@ -34,7 +34,7 @@ namespace UnityEngine
         public int priority = 128;
         public bool ignoreListenerVolume, ignoreListenerPause;
 
-        public AudioClip clip { get { return clipValue; } set { clipValue = value; } }
+        public AudioClip clip { get { return clipValue; } set { if (value != clipValue) pausedAt = 0f; clipValue = value; } }
 
         float Now { get { return Time.unscaledTime; } }
         float Length { get { return clipValue == null ? 0f : clipValue.length / (pitch == 0f ? 1f : System.Math.Abs(pitch)); } }
@@ -55,7 +55,7 @@ namespace UnityEngine
                 float t = playing ? (Now - startTime) * System.Math.Abs(pitch) : pausedAt;
                 return loop && clipValue.length > 0f ? t % clipValue.length : System.Math.Min(t, clipValue.length);
             }
-            set { pausedAt = value; startTime = Now - value / (pitch == 0f ? 1f : System.Math.Abs(pitch)); }
+            set { if (!isPlaying) playing = false; pausedAt = value; startTime = Now - value / (pitch == 0f ? 1f : System.Math.Abs(pitch)); }
         }
         public int timeSamples
         {
@@ -63,14 +63,16 @@ namespace UnityEngine
             set { if (clipValue != null) time = (float)value / clipValue.frequency; }
         }
 
-        public void Play() { playing = true; startTime = Now; pausedAt = 0f; Started(clipValue, volume); }
+        // Plays from a time set before it, or on from where Pause left off; a new clip, or a source that is playing or has
+        // played to its end (with no time set since), starts at 0.
+        public void Play() { if (playing) pausedAt = 0f; time = pausedAt; playing = true; Started(clipValue, volume); }
         public void Play(ulong delay) { Play(); }
         public void PlayDelayed(float delay) { Play(); startTime += delay; }
         public void PlayOneShot(AudioClip c) { PlayOneShot(c, 1f); }
         public void PlayOneShot(AudioClip c, float volumeScale) { if (c != null) { oneShotEnd = System.Math.Max(oneShotEnd, Now + c.length); Started(c, volume * volumeScale); } }
         public void Stop() { playing = false; pausedAt = 0f; oneShotEnd = -1f; }
-        public void Pause() { if (playing) { pausedAt = time; playing = false; } }
-        public void UnPause() { if (!playing && clipValue != null) { playing = true; time = pausedAt; } }
+        public void Pause() { if (isPlaying) { pausedAt = time; playing = false; } }
+        public void UnPause() { if (!playing && clipValue != null) { time = pausedAt; playing = true; } }
 
         void Started(AudioClip c, float at)
         {

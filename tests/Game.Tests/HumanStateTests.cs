@@ -78,7 +78,8 @@ namespace Game.Tests
       }
 
       // The saved voice volume applies to each voice; entering a memory (Linda's, unlocked in an earlier session, as in
-      // MemoryTests) as one of the family talks fades that voice out and pauses it, and leaving it brings it back.
+      // MemoryTests) as one of the family talks fades that voice out and pauses it, and leaving it brings it back: the
+      // line goes on from its place, and the next line starts at its start.
       [Fact]
       public void VoicesPlayAtTheVoiceVolumeAndFadeOutDuringAMemory()
       {
@@ -87,16 +88,29 @@ namespace Game.Tests
          host.Run(new StringReader("click Button-Continue\nwait 10\nW\nwait 3\n"));
          AudioSource[] voices = { GameObject.Find("Lanvodex").GetComponent<AudioSource>(), GameObject.Find("Linda").GetComponent<AudioSource>(), GameObject.Find("Tommy").GetComponent<AudioSource>() };
          Assert.All(voices, v => Assert.Equal(0.4f, v.volume));
-         MemoryTests.BehindLinda(host, () => System.Array.Exists(voices, v => v.isPlaying));
-         AudioSource voice = System.Array.Find(voices, v => v.isPlaying);
+         MemoryTests.BehindLinda(host, () => System.Array.Exists(voices, v => v.isPlaying && v.time > 0.4f && v.clip.length - v.time > 0.5f));
+         AudioSource voice = System.Array.Find(voices, v => v.isPlaying && v.time > 0.4f);
+         float heard = voice.time;   // how far into its line the voice is as the memory is entered
          host.Run(new StringReader("Space\nwait 3\n"));
          Assert.True(Master.GetComponent<Memory_Component>().InMemory);
          Assert.Equal(0f, voice.volume);
          Assert.False(voice.isPlaying);
          host.Run(new StringReader("E\n"));
+         for (float t = 0; t < 3 && !voice.isPlaying; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         float played = 0;
+         for (; voice.isPlaying && played < 3; played += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
+         Assert.InRange(played, EngineHost.FrameStep, voice.clip.length - heard + EngineHost.FrameStep);   // its rest
          for (float t = 0; t < 3 && voice.volume < 0.4f; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          Assert.Equal(0.4f, voice.volume);
-         Assert.True(voice.isPlaying);
+         bool[] was = System.Array.ConvertAll(voices, v => v.isPlaying);
+         AudioSource next = null;
+         for (float t = 0; t < 60 && next == null; t += EngineHost.FrameStep)
+         {
+            host.Wait(EngineHost.FrameStep);
+            next = System.Array.Find(voices, v => v.isPlaying && !was[System.Array.IndexOf(voices, v)]);
+            was = System.Array.ConvertAll(voices, v => v.isPlaying);
+         }
+         Assert.InRange(next.time, 0f, EngineHost.FrameStep);   // a line started afresh plays from its start
       }
 
       // At a normal chapter's start ResetHumans clears what each member carried over (Narrative 349/356; a History
