@@ -22,7 +22,7 @@ namespace UnityEngine
     public sealed class AudioSource : Behaviour
     {
         AudioClip clipValue;
-        bool playing;
+        bool playing, cued;   // cued: the next Play starts at pausedAt (a time set before it, or where Pause left off)
         float startTime, pausedAt, oneShotEnd = -1f, lastVolume, shownVolume;
         public float volume = 1f;
         public float pitch = 1f;
@@ -34,7 +34,7 @@ namespace UnityEngine
         public int priority = 128;
         public bool ignoreListenerVolume, ignoreListenerPause;
 
-        public AudioClip clip { get { return clipValue; } set { if (value != clipValue) pausedAt = 0f; clipValue = value; } }
+        public AudioClip clip { get { return clipValue; } set { if (value != clipValue) cued = false; clipValue = value; } }
 
         float Now { get { return Time.unscaledTime; } }
         float Length { get { return clipValue == null ? 0f : clipValue.length / (pitch == 0f ? 1f : System.Math.Abs(pitch)); } }
@@ -55,7 +55,7 @@ namespace UnityEngine
                 float t = playing ? (Now - startTime) * System.Math.Abs(pitch) : pausedAt;
                 return loop && clipValue.length > 0f ? t % clipValue.length : System.Math.Min(t, clipValue.length);
             }
-            set { if (!isPlaying) playing = false; pausedAt = value; startTime = Now - value / (pitch == 0f ? 1f : System.Math.Abs(pitch)); }
+            set { cued = true; pausedAt = value; startTime = Now - value / (pitch == 0f ? 1f : System.Math.Abs(pitch)); }
         }
         public int timeSamples
         {
@@ -63,16 +63,15 @@ namespace UnityEngine
             set { if (clipValue != null) time = (float)value / clipValue.frequency; }
         }
 
-        // Plays from a time set before it, or on from where Pause left off; a new clip, or a source that is playing or has
-        // played to its end (with no time set since), starts at 0.
-        public void Play() { if (playing) pausedAt = 0f; time = pausedAt; playing = true; Started(clipValue, volume); }
+        // A new clip, or a source played, stopped or played to its end with no time set since, starts at 0.
+        public void Play() { time = cued ? pausedAt : 0f; cued = false; playing = true; Started(clipValue, volume); }
         public void Play(ulong delay) { Play(); }
         public void PlayDelayed(float delay) { Play(); startTime += delay; }
         public void PlayOneShot(AudioClip c) { PlayOneShot(c, 1f); }
         public void PlayOneShot(AudioClip c, float volumeScale) { if (c != null) { oneShotEnd = System.Math.Max(oneShotEnd, Now + c.length); Started(c, volume * volumeScale); } }
         public void Stop() { playing = false; pausedAt = 0f; oneShotEnd = -1f; }
-        public void Pause() { if (isPlaying) { pausedAt = time; playing = false; } }
-        public void UnPause() { if (!playing && clipValue != null) { time = pausedAt; playing = true; } }
+        public void Pause() { if (isPlaying) { pausedAt = time; playing = false; cued = true; } }
+        public void UnPause() { if (!playing && clipValue != null) { playing = true; time = pausedAt; cued = false; } }
 
         void Started(AudioClip c, float at)
         {

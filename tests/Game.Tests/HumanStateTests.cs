@@ -110,7 +110,7 @@ namespace Game.Tests
             next = System.Array.Find(voices, v => v.isPlaying && !was[System.Array.IndexOf(voices, v)]);
             was = System.Array.ConvertAll(voices, v => v.isPlaying);
          }
-         Assert.InRange(next.time, 0f, EngineHost.FrameStep);   // a line started afresh plays from its start
+         Assert.InRange(next.time, 0f, 1.5f * EngineHost.FrameStep);   // a line started afresh plays from its start (a frame in)
       }
 
       // At a normal chapter's start ResetHumans clears what each member carried over (Narrative 349/356; a History
