@@ -27,7 +27,7 @@ namespace Game.Tests
 
       // Frame by frame while `more` holds (at most `seconds`): the voice lines the family starts (their clips) noted
       // in `heard`; a line already playing before the first frame is not.
-      static void Frames(GameHost host, float seconds, Func<bool> more, List<string> heard)
+      internal static void Frames(GameHost host, float seconds, Func<bool> more, List<string> heard)
       {
          Func<IEnumerable<AudioSource>> voices = () => GameObject.FindGameObjectsWithTag("Human").Select(h => h.GetComponent<AudioSource>());
          Dictionary<AudioSource, AudioClip> playing = voices().ToDictionary(v => v, v => v.isPlaying ? v.clip : null);

@@ -102,14 +102,9 @@ namespace Game.Tests
          Assert.InRange(played, EngineHost.FrameStep, voice.clip.length - heard + EngineHost.FrameStep);   // its rest
          for (float t = 0; t < 3 && voice.volume < 0.4f; t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);
          Assert.Equal(0.4f, voice.volume);
-         bool[] was = System.Array.ConvertAll(voices, v => v.isPlaying);
-         AudioSource next = null;
-         for (float t = 0; t < 60 && next == null; t += EngineHost.FrameStep)
-         {
-            host.Wait(EngineHost.FrameStep);
-            next = System.Array.Find(voices, v => v.isPlaying && !was[System.Array.IndexOf(voices, v)]);
-            was = System.Array.ConvertAll(voices, v => v.isPlaying);
-         }
+         System.Collections.Generic.List<string> started = new System.Collections.Generic.List<string>();
+         FamilyTests.Frames(host, 60, () => started.Count == 0, started);
+         AudioSource next = System.Array.Find(voices, v => v.isPlaying && v.clip.name == started[0]);
          Assert.InRange(next.time, 0f, 1.5f * EngineHost.FrameStep);   // a line started afresh plays from its start (a frame in)
       }
 
