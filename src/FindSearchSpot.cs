@@ -1198,7 +1198,8 @@ public class FindSearchSpot : uScriptLogic
    
    /// <summary>
    /// Checks whether the fallback pick is already taken. A free spot is marked and returned; a
-   /// taken one sends the choice to the last element of the list.
+   /// taken one sends the choice to the last element of the list, unless it already is that
+   /// element, in which case it is returned as it is.
    /// </summary>
    private void Relay_In_73()
    {
@@ -1211,7 +1212,15 @@ public class FindSearchSpot : uScriptLogic
          bool test2 = this.logic_uScriptCon_CompareBool_uScriptCon_CompareBool_73.False;
          if (test)
          {
-            this.Relay_In_74();
+            GameObject[] spots = this.logic_uScriptAct_AccessListGameObject_GameObjectList_47;
+            if (spots.Length > 0 && spots[spots.Length - 1] == this.local_Winner_UnityEngine_GameObject)
+            {
+               this.Relay_In_66();
+            }
+            else
+            {
+               this.Relay_In_74();
+            }
          }
          if (test2)
          {
