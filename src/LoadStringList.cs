@@ -106,7 +106,7 @@ public class LoadStringList : uScriptLogic
     {
         external_5 = (string)Key_Name;
         // Runs the whole graph synchronously, so List below already holds the result of this call,
-        // or the previous call's list if the key is missing.
+        // or an empty list if the key is missing.
         Relay_In_7();
         List = (string[])external_3;
     }
@@ -165,8 +165,9 @@ public class LoadStringList : uScriptLogic
             bool test_0 = logic_uScriptAct_DoesPreferenceKeyExist_uScriptAct_DoesPreferenceKeyExist_7.False;
             if (test_0 == true)
             {
-                // A missing key still raises Out, but external_3 is not reset, so listeners
-                // receive the list left by the last successful load (initially empty).
+                // A missing key still raises Out; external_3 is reset first, so listeners
+                // receive an empty list.
+                external_3 = (string[]) new string[0];
                 Relay_Connection_8();
             }
         }
