@@ -1433,14 +1433,14 @@ public class NoticeFlash : uScriptLogic
     }
 
     /// <summary>
-    /// For a target behind the player, X is replaced by pixelWidth minus the current, already
-    /// centred X, and Relay_In_74 then sets Y to 0 whatever the projection gave.
+    /// For a target behind the player, the already centred X is mirrored about the screen centre,
+    /// and Relay_In_74 then sets Y to 0 whatever the projection gave.
     /// </summary>
     void Relay_In_186()
     {
         {
             {
-                logic_uScriptAct_SubtractFloat_A_186 = property_pixelWidth_Detox_ScriptEditor_Parameter_pixelWidth_185_Get_Refresh();
+                logic_uScriptAct_SubtractFloat_A_186 = (float)0;
                 logic_uScriptAct_SubtractFloat_B_186 = ScreenX;
             }
             logic_uScriptAct_SubtractFloat_uScriptAct_SubtractFloat_186.In(logic_uScriptAct_SubtractFloat_A_186, logic_uScriptAct_SubtractFloat_B_186, out logic_uScriptAct_SubtractFloat_FloatResult_186, out logic_uScriptAct_SubtractFloat_IntResult_186);

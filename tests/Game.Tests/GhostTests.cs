@@ -177,5 +177,21 @@ namespace Game.Tests
          host.Run(new StringReader("mouse 0\nwait 0.1\n"));
          Assert.False(flicker.Flickering);
       }
+
+      // Out of the luggage, the ghost turns its back on FakeTarget, keeping it behind on the left: the marker
+      // (Sprite-Spotted, its X measured from the screen centre) shows on the left half of the screen, not at or past
+      // the right edge.
+      [Fact]
+      public void WithTheWatcherBehindOnTheLeftTheMarkerShowsOnTheLeft()
+      {
+         GameHost host = Continued(new StringWriter());
+         host.Run(new StringReader("W\nwait 3\n"));
+         Vector3 at = Player.position, target = GameObject.Find("FakeTarget").transform.position;
+         float yaw = (Mathf.Atan2(target.x - at.x, target.z - at.z) * Mathf.Rad2Deg + 155f) * Mathf.Deg2Rad;
+         Face(host, at.x + 5f * Mathf.Sin(yaw), at.z + 5f * Mathf.Cos(yaw));
+         GameObject marker = GameObject.Find("Sprite-Spotted");
+         Assert.Equal(1f, marker.GetComponent<UISprite>().alpha);
+         Assert.InRange(marker.transform.localPosition.x, -GameObject.Find("Main Camera").GetComponent<Camera>().pixelWidth / 2f, -1f);
+      }
    }
 }
