@@ -557,8 +557,8 @@ public class PossExitSpot : uScriptLogic
    
    /// <summary>
    /// Ground probe from the current exit point down to local_3. A clear ray means no ground under
-   /// the point, which routes to delay node 10 and then back here, repeating the same probe on
-   /// later frames. A hit continues to the navigation mesh check using the hit location.
+   /// the point, which moves on to the next exit point. A hit continues to the navigation mesh
+   /// check using the hit location.
    /// </summary>
    private void Relay_In_2(){
       {
@@ -573,7 +573,7 @@ public class PossExitSpot : uScriptLogic
          bool test_1 = logic_uScriptAct_Raycast_uScriptAct_Raycast_2.Obstructed;
          if ( test_0 == true )
          {
-            Relay_In_10();
+            Relay_In_16();
          }
          if ( test_1 == true )
          {
