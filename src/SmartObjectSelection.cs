@@ -317,6 +317,7 @@ public class SmartObjectSelection : uScriptLogic
     private bool logic_uScriptAct_Passthrough_Out_105 = true;
     private uScriptAct_Passthrough logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106 = new uScriptAct_Passthrough( );
     private bool logic_uScriptAct_Passthrough_Out_106 = true;
+    private bool m_RandomPending_106 = false;
     private uScriptAct_SetGameObject logic_uScriptAct_SetGameObject_uScriptAct_SetGameObject_109 = new uScriptAct_SetGameObject( );
     private UnityEngine.GameObject logic_uScriptAct_SetGameObject_Value_109 = default(UnityEngine.GameObject);
     private UnityEngine.GameObject logic_uScriptAct_SetGameObject_TargetGameObject_109 = null;
@@ -978,6 +979,8 @@ public class SmartObjectSelection : uScriptLogic
     /// <summary>
     /// Both delays are driven by polling. Once a Delay node is started, its DrivenDelay flag stays
     /// true and this call advances it each frame until the node reports that it is finished.
+    /// A re-pick asked for by Relay_In_106 runs here, after the delays: at most one random zone
+    /// draw per call, so zones that all fail wait frame by frame instead of nesting calls.
     /// </summary>
     public void Update()
     {
@@ -992,6 +995,11 @@ public class SmartObjectSelection : uScriptLogic
         if (logic_uScriptAct_Delay_DrivenDelay_142)
         {
             Relay_DrivenDelay_142();
+        }
+        if (m_RandomPending_106)
+        {
+            m_RandomPending_106 = false;
+            Relay_Random_0();
         }
     }
     
@@ -1203,7 +1211,8 @@ public class SmartObjectSelection : uScriptLogic
     /// <summary>
     /// This is the normal selection. It picks a random zone from the Human's Zones, validates that
     /// zone, then walks its shuffled smart objects until one passes every check. If a candidate is
-    /// rejected, the run restarts with another random zone. It ends with Regular Out.
+    /// rejected, the run restarts with another random zone, drawn from Update. It ends with Regular
+    /// Out.
     /// </summary>
     [FriendlyName("Regular", "")]
     public void Regular([FriendlyName("Human", "")] UnityEngine.GameObject Human, [FriendlyName("Explicit Smart", "")] UnityEngine.GameObject Explicit_Smart, [FriendlyName("Zone", "")] UnityEngine.GameObject Zone)
@@ -1279,8 +1288,8 @@ public class SmartObjectSelection : uScriptLogic
     void Relay_Random_0()
     {
                                                                         logic_uScriptAct_AccessListGameObject_GameObjectList_0 = new System.Collections.Generic.List<UnityEngine.GameObject>(property_Zones_Detox_ScriptEditor_Parameter_Zones_4_Get_Refresh()).ToArray();
-        // Every retry comes back here. An empty Zones list or a run of unusable zones can keep
-        // this loop going, and nothing shown here bounds how many times it repeats.
+        // Every retry comes back here from Update (m_RandomPending_106), one draw per call, so a
+        // run of unusable zones is drawn again each frame until one passes.
         logic_uScriptAct_AccessListGameObject_uScriptAct_AccessListGameObject_0.Random( logic_uScriptAct_AccessListGameObject_GameObjectList_0, logic_uScriptAct_AccessListGameObject_Index_0, out logic_uScriptAct_AccessListGameObject_GameObj_0 );
         local_Zone_UnityEngine_GameObject = logic_uScriptAct_AccessListGameObject_GameObj_0;
                                                                                                                     if (local_Zone_UnityEngine_GameObject_previous != local_Zone_UnityEngine_GameObject || false == m_RegisteredForEvents)
@@ -2215,7 +2224,7 @@ public class SmartObjectSelection : uScriptLogic
         bool test_0 = logic_uScriptAct_Passthrough_uScriptAct_Passthrough_106.Out;
         if ( test_0 == true )
         {
-            Relay_Random_0();
+            m_RandomPending_106 = true;
         }
     }
 
