@@ -287,7 +287,7 @@ public event uScriptEventHandler Out;
    GameObject[] property_PropsToHide_Detox_ScriptEditor_Parameter_PropsToHide_46 = { };
    UnityEngine.GameObject[] property_PropsToHide_Detox_ScriptEditor_Parameter_PropsToHide_46_Get_Refresh ()
    {
-      SmartObject_Component castedObject = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component> ();
+      SmartObject_Component castedObject = null != local_Smart_UnityEngine_GameObject ? local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component> () : null;
       if (null != castedObject)
       {
          return new System.Collections.Generic.List<GameObject> (castedObject.PropsToHide).ToArray ();
@@ -414,7 +414,7 @@ public event uScriptEventHandler Out;
    GameObject[] property_PropsToHide_Detox_ScriptEditor_Parameter_PropsToHide_69 = { };
    UnityEngine.GameObject[] property_PropsToHide_Detox_ScriptEditor_Parameter_PropsToHide_69_Get_Refresh ()
    {
-      SmartObject_Component castedObject = local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component> ();
+      SmartObject_Component castedObject = null != local_Smart_UnityEngine_GameObject ? local_Smart_UnityEngine_GameObject.GetComponent<SmartObject_Component> () : null;
       if (null != castedObject)
       {
          return new System.Collections.Generic.List<GameObject> (castedObject.PropsToHide).ToArray ();
@@ -1286,8 +1286,7 @@ public event uScriptEventHandler Out;
    }
    
    /// <summary>
-   /// With a null SmartObject, local_Smart is null, and the GetComponent call in the getter throws
-   /// a NullReferenceException.
+   /// With a null SmartObject, local_Smart is null, and the getter returns an empty list.
    /// </summary>
    void Relay_In_47()
    {
