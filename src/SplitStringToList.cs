@@ -207,7 +207,7 @@ public class SplitStringToList : uScriptLogic
     
     /// <summary>
     /// This reads one character at the current start index, since StringLength_5 is fixed at 1. It
-    /// runs before the bounds check, so the first character is taken before any comparison is made.
+    /// runs only after the bounds check in Relay_In_14 has passed.
     /// </summary>
     private void Relay_In_5()
     {
@@ -227,7 +227,7 @@ public class SplitStringToList : uScriptLogic
         logic_uScriptAct_SubtractInt_A_6 = local_End_System_Int32;
         logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_6.In(logic_uScriptAct_SubtractInt_A_6, logic_uScriptAct_SubtractInt_B_6, out logic_uScriptAct_SubtractInt_IntResult_6, out logic_uScriptAct_SubtractInt_FloatResult_6);
         local_End_System_Int32 = (System.Int32)logic_uScriptAct_SubtractInt_IntResult_6;
-        if (true == logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_6.Out) { Relay_In_5(); return; }
+        if (true == logic_uScriptAct_SubtractInt_uScriptAct_SubtractInt_6.Out) { Relay_In_14(); return; }
     }
     
     private void Relay_Connection_8()
