@@ -12,7 +12,7 @@ namespace Game.Tests
    public class GhostTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }
-      static PlayerInput_Component Input { get { return Master.GetComponent<PlayerInput_Component>(); } }
+      static PlayerInput_Component Ghost { get { return Master.GetComponent<PlayerInput_Component>(); } }
       static Transform Player { get { return GameObject.Find("Player").transform; } }
 
       // A saved game in its first chapter (its first hint taught), continued: the chapter starts with the ghost inside
@@ -33,19 +33,19 @@ namespace Game.Tests
          StringWriter output = new StringWriter();
          GameHost host = Continued(output);
          GameObject lamp = GameObject.Find("LampHall");
-         Assert.True(Input.Possessing);
-         Assert.Equal("IntroLuggage", Input.PossCurrent.name);
+         Assert.True(Ghost.Possessing);
+         Assert.Equal("IntroLuggage", Ghost.PossCurrent.name);
          Assert.Equal(new Vector3(0, 1, -5), Player.position);
          Assert.True(GameObject.Find("Main Camera").GetComponent<GrayscaleEffect>().enabled);
          Assert.Equal("Space: Possess", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
          Assert.True(lamp.GetComponent<HighlightableObject>().constantly);
 
          host.Run(new StringReader("Space\nwait 3\n"));
-         Assert.Equal(lamp, Input.PossCurrent);
+         Assert.Equal(lamp, Ghost.PossCurrent);
          Assert.Equal(new Vector3(0, 1, -4), Player.position);
 
          host.Run(new StringReader("W\nwait 3\n"));
-         Assert.False(Input.Possessing);
+         Assert.False(Ghost.Possessing);
          Assert.True(Player.position.y < 1f && (Player.position - lamp.transform.position).magnitude > 1f);
          Assert.False(GameObject.Find("Main Camera").GetComponent<GrayscaleEffect>().enabled);
          Assert.True(GameObject.Find("Player").GetComponent<PlayerScript_Component>().Seeable);
@@ -68,7 +68,7 @@ namespace Game.Tests
          Assert.InRange(Player.eulerAngles.y, 10f, 90f);
 
          Transform camera = GameObject.Find("Main Camera").transform;
-         float clamp = Input.ExposedVariables.High_Clamp;
+         float clamp = Ghost.ExposedVariables.High_Clamp;
          // Quick looks: the family's routine walks a member past here soon after, and a ghost seen loses its input.
          host.Run(new StringReader("axis Mouse Y 6\nwait 1\n"));
          // It turns a step a frame while the pitch is inside the allowed range, so it stops within a step of the clamp.
@@ -107,13 +107,13 @@ namespace Game.Tests
       // within `stop` metres of it (or past it, or `until` holds, or `seconds` have gone).
       internal static void Glide(GameHost host, Vector3 to, float stop, float seconds, Func<bool> until, bool steer)
       {
-         float left = float.MaxValue, now = 1000;
-         for (float t = 0; t < seconds && now > stop && now < left && !until(); t += EngineHost.FrameStep)
+         float before = float.MaxValue, now = 1000;
+         for (float t = 0; t < seconds && now > stop && now < before && !until(); t += EngineHost.FrameStep)
          {
             Vector3 local = !steer ? Vector3.forward : (Quaternion.Euler(0, -Player.eulerAngles.y, 0) * new Vector3(to.x - Player.position.x, 0, to.z - Player.position.z)).normalized;
             EngineHost.SetAxis("Horizontal", local.x);
             EngineHost.SetAxis("Vertical", local.z);
-            left = now;
+            before = now;
             host.Wait(EngineHost.FrameStep);
             now = new Vector2(to.x - Player.position.x, to.z - Player.position.z).magnitude;
          }
@@ -140,7 +140,7 @@ namespace Game.Tests
          Assert.False(training.TrainingUp);
          Face(host, -4, 0);
          host.Run(new StringReader("Space\nwait 2\n"));
-         Assert.Equal(GameObject.Find("LampDen"), Input.PossCurrent);
+         Assert.Equal(GameObject.Find("LampDen"), Ghost.PossCurrent);
          Assert.Equal("Space: Possess / LMB: Flicker", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
          host.Run(new StringReader("mouse 0\nwait 0.1\n"));
          PlayerFlicker flicker = GameObject.Find("Player").GetComponent<PlayerFlicker_Component>().ExposedVariables;
