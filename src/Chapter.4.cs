@@ -15,12 +15,12 @@ public partial class Chapter : uScriptLogic
         // Unlike the other setters, this one reads from an Instance field rather than a local
         // GameObject. If that field is unassigned, the GetComponent call itself throws before the
         // null check is reached.
-        HumanChapterData_Component var = property_Clue_Detox_ScriptEditor_Parameter_Instance_141.GetComponent< HumanChapterData_Component >();
+        HumanChapterData_Component component = property_Clue_Detox_ScriptEditor_Parameter_Instance_141.GetComponent< HumanChapterData_Component >();
         // Unity overloads == for components, so this check also treats a destroyed component as
         // missing and skips the write instead of touching a dead object.
-        if ( null != var )
+        if ( null != component )
         {
-            var.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_141;
+            component.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_141;
         }
     }
     /// <summary>
@@ -30,14 +30,14 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject[] property_Clues_Detox_ScriptEditor_Parameter_Clues_142_Get_Refresh()
     {
-        HumanChapterData_Component var = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
             // Copying through a new List hands the graph a separate array, so the graph can
             // reorder or overwrite elements of its copy without changing the component's Clues. If
-            // var.Clues is null, the List constructor throws ArgumentNullException instead of
+            // component.Clues is null, the List constructor throws ArgumentNullException instead of
             // returning an empty array.
-            return (GameObject[])new List<GameObject>( var.Clues ).ToArray();
+            return (GameObject[])new List<GameObject>( component.Clues ).ToArray();
         }
         // With no HumanChapterData_Component on the object, the graph receives a zero-length array
         // rather than null, so loops over it simply run zero times.
@@ -45,13 +45,13 @@ public partial class Chapter : uScriptLogic
     }
     private void property_Clues_Detox_ScriptEditor_Parameter_Clues_142_Set_Refresh()
     {
-        HumanChapterData_Component var = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
             // The component receives its own copy of the graph's array. Later edits to
-            // property_Clues_..._142 inside the graph do not reach var.Clues until this setter
+            // property_Clues_..._142 inside the graph do not reach component.Clues until this setter
             // runs again. A null source array throws here instead of clearing the field.
-            var.Clues = (GameObject[])new List<GameObject>( property_Clues_Detox_ScriptEditor_Parameter_Clues_142 ).ToArray();
+            component.Clues = (GameObject[])new List<GameObject>( property_Clues_Detox_ScriptEditor_Parameter_Clues_142 ).ToArray();
         }
     }
     /// <summary>
@@ -60,10 +60,10 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_151_Get_Refresh()
     {
-        HumanChapterData_Component var = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return var.NumClues;
+            return component.NumClues;
         }
         // A missing component reads as 0 clues, which the graph cannot tell apart from a component
         // that genuinely holds zero.
@@ -71,10 +71,10 @@ public partial class Chapter : uScriptLogic
     }
     private void property_NumClues_Detox_ScriptEditor_Parameter_NumClues_151_Set_Refresh()
     {
-        HumanChapterData_Component var = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_256_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_151;
+            component.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_151;
         }
     }
     /// <summary>
@@ -83,19 +83,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_159_Get_Refresh()
     {
-        Common_Component var = local_161_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_161_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            return var.Owner;
+            return component.Owner;
         }
         return default( GameObject );
     }
     private void property_Owner_Detox_ScriptEditor_Parameter_Owner_159_Set_Refresh()
     {
-        Common_Component var = local_161_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_161_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            var.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_159;
+            component.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_159;
         }
     }
     /// <summary>
@@ -104,19 +104,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_165_Get_Refresh()
     {
-        HumanChapterData_Component var = property_NumClues_Detox_ScriptEditor_Parameter_Instance_165.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_165.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return var.NumClues;
+            return component.NumClues;
         }
         return default( int );
     }
     private void property_NumClues_Detox_ScriptEditor_Parameter_NumClues_165_Set_Refresh()
     {
-        HumanChapterData_Component var = property_NumClues_Detox_ScriptEditor_Parameter_Instance_165.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_NumClues_Detox_ScriptEditor_Parameter_Instance_165.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_165;
+            component.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_165;
         }
     }
     /// <summary>
@@ -125,19 +125,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject[] property_Clues_Detox_ScriptEditor_Parameter_Clues_166_Get_Refresh()
     {
-        HumanChapterData_Component var = property_Clues_Detox_ScriptEditor_Parameter_Instance_166.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_Clues_Detox_ScriptEditor_Parameter_Instance_166.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return (GameObject[])new List<GameObject>( var.Clues ).ToArray();
+            return (GameObject[])new List<GameObject>( component.Clues ).ToArray();
         }
         return new GameObject[0];
     }
     private void property_Clues_Detox_ScriptEditor_Parameter_Clues_166_Set_Refresh()
     {
-        HumanChapterData_Component var = property_Clues_Detox_ScriptEditor_Parameter_Instance_166.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_Clues_Detox_ScriptEditor_Parameter_Instance_166.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.Clues = (GameObject[])new List<GameObject>( property_Clues_Detox_ScriptEditor_Parameter_Clues_166 ).ToArray();
+            component.Clues = (GameObject[])new List<GameObject>( property_Clues_Detox_ScriptEditor_Parameter_Clues_166 ).ToArray();
         }
     }
     /// <summary>
@@ -146,36 +146,36 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_HumansReady_Detox_ScriptEditor_Parameter_HumansReady_167_Get_Refresh()
     {
-        SaveAndLoad_Component var = property_HumansReady_Detox_ScriptEditor_Parameter_Instance_167.GetComponent< SaveAndLoad_Component >();
-        if ( null != var )
+        SaveAndLoad_Component component = property_HumansReady_Detox_ScriptEditor_Parameter_Instance_167.GetComponent< SaveAndLoad_Component >();
+        if ( null != component )
         {
-            return var.HumansReady;
+            return component.HumansReady;
         }
         return default( bool );
     }
     private void property_HumansReady_Detox_ScriptEditor_Parameter_HumansReady_167_Set_Refresh()
     {
-        SaveAndLoad_Component var = property_HumansReady_Detox_ScriptEditor_Parameter_Instance_167.GetComponent< SaveAndLoad_Component >();
-        if ( null != var )
+        SaveAndLoad_Component component = property_HumansReady_Detox_ScriptEditor_Parameter_Instance_167.GetComponent< SaveAndLoad_Component >();
+        if ( null != component )
         {
-            var.HumansReady = property_HumansReady_Detox_ScriptEditor_Parameter_HumansReady_167;
+            component.HumansReady = property_HumansReady_Detox_ScriptEditor_Parameter_HumansReady_167;
         }
     }
     private bool property_StoryClueEnabled_Detox_ScriptEditor_Parameter_StoryClueEnabled_170_Get_Refresh()
     {
-        HumanChapterData_Component var = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_170.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_170.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return var.StoryClueEnabled;
+            return component.StoryClueEnabled;
         }
         return default( bool );
     }
     private void property_StoryClueEnabled_Detox_ScriptEditor_Parameter_StoryClueEnabled_170_Set_Refresh()
     {
-        HumanChapterData_Component var = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_170.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_Instance_170.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.StoryClueEnabled = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_StoryClueEnabled_170;
+            component.StoryClueEnabled = property_StoryClueEnabled_Detox_ScriptEditor_Parameter_StoryClueEnabled_170;
         }
     }
     /// <summary>
@@ -184,21 +184,21 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_172_Get_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_172.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_172.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return (string[])new List<string>( var.StatusThoughts ).ToArray();
+            return (string[])new List<string>( component.StatusThoughts ).ToArray();
         }
         return new string[0];
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_172_Set_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_172.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_172.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
             // Stores a copy of the graph's array, so the component and the graph never share one
             // string[] instance.
-            var.StatusThoughts = (string[])new List<string>( property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_172 ).ToArray();
+            component.StatusThoughts = (string[])new List<string>( property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_172 ).ToArray();
         }
     }
     /// <summary>
@@ -207,53 +207,53 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_History_Detox_ScriptEditor_Parameter_History_190_Get_Refresh()
     {
-        Narrative_Component var = property_History_Detox_ScriptEditor_Parameter_Instance_190.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_History_Detox_ScriptEditor_Parameter_Instance_190.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.History;
+            return component.History;
         }
         return default( bool );
     }
     private void property_History_Detox_ScriptEditor_Parameter_History_190_Set_Refresh()
     {
-        Narrative_Component var = property_History_Detox_ScriptEditor_Parameter_Instance_190.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_History_Detox_ScriptEditor_Parameter_Instance_190.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.History = property_History_Detox_ScriptEditor_Parameter_History_190;
+            component.History = property_History_Detox_ScriptEditor_Parameter_History_190;
         }
     }
     private bool property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191_Get_Refresh()
     {
-        Narrative_Component var = property_DoneOnce_Detox_ScriptEditor_Parameter_Instance_191.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_DoneOnce_Detox_ScriptEditor_Parameter_Instance_191.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.DoneOnce;
+            return component.DoneOnce;
         }
         return default( bool );
     }
     private void property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191_Set_Refresh()
     {
-        Narrative_Component var = property_DoneOnce_Detox_ScriptEditor_Parameter_Instance_191.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_DoneOnce_Detox_ScriptEditor_Parameter_Instance_191.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.DoneOnce = property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191;
+            component.DoneOnce = property_DoneOnce_Detox_ScriptEditor_Parameter_DoneOnce_191;
         }
     }
     private GameObject property_FirstChapter_Detox_ScriptEditor_Parameter_FirstChapter_195_Get_Refresh()
     {
-        Narrative_Component var = property_FirstChapter_Detox_ScriptEditor_Parameter_Instance_195.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_FirstChapter_Detox_ScriptEditor_Parameter_Instance_195.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.FirstChapter;
+            return component.FirstChapter;
         }
         return default( GameObject );
     }
     private void property_FirstChapter_Detox_ScriptEditor_Parameter_FirstChapter_195_Set_Refresh()
     {
-        Narrative_Component var = property_FirstChapter_Detox_ScriptEditor_Parameter_Instance_195.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_FirstChapter_Detox_ScriptEditor_Parameter_Instance_195.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.FirstChapter = property_FirstChapter_Detox_ScriptEditor_Parameter_FirstChapter_195;
+            component.FirstChapter = property_FirstChapter_Detox_ScriptEditor_Parameter_FirstChapter_195;
         }
     }
     /// <summary>
@@ -262,21 +262,21 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private float property_alpha_Detox_ScriptEditor_Parameter_alpha_200_Get_Refresh()
     {
-        UISprite var = property_alpha_Detox_ScriptEditor_Parameter_Instance_200.GetComponent< UISprite >();
-        if ( null != var )
+        UISprite component = property_alpha_Detox_ScriptEditor_Parameter_Instance_200.GetComponent< UISprite >();
+        if ( null != component )
         {
-            return var.alpha;
+            return component.alpha;
         }
         return default( float );
     }
     private void property_alpha_Detox_ScriptEditor_Parameter_alpha_200_Set_Refresh()
     {
-        UISprite var = property_alpha_Detox_ScriptEditor_Parameter_Instance_200.GetComponent< UISprite >();
-        if ( null != var )
+        UISprite component = property_alpha_Detox_ScriptEditor_Parameter_Instance_200.GetComponent< UISprite >();
+        if ( null != component )
         {
             // Passes the graph's value straight to the sprite's alpha with no clamping in this
             // method.
-            var.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_200;
+            component.alpha = property_alpha_Detox_ScriptEditor_Parameter_alpha_200;
         }
     }
     /// <summary>
@@ -285,19 +285,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_210_Get_Refresh()
     {
-        Narrative_Component var = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_210.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_210.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.DarkEnding;
+            return component.DarkEnding;
         }
         return default( bool );
     }
     private void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_210_Set_Refresh()
     {
-        Narrative_Component var = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_210.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_210.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_210;
+            component.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_210;
         }
     }
     /// <summary>
@@ -306,70 +306,70 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_Interactive_Detox_ScriptEditor_Parameter_Interactive_225_Get_Refresh()
     {
-        StoryObject_Component var = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
-        if ( null != var )
+        StoryObject_Component component = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
+        if ( null != component )
         {
-            return var.Interactive;
+            return component.Interactive;
         }
         return default( bool );
     }
     private void property_Interactive_Detox_ScriptEditor_Parameter_Interactive_225_Set_Refresh()
     {
-        StoryObject_Component var = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
-        if ( null != var )
+        StoryObject_Component component = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
+        if ( null != component )
         {
-            var.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_225;
+            component.Interactive = property_Interactive_Detox_ScriptEditor_Parameter_Interactive_225;
         }
     }
     private bool property_StoryObjCheat_Detox_ScriptEditor_Parameter_StoryObjCheat_229_Get_Refresh()
     {
-        Narrative_Component var = property_StoryObjCheat_Detox_ScriptEditor_Parameter_Instance_229.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_StoryObjCheat_Detox_ScriptEditor_Parameter_Instance_229.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.StoryObjCheat;
+            return component.StoryObjCheat;
         }
         return default( bool );
     }
     private void property_StoryObjCheat_Detox_ScriptEditor_Parameter_StoryObjCheat_229_Set_Refresh()
     {
-        Narrative_Component var = property_StoryObjCheat_Detox_ScriptEditor_Parameter_Instance_229.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_StoryObjCheat_Detox_ScriptEditor_Parameter_Instance_229.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.StoryObjCheat = property_StoryObjCheat_Detox_ScriptEditor_Parameter_StoryObjCheat_229;
+            component.StoryObjCheat = property_StoryObjCheat_Detox_ScriptEditor_Parameter_StoryObjCheat_229;
         }
     }
     private bool property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_233_Get_Refresh()
     {
-        Narrative_Component var = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_233.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_233.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.DarkEnding;
+            return component.DarkEnding;
         }
         return default( bool );
     }
     private void property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_233_Set_Refresh()
     {
-        Narrative_Component var = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_233.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_DarkEnding_Detox_ScriptEditor_Parameter_Instance_233.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_233;
+            component.DarkEnding = property_DarkEnding_Detox_ScriptEditor_Parameter_DarkEnding_233;
         }
     }
     private bool property_History_Detox_ScriptEditor_Parameter_History_237_Get_Refresh()
     {
-        Narrative_Component var = property_History_Detox_ScriptEditor_Parameter_Instance_237.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_History_Detox_ScriptEditor_Parameter_Instance_237.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.History;
+            return component.History;
         }
         return default( bool );
     }
     private void property_History_Detox_ScriptEditor_Parameter_History_237_Set_Refresh()
     {
-        Narrative_Component var = property_History_Detox_ScriptEditor_Parameter_Instance_237.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_History_Detox_ScriptEditor_Parameter_Instance_237.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.History = property_History_Detox_ScriptEditor_Parameter_History_237;
+            component.History = property_History_Detox_ScriptEditor_Parameter_History_237;
         }
     }
     /// <summary>
@@ -378,19 +378,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private float property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_239_Get_Refresh()
     {
-        GrayscaleEffect var = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_239.GetComponent< GrayscaleEffect >();
-        if ( null != var )
+        GrayscaleEffect component = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_239.GetComponent< GrayscaleEffect >();
+        if ( null != component )
         {
-            return var.effectAmount;
+            return component.effectAmount;
         }
         return default( float );
     }
     private void property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_239_Set_Refresh()
     {
-        GrayscaleEffect var = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_239.GetComponent< GrayscaleEffect >();
-        if ( null != var )
+        GrayscaleEffect component = property_effectAmount_Detox_ScriptEditor_Parameter_Instance_239.GetComponent< GrayscaleEffect >();
+        if ( null != component )
         {
-            var.effectAmount = property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_239;
+            component.effectAmount = property_effectAmount_Detox_ScriptEditor_Parameter_effectAmount_239;
         }
     }
     /// <summary>
@@ -398,19 +398,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_240_Get_Refresh()
     {
-        General_Component var = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_240.GetComponent< General_Component >();
-        if ( null != var )
+        General_Component component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_240.GetComponent< General_Component >();
+        if ( null != component )
         {
-            return var.LastWrapCam;
+            return component.LastWrapCam;
         }
         return default( GameObject );
     }
     private void property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_240_Set_Refresh()
     {
-        General_Component var = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_240.GetComponent< General_Component >();
-        if ( null != var )
+        General_Component component = property_LastWrapCam_Detox_ScriptEditor_Parameter_Instance_240.GetComponent< General_Component >();
+        if ( null != component )
         {
-            var.LastWrapCam = property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_240;
+            component.LastWrapCam = property_LastWrapCam_Detox_ScriptEditor_Parameter_LastWrapCam_240;
         }
     }
     /// <summary>
@@ -419,19 +419,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_255_Get_Refresh()
     {
-        Common_Component var = local_257_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_257_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            return var.Owner;
+            return component.Owner;
         }
         return default( GameObject );
     }
     private void property_Owner_Detox_ScriptEditor_Parameter_Owner_255_Set_Refresh()
     {
-        Common_Component var = local_257_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_257_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            var.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_255;
+            component.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_255;
         }
     }
     /// <summary>
@@ -439,36 +439,36 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_Loaded_Detox_ScriptEditor_Parameter_Loaded_265_Get_Refresh()
     {
-        Common_Component var = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            return var.Loaded;
+            return component.Loaded;
         }
         return default( bool );
     }
     private void property_Loaded_Detox_ScriptEditor_Parameter_Loaded_265_Set_Refresh()
     {
-        Common_Component var = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            var.Loaded = property_Loaded_Detox_ScriptEditor_Parameter_Loaded_265;
+            component.Loaded = property_Loaded_Detox_ScriptEditor_Parameter_Loaded_265;
         }
     }
     private bool property_Dressing_Detox_ScriptEditor_Parameter_Dressing_275_Get_Refresh()
     {
-        BookSetup_Component var = local_257_UnityEngine_GameObject.GetComponent< BookSetup_Component >();
-        if ( null != var )
+        BookSetup_Component component = local_257_UnityEngine_GameObject.GetComponent< BookSetup_Component >();
+        if ( null != component )
         {
-            return var.Dressing;
+            return component.Dressing;
         }
         return default( bool );
     }
     private void property_Dressing_Detox_ScriptEditor_Parameter_Dressing_275_Set_Refresh()
     {
-        BookSetup_Component var = local_257_UnityEngine_GameObject.GetComponent< BookSetup_Component >();
-        if ( null != var )
+        BookSetup_Component component = local_257_UnityEngine_GameObject.GetComponent< BookSetup_Component >();
+        if ( null != component )
         {
-            var.Dressing = property_Dressing_Detox_ScriptEditor_Parameter_Dressing_275;
+            component.Dressing = property_Dressing_Detox_ScriptEditor_Parameter_Dressing_275;
         }
     }
     /// <summary>
@@ -477,19 +477,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_Readable_Detox_ScriptEditor_Parameter_Readable_277_Get_Refresh()
     {
-        StoryObject_Component var = local_20_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
-        if ( null != var )
+        StoryObject_Component component = local_20_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
+        if ( null != component )
         {
-            return var.Readable;
+            return component.Readable;
         }
         return default( bool );
     }
     private void property_Readable_Detox_ScriptEditor_Parameter_Readable_277_Set_Refresh()
     {
-        StoryObject_Component var = local_20_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
-        if ( null != var )
+        StoryObject_Component component = local_20_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
+        if ( null != component )
         {
-            var.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_277;
+            component.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_277;
         }
     }
     /// <summary>
@@ -498,19 +498,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private int property_NumClues_Detox_ScriptEditor_Parameter_NumClues_280_Get_Refresh()
     {
-        HumanChapterData_Component var = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return var.NumClues;
+            return component.NumClues;
         }
         return default( int );
     }
     private void property_NumClues_Detox_ScriptEditor_Parameter_NumClues_280_Set_Refresh()
     {
-        HumanChapterData_Component var = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_280;
+            component.NumClues = property_NumClues_Detox_ScriptEditor_Parameter_NumClues_280;
         }
     }
     /// <summary>
@@ -519,53 +519,53 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject[] property_Clues_Detox_ScriptEditor_Parameter_Clues_282_Get_Refresh()
     {
-        HumanChapterData_Component var = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return (GameObject[])new List<GameObject>( var.Clues ).ToArray();
+            return (GameObject[])new List<GameObject>( component.Clues ).ToArray();
         }
         return new GameObject[0];
     }
     private void property_Clues_Detox_ScriptEditor_Parameter_Clues_282_Set_Refresh()
     {
-        HumanChapterData_Component var = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = local_Hum_UnityEngine_GameObject.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.Clues = (GameObject[])new List<GameObject>( property_Clues_Detox_ScriptEditor_Parameter_Clues_282 ).ToArray();
+            component.Clues = (GameObject[])new List<GameObject>( property_Clues_Detox_ScriptEditor_Parameter_Clues_282 ).ToArray();
         }
     }
     private bool property_Readable_Detox_ScriptEditor_Parameter_Readable_288_Get_Refresh()
     {
-        StoryObject_Component var = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
-        if ( null != var )
+        StoryObject_Component component = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
+        if ( null != component )
         {
-            return var.Readable;
+            return component.Readable;
         }
         return default( bool );
     }
     private void property_Readable_Detox_ScriptEditor_Parameter_Readable_288_Set_Refresh()
     {
-        StoryObject_Component var = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
-        if ( null != var )
+        StoryObject_Component component = local_224_UnityEngine_GameObject.GetComponent< StoryObject_Component >();
+        if ( null != component )
         {
-            var.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_288;
+            component.Readable = property_Readable_Detox_ScriptEditor_Parameter_Readable_288;
         }
     }
     private GameObject property_Owner_Detox_ScriptEditor_Parameter_Owner_295_Get_Refresh()
     {
-        Common_Component var = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            return var.Owner;
+            return component.Owner;
         }
         return default( GameObject );
     }
     private void property_Owner_Detox_ScriptEditor_Parameter_Owner_295_Set_Refresh()
     {
-        Common_Component var = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
-        if ( null != var )
+        Common_Component component = local_262_UnityEngine_GameObject.GetComponent< Common_Component >();
+        if ( null != component )
         {
-            var.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_295;
+            component.Owner = property_Owner_Detox_ScriptEditor_Parameter_Owner_295;
         }
     }
     /// <summary>
@@ -574,19 +574,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_RunnerUp_Detox_ScriptEditor_Parameter_RunnerUp_308_Get_Refresh()
     {
-        Training_Component var = property_RunnerUp_Detox_ScriptEditor_Parameter_Instance_308.GetComponent< Training_Component >();
-        if ( null != var )
+        Training_Component component = property_RunnerUp_Detox_ScriptEditor_Parameter_Instance_308.GetComponent< Training_Component >();
+        if ( null != component )
         {
-            return var.RunnerUp;
+            return component.RunnerUp;
         }
         return default( bool );
     }
     private void property_RunnerUp_Detox_ScriptEditor_Parameter_RunnerUp_308_Set_Refresh()
     {
-        Training_Component var = property_RunnerUp_Detox_ScriptEditor_Parameter_Instance_308.GetComponent< Training_Component >();
-        if ( null != var )
+        Training_Component component = property_RunnerUp_Detox_ScriptEditor_Parameter_Instance_308.GetComponent< Training_Component >();
+        if ( null != component )
         {
-            var.RunnerUp = property_RunnerUp_Detox_ScriptEditor_Parameter_RunnerUp_308;
+            component.RunnerUp = property_RunnerUp_Detox_ScriptEditor_Parameter_RunnerUp_308;
         }
     }
     /// <summary>
@@ -595,19 +595,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string[] property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_310_Get_Refresh()
     {
-        Narrative_Component var = property_RunnerClues_Detox_ScriptEditor_Parameter_Instance_310.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_RunnerClues_Detox_ScriptEditor_Parameter_Instance_310.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return (string[])new List<string>( var.RunnerClues ).ToArray();
+            return (string[])new List<string>( component.RunnerClues ).ToArray();
         }
         return new string[0];
     }
     private void property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_310_Set_Refresh()
     {
-        Narrative_Component var = property_RunnerClues_Detox_ScriptEditor_Parameter_Instance_310.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_RunnerClues_Detox_ScriptEditor_Parameter_Instance_310.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.RunnerClues = (string[])new List<string>( property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_310 ).ToArray();
+            component.RunnerClues = (string[])new List<string>( property_RunnerClues_Detox_ScriptEditor_Parameter_RunnerClues_310 ).ToArray();
         }
     }
     /// <summary>
@@ -616,21 +616,21 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private GameObject[] property_HumanList_Detox_ScriptEditor_Parameter_HumanList_342_Get_Refresh()
     {
-        Narrative_Component var = property_HumanList_Detox_ScriptEditor_Parameter_Instance_342.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_342.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return (GameObject[])new List<GameObject>( var.HumanList ).ToArray();
+            return (GameObject[])new List<GameObject>( component.HumanList ).ToArray();
         }
         return new GameObject[0];
     }
     private void property_HumanList_Detox_ScriptEditor_Parameter_HumanList_342_Set_Refresh()
     {
-        Narrative_Component var = property_HumanList_Detox_ScriptEditor_Parameter_Instance_342.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_HumanList_Detox_ScriptEditor_Parameter_Instance_342.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
             // Replaces the component's HumanList with a fresh copy of the graph variable. A null
             // graph array throws here.
-            var.HumanList = (GameObject[])new List<GameObject>( property_HumanList_Detox_ScriptEditor_Parameter_HumanList_342 ).ToArray();
+            component.HumanList = (GameObject[])new List<GameObject>( property_HumanList_Detox_ScriptEditor_Parameter_HumanList_342 ).ToArray();
         }
     }
     /// <summary>
@@ -639,19 +639,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private bool property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_348_Get_Refresh()
     {
-        HumanChapterData_Component var = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_348.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_348.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return var.StoryClueSeen;
+            return component.StoryClueSeen;
         }
         return default( bool );
     }
     private void property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_348_Set_Refresh()
     {
-        HumanChapterData_Component var = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_348.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StoryClueSeen_Detox_ScriptEditor_Parameter_Instance_348.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.StoryClueSeen = property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_348;
+            component.StoryClueSeen = property_StoryClueSeen_Detox_ScriptEditor_Parameter_StoryClueSeen_348;
         }
     }
     /// <summary>
@@ -660,19 +660,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string[] property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_349_Get_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_349.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_349.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return (string[])new List<string>( var.StatusThoughtsUsed ).ToArray();
+            return (string[])new List<string>( component.StatusThoughtsUsed ).ToArray();
         }
         return new string[0];
     }
     private void property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_349_Set_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_349.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_Instance_349.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.StatusThoughtsUsed = (string[])new List<string>( property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_349 ).ToArray();
+            component.StatusThoughtsUsed = (string[])new List<string>( property_StatusThoughtsUsed_Detox_ScriptEditor_Parameter_StatusThoughtsUsed_349 ).ToArray();
         }
     }
     /// <summary>
@@ -681,19 +681,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string property_Clue_Detox_ScriptEditor_Parameter_Clue_351_Get_Refresh()
     {
-        HumanChapterData_Component var = property_Clue_Detox_ScriptEditor_Parameter_Instance_351.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_Clue_Detox_ScriptEditor_Parameter_Instance_351.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return var.Clue;
+            return component.Clue;
         }
         return string.Empty;
     }
     private void property_Clue_Detox_ScriptEditor_Parameter_Clue_351_Set_Refresh()
     {
-        HumanChapterData_Component var = property_Clue_Detox_ScriptEditor_Parameter_Instance_351.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_Clue_Detox_ScriptEditor_Parameter_Instance_351.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_351;
+            component.Clue = property_Clue_Detox_ScriptEditor_Parameter_Clue_351;
         }
     }
     /// <summary>
@@ -702,19 +702,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_357_Get_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_357.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_357.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return (string[])new List<string>( var.StatusThoughts ).ToArray();
+            return (string[])new List<string>( component.StatusThoughts ).ToArray();
         }
         return new string[0];
     }
     private void property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_357_Set_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_357.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_357.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            var.StatusThoughts = (string[])new List<string>( property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_357 ).ToArray();
+            component.StatusThoughts = (string[])new List<string>( property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_357 ).ToArray();
         }
     }
     /// <summary>
@@ -723,19 +723,19 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_359_Get_Refresh()
     {
-        Narrative_Component var = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_359.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_359.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            return var.PrevChapTommyThought;
+            return component.PrevChapTommyThought;
         }
         return string.Empty;
     }
     private void property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_359_Set_Refresh()
     {
-        Narrative_Component var = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_359.GetComponent< Narrative_Component >();
-        if ( null != var )
+        Narrative_Component component = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_Instance_359.GetComponent< Narrative_Component >();
+        if ( null != component )
         {
-            var.PrevChapTommyThought = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_359;
+            component.PrevChapTommyThought = property_PrevChapTommyThought_Detox_ScriptEditor_Parameter_PrevChapTommyThought_359;
         }
     }
     /// <summary>
@@ -744,10 +744,10 @@ public partial class Chapter : uScriptLogic
     /// </summary>
     private string[] property_StatusThoughts_Detox_ScriptEditor_Parameter_StatusThoughts_361_Get_Refresh()
     {
-        HumanChapterData_Component var = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_361.GetComponent< HumanChapterData_Component >();
-        if ( null != var )
+        HumanChapterData_Component component = property_StatusThoughts_Detox_ScriptEditor_Parameter_Instance_361.GetComponent< HumanChapterData_Component >();
+        if ( null != component )
         {
-            return (string[])new List<string>( var.StatusThoughts ).ToArray();
+            return (string[])new List<string>( component.StatusThoughts ).ToArray();
         }
         return new string[0];
     }

@@ -8,15 +8,15 @@ public partial class UseLabel : uScriptLogic
         // Each setter pushes the value already held in the matching parameter field onto the
         // component, so that field has to be assigned before this runs. If it is not, the
         // component gets whatever the field held last.
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<PlayerInput_Component>();
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_129.GetComponent<PlayerInput_Component>();
         // Casting to UnityEngine.Object makes this comparison use Unity's overloaded equality. A
         // component whose object has been destroyed then counts as missing, so the write is
         // skipped instead of throwing.
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        if((null!=(component as UnityEngine.Object)))
         {
             // When the object has no PlayerInput_Component, nothing is written and no error is
             // raised. A parameter wired to the wrong object therefore fails silently.
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_129;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_129;
         }
     }
     /// <summary>
@@ -27,10 +27,10 @@ public partial class UseLabel : uScriptLogic
     {
         // The instance field itself is not null-checked. Only the component lookup result is
         // guarded, so an unassigned instance reference fails on this call.
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_130.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_130.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Zero is returned both for a missing component and for a real switch value of zero.
@@ -44,18 +44,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_130_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_130.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_130.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_130;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_130;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_131_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // A missing PlayerInput_Component reads as a SpaceSwitch of 0. Any branch that treats
@@ -69,18 +69,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_131_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_131.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_131;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_131;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_132_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Several LMBSwitch parameters can point at the same object. In that case the last
@@ -90,18 +90,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_132_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_132.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_132;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_132;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_133_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // The same zero fallback applies here. Zero is never a proof that the component
@@ -111,18 +111,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_133_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_133.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_133;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_133;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_134_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same fallback as the other LMBSwitch reads: an absent component and a stored 0 give
@@ -132,18 +132,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_134_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_134.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_134;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_134;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_135_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // Same fallback as the other SpaceSwitch reads. The absent component reads as 0.
@@ -152,18 +152,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_135_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_135.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_135;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_135;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_136_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -172,18 +172,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_136_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_136.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_136;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_136;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_137_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // Same zero fallback for this SpaceSwitch instance.
@@ -192,18 +192,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_137_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_137.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_137;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_137;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_138_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -212,18 +212,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_138_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_138.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_138;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_138;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_139_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // Same zero fallback for this SpaceSwitch instance.
@@ -232,18 +232,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_139_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_139.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_139;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_139;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_140_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -252,18 +252,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_140_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_140.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_140;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_140;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_141_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // Same zero fallback for this SpaceSwitch instance.
@@ -272,10 +272,10 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_141_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_141.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_141;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_141;
         }
     }
     /// <summary>
@@ -284,10 +284,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private bool property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_142_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.InputEnabled;
+            return component.InputEnabled;
         }
         else{
             // With no PlayerInput_Component, input reads as disabled. Logic gated on this value
@@ -301,18 +301,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_142_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_InputEnabled_Detox_ScriptEditor_Parameter_Instance_142.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_142;
+            component.InputEnabled = property_InputEnabled_Detox_ScriptEditor_Parameter_InputEnabled_142;
         }
     }
     private bool property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.UsePromptEnabled;
+            return component.UsePromptEnabled;
         }
         else{
             // A missing component reads as the prompt being off.
@@ -325,18 +325,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_UsePromptEnabled_Detox_ScriptEditor_Parameter_Instance_143.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143;
+            component.UsePromptEnabled = property_UsePromptEnabled_Detox_ScriptEditor_Parameter_UsePromptEnabled_143;
         }
     }
     private bool property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_144_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_ValidObj_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_ValidObj_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.ValidObj;
+            return component.ValidObj;
         }
         else{
             // A missing component reads as no valid object, the same as a real false.
@@ -345,18 +345,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_144_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_ValidObj_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_ValidObj_Detox_ScriptEditor_Parameter_Instance_144.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_144;
+            component.ValidObj = property_ValidObj_Detox_ScriptEditor_Parameter_ValidObj_144;
         }
     }
     private bool property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_145_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.ValidPoss;
+            return component.ValidPoss;
         }
         else{
             // A missing component reads as no valid possession target.
@@ -369,18 +369,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_145_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_ValidPoss_Detox_ScriptEditor_Parameter_Instance_145.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.ValidPoss = property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_145;
+            component.ValidPoss = property_ValidPoss_Detox_ScriptEditor_Parameter_ValidPoss_145;
         }
     }
     private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_146_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.Possessing;
+            return component.Possessing;
         }
         else{
             // A missing component reads as not possessing.
@@ -393,18 +393,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_146_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_146.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_146;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_146;
         }
     }
     private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_147_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.Possessing;
+            return component.Possessing;
         }
         else{
             // Same false fallback as the other Possessing reads.
@@ -413,18 +413,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_147_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_147.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_147;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_147;
         }
     }
     private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_148_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.Possessing;
+            return component.Possessing;
         }
         else{
             // Same false fallback as the other Possessing reads.
@@ -433,18 +433,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_148_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_148.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_148;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_148;
         }
     }
     private bool property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_149_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_ValidHum_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_ValidHum_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.ValidHum;
+            return component.ValidHum;
         }
         else{
             // A missing component reads as no valid human target.
@@ -453,10 +453,10 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_149_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_ValidHum_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_ValidHum_Detox_ScriptEditor_Parameter_Instance_149.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.ValidHum = property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_149;
+            component.ValidHum = property_ValidHum_Detox_ScriptEditor_Parameter_ValidHum_149;
         }
     }
     /// <summary>
@@ -465,10 +465,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_151_Get_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.InMemory;
+            return component.InMemory;
         }
         else{
             // False is returned both for "not in memory" and for "no Memory_Component on this
@@ -481,10 +481,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_151_Set_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_151.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_151;
+            component.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_151;
         }
     }
     /// <summary>
@@ -492,10 +492,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private System.String property_text_Detox_ScriptEditor_Parameter_text_153_Get_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.text;
+            return component.text;
         }
         else{
             // An absent UILabel yields an empty string rather than null. Callers can compare or
@@ -510,18 +510,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_text_Detox_ScriptEditor_Parameter_text_153_Set_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_153.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.text = property_text_Detox_ScriptEditor_Parameter_text_153;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_153;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_156_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -530,18 +530,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_156_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_156.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_156;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_156;
         }
     }
     private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_158_Get_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.InMemory;
+            return component.InMemory;
         }
         else{
             // Same false fallback as the other InMemory reads.
@@ -550,18 +550,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_158_Set_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_158.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_158;
+            component.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_158;
         }
     }
     private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_161_Get_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.InMemory;
+            return component.InMemory;
         }
         else{
             // Same false fallback as the other InMemory reads.
@@ -570,18 +570,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_161_Set_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_161.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_161;
+            component.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_161;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_164_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -590,18 +590,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_164_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_164.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_164;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_164;
         }
     }
     private System.String property_text_Detox_ScriptEditor_Parameter_text_166_Get_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.text;
+            return component.text;
         }
         else{
             // An absent UILabel gives an empty string here too.
@@ -610,20 +610,20 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_166_Set_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_166.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
             // Whatever string the field holds at call time is what appears. Assign the field
             // first.
-            __pkg_item.text = property_text_Detox_ScriptEditor_Parameter_text_166;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_166;
         }
     }
     private System.String property_text_Detox_ScriptEditor_Parameter_text_169_Get_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.text;
+            return component.text;
         }
         else{
             // Same empty-string fallback as the other label reads.
@@ -632,18 +632,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_169_Set_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_169.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.text = property_text_Detox_ScriptEditor_Parameter_text_169;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_169;
         }
     }
     private bool property_InMemory_Detox_ScriptEditor_Parameter_InMemory_171_Get_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.InMemory;
+            return component.InMemory;
         }
         else{
             // Same false fallback as the other InMemory reads.
@@ -652,18 +652,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_InMemory_Detox_ScriptEditor_Parameter_InMemory_171_Set_Refresh()
     {
-        Memory_Component __pkg_item=property_InMemory_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<Memory_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Memory_Component component=property_InMemory_Detox_ScriptEditor_Parameter_Instance_171.GetComponent<Memory_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_171;
+            component.InMemory = property_InMemory_Detox_ScriptEditor_Parameter_InMemory_171;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_174_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // Same zero fallback for this SpaceSwitch instance.
@@ -672,18 +672,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_174_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_174.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_174;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_174;
         }
     }
     private bool property_Possessing_Detox_ScriptEditor_Parameter_Possessing_175_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.Possessing;
+            return component.Possessing;
         }
         else{
             // Same false fallback as the other Possessing reads.
@@ -692,18 +692,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_Possessing_Detox_ScriptEditor_Parameter_Possessing_175_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_Possessing_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_Possessing_Detox_ScriptEditor_Parameter_Instance_175.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_175;
+            component.Possessing = property_Possessing_Detox_ScriptEditor_Parameter_Possessing_175;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_177_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -712,18 +712,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_177_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_177.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_177;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_177;
         }
     }
     private System.String property_text_Detox_ScriptEditor_Parameter_text_181_Get_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_181.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_181.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.text;
+            return component.text;
         }
         else{
             // Same empty-string fallback as the other label reads.
@@ -732,18 +732,18 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_text_Detox_ScriptEditor_Parameter_text_181_Set_Refresh()
     {
-        UILabel __pkg_item=property_text_Detox_ScriptEditor_Parameter_Instance_181.GetComponent<UILabel>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        UILabel component=property_text_Detox_ScriptEditor_Parameter_Instance_181.GetComponent<UILabel>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.text = property_text_Detox_ScriptEditor_Parameter_text_181;
+            component.text = property_text_Detox_ScriptEditor_Parameter_text_181;
         }
     }
     private int property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_182_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.LMBSwitch;
+            return component.LMBSwitch;
         }
         else{
             // Same zero fallback for this LMBSwitch instance.
@@ -752,10 +752,10 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_182_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_LMBSwitch_Detox_ScriptEditor_Parameter_Instance_182.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_182;
+            component.LMBSwitch = property_LMBSwitch_Detox_ScriptEditor_Parameter_LMBSwitch_182;
         }
     }
     /// <summary>
@@ -764,10 +764,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private bool property_History_Detox_ScriptEditor_Parameter_History_184_Get_Refresh()
     {
-        Narrative_Component __pkg_item=property_History_Detox_ScriptEditor_Parameter_Instance_184.GetComponent<Narrative_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Narrative_Component component=property_History_Detox_ScriptEditor_Parameter_Instance_184.GetComponent<Narrative_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.History;
+            return component.History;
         }
         else{
             // False here means either no history recorded or no Narrative_Component present.
@@ -780,18 +780,18 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_History_Detox_ScriptEditor_Parameter_History_184_Set_Refresh()
     {
-        Narrative_Component __pkg_item=property_History_Detox_ScriptEditor_Parameter_Instance_184.GetComponent<Narrative_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        Narrative_Component component=property_History_Detox_ScriptEditor_Parameter_Instance_184.GetComponent<Narrative_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.History = property_History_Detox_ScriptEditor_Parameter_History_184;
+            component.History = property_History_Detox_ScriptEditor_Parameter_History_184;
         }
     }
     private int property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_187_Get_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.SpaceSwitch;
+            return component.SpaceSwitch;
         }
         else{
             // Same zero fallback for this SpaceSwitch instance.
@@ -800,10 +800,10 @@ public partial class UseLabel : uScriptLogic
     }
     private void property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_187_Set_Refresh()
     {
-        PlayerInput_Component __pkg_item=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<PlayerInput_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        PlayerInput_Component component=property_SpaceSwitch_Detox_ScriptEditor_Parameter_Instance_187.GetComponent<PlayerInput_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_187;
+            component.SpaceSwitch = property_SpaceSwitch_Detox_ScriptEditor_Parameter_SpaceSwitch_187;
         }
     }
     /// <summary>
@@ -811,10 +811,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private bool property_Paused_Detox_ScriptEditor_Parameter_Paused_188_Get_Refresh()
     {
-        General_Component __pkg_item=property_Paused_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<General_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        General_Component component=property_Paused_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<General_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            return __pkg_item.Paused;
+            return component.Paused;
         }
         else{
             // A missing General_Component reads as not paused, so paused-only logic will not run
@@ -828,10 +828,10 @@ public partial class UseLabel : uScriptLogic
     /// </summary>
     private void property_Paused_Detox_ScriptEditor_Parameter_Paused_188_Set_Refresh()
     {
-        General_Component __pkg_item=property_Paused_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<General_Component>();
-        if((null!=(__pkg_item as UnityEngine.Object)))
+        General_Component component=property_Paused_Detox_ScriptEditor_Parameter_Instance_188.GetComponent<General_Component>();
+        if((null!=(component as UnityEngine.Object)))
         {
-            __pkg_item.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_188;
+            component.Paused = property_Paused_Detox_ScriptEditor_Parameter_Paused_188;
         }
     }
 }
