@@ -32,7 +32,7 @@ namespace Game.Tests
       static int NotesIn(GameHost host, float seconds)
       {
          int notes = 0;
-         for (int i = 0; i < seconds / EngineHost.FrameStep; i++) { host.Give("wait 0.03"); notes += Struck().Length; }
+         for (int i = 0; i < seconds / EngineHost.FrameStep; i++) { host.Wait(EngineHost.FrameStep); notes += Struck().Length; }
          return notes;
       }
 

@@ -43,11 +43,11 @@ namespace Game.Tests
       {
          GameHost host = NewGame(new StringWriter());
          HumanAI_Component linda = GameObject.Find("Linda").GetComponent<HumanAI_Component>();
-         for (int i = 0; i < 600 && !(linda.PathingToSmartObj && GameObject.Find("Linda").GetComponent<NavMeshAgent>().velocity.magnitude > 0.1f); i++) host.Wait(1f / 30);
+         for (int i = 0; i < 600 && !(linda.PathingToSmartObj && GameObject.Find("Linda").GetComponent<NavMeshAgent>().velocity.magnitude > 0.1f); i++) host.Wait(EngineHost.FrameStep);
          host.Run(new StringReader("Escape\nwait 2\n"));
          Assert.True(linda.PathingToSmartObj);
          host.Run(new StringReader("Escape\n"));
-         for (int i = 0; i < 600 && linda.PathingToSmartObj; i++) host.Wait(1f / 30);
+         for (int i = 0; i < 600 && linda.PathingToSmartObj; i++) host.Wait(EngineHost.FrameStep);
          Vector3 at = GameObject.Find("Linda").transform.position, to = linda.SmartObject.transform.position;
          Assert.True(linda.UsingSmartObj);
          Assert.True(new Vector2(at.x - to.x, at.z - to.z).magnitude < 0.5f);

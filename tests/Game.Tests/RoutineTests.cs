@@ -85,14 +85,14 @@ namespace Game.Tests
          host.Run(new StringReader("click Button-NewGame\nwait 1\nclick Button-Casual\nwait 1\n"));
          HumanAI linda = AI("Linda");
          bool was = linda.PathingToSmartObj;
-         for (int i = 0; i < 600 && !(was && !linda.PathingToSmartObj); i++) { was = linda.PathingToSmartObj; host.Wait(1f / 30); }
+         for (int i = 0; i < 600 && !(was && !linda.PathingToSmartObj); i++) { was = linda.PathingToSmartObj; host.Wait(EngineHost.FrameStep); }
          host.Wait(2.4f);
          GameObject first = linda.SmartObject;
          host.Run(new StringReader("click TutorialCheck-ButtonNo\n"));
-         for (int i = 0; i < 150 && linda.SmartObject == first; i++) host.Wait(1f / 30);
+         for (int i = 0; i < 150 && linda.SmartObject == first; i++) host.Wait(EngineHost.FrameStep);
          bool requested = false;
-         for (int i = 0; i < 600 && !(linda.UsingSmartObj && !linda.PathingToSmartObj); i++) { host.Wait(1f / 30); requested |= linda.Requesting; }
-         for (int i = 0; i < 105; i++) { host.Wait(1f / 30); requested |= linda.Requesting; }
+         for (int i = 0; i < 600 && !(linda.UsingSmartObj && !linda.PathingToSmartObj); i++) { host.Wait(EngineHost.FrameStep); requested |= linda.Requesting; }
+         for (int i = 0; i < 105; i++) { host.Wait(EngineHost.FrameStep); requested |= linda.Requesting; }
          Assert.NotEqual(first, linda.SmartObject);
          Assert.False(requested);
          Assert.True(At("Linda", linda.SmartObject));
@@ -110,7 +110,7 @@ namespace Game.Tests
          Dictionary<string, AudioClip> playing = new Dictionary<string, AudioClip>();
          for (int i = 0; i < 3600 && said.Count < 2; i++)
          {
-            host.Wait(1f / 30);
+            host.Wait(EngineHost.FrameStep);
             foreach (string name in Family)
             {
                AudioSource voice = GameObject.Find(name).GetComponent<AudioSource>();
