@@ -180,7 +180,7 @@ namespace UnityEngine
 
     public sealed class Physics
     {
-        public const int DefaultRaycastLayers = ~(1 << 2);
+        public const int DefaultRaycastLayers = ~IgnoreRaycastLayer;
         public const int IgnoreRaycastLayer = 1 << 2;
         public const int AllLayers = -1;
         static readonly HashSet<KeyValuePair<Collider, Collider>> ignored = new HashSet<KeyValuePair<Collider, Collider>>();
@@ -201,8 +201,7 @@ namespace UnityEngine
 
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance, int layerMask)
         {
-            List<RaycastHit> hits = Hits(ray, maxDistance, layerMask, null);
-            return hits.ToArray();
+            return Hits(ray, maxDistance, layerMask, null).ToArray();
         }
         public static RaycastHit[] RaycastAll(Ray ray) { return RaycastAll(ray, float.PositiveInfinity, DefaultRaycastLayers); }
         public static RaycastHit[] RaycastAll(Ray ray, float maxDistance) { return RaycastAll(ray, maxDistance, DefaultRaycastLayers); }
