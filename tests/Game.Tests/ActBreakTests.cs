@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The end of the game (issues 19, 30): the DarkEnding chapter's choice plays the last act and rolls the credits,
+   // The end of the game: the DarkEnding chapter's choice plays the last act and rolls the credits,
    // which keep the playthrough (Prior* keys) and start over at NewGameScene.
    public class ActBreakTests
    {

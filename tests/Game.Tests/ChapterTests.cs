@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Chapters (issues 19, 30): the first chapter begins on a new game, the choice made by input ends it and the next
+   // Chapters: the first chapter begins on a new game, the choice made by input ends it and the next
    // begins; a saved DarkEnding chapter begins with its letter and story objects.
    public class ChapterTests
    {
@@ -88,7 +88,7 @@ namespace Game.Tests
          Assert.Null(GameObject.Find("TommyRoom"));
       }
 
-      // The game played through by input (issue 39). A new game (Linda's story clue seen in an earlier game) starts
+      // The game played through by input. A new game (Linda's story clue seen in an earlier game) starts
       // the family at the Inspector statuses; each chapter's choice (Space asks, Space confirms, Space closes the
       // night's hint) begins its night, and Space on the sleeping Lanvodex's dream image ends it. Each later chapter
       // is continued from the save the night's end wrote, with its story clue and the explore hint seen: Vacation's

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The choice window at a story object (issue 39): Escape dismisses it without choosing.
+   // The choice window at a story object: Escape dismisses it without choosing.
    public class ChoiceTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }

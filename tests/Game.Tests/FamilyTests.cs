@@ -92,8 +92,8 @@ namespace Game.Tests
          return seer;
       }
 
-      // Spotted, the ghost steps back behind the wall: she searches and gives up, and the GiveUp hint names her (issue
-      // 40). Space closes it and TrainGiveUp is saved; the next start reads it back, so the hint is not shown again.
+      // Spotted, the ghost steps back behind the wall: she searches and gives up, and the GiveUp hint names her.
+      // Space closes it and TrainGiveUp is saved; the next start reads it back, so the hint is not shown again.
       [Fact]
       public void SeenGhostIsSearchedForAndGivenUpAndTheGiveUpHintShowsOnce()
       {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // J7/J10: family time begun by the family itself (SmartObjectBehavior 254), and a hidden member (HumanHide).
+   // Family time begun by the family itself (SmartObjectBehavior 254), and a hidden member (HumanHide).
    public class FamilyTimeTests
    {
       static readonly string[] Family = { "Lanvodex", "Linda", "Tommy" };

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The ghost (issue 20): move and look, possess and emerge, flicker. The story object's choice prompt is played in
+   // The ghost: move and look, possess and emerge, flicker. The story object's choice prompt is played in
    // ChapterTests, the tutorial's first possession and emerging in TutorialTests.
    public class GhostTests
    {

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // What the host lets a player do and see (issue 33): hold a key, panels going out of view, Help and Credits.
+   // What the host lets a player do and see: hold a key, panels going out of view, Help and Credits.
    public class HostTests
    {
       static PlayerInput_Component Ghost { get { return uScript_MasterComponent.LatestMaster.GetComponent<PlayerInput_Component>(); } }

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs B9-B11 (issue 21, part): the family freezes on pause and resumes, dresses in an outfit not worn yet, and its
+   // The family freezes on pause and resumes, dresses in an outfit not worn yet, and its
    // voices follow the voice volume, fade in a memory and muffle out of sight; a normal chapter's start clears their counts.
    public class HumanStateTests
    {

@@ -6,8 +6,8 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs 8 and 10: the opening (StartGame, sent by the title menu's New Game with the tutorial) and the objectives
-   // screen (Objectives). The hints (job 9) are played in TutorialTests and FamilyTests.
+   // The opening (StartGame, sent by the title menu's New Game with the tutorial) and the objectives
+   // screen (Objectives). The hints are played in TutorialTests and FamilyTests.
    public class IntroTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }

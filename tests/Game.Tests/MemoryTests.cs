@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Job 14: Space on a human whose memory is unlocked enters it (Memory with that human); E leaves it (ExitMemory).
+   // Space on a human whose memory is unlocked enters it (Memory with that human); E leaves it (ExitMemory).
    public class MemoryTests
    {
       // An earlier session unlocked Linda's memory and was taught exploring memories and the objectives. Continued,

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs A1-A4, A6, A7, A19, A20 (issues 12, 13, 30): the start, the title menu, new game and quit, driven as a player does.
+   // The start, the title menu, new game and quit, driven as a player does.
    public class MenuTests
    {
       // A prefs file holding the given keys, as an earlier start would have left it.

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The History night (issues 19, 30): BedSetup stages the family asleep - who sleeps where by Linda's status and
+   // The History night: BedSetup stages the family asleep - who sleeps where by Linda's status and
    // the cutoffs, the sleepers placed with the last chapter's dreams as their thoughts - sends StartDreams and
    // raises Out; Space on a sleeper's dream image ends the night.
    public class NightTests

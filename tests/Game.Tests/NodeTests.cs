@@ -12,7 +12,7 @@ namespace Game.Tests
       // the pause ends (MemResume with the member's name). In the memory, Linda, in her den chair (a use of at most
       // 8 s) as the ghost enters her memory, is still in it 15 s later; E leaves the memory and her use ends. Left open,
       // the modal hint a continued game shows while TrainExplore is unsaved holds her in her use 15 s too; Space
-      // closes it (Training's Unpause) and her use ends (issue 40).
+      // closes it (Training's Unpause) and her use ends.
       [Theory]
       [InlineData(true)]
       [InlineData(false)]

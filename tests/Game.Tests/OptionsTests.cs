@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs A5, B13 (issue 14): the options screen and the volumes.
+   // The options screen and the volumes.
    public class OptionsTests
    {
       static GameHost Options(StringWriter output, string prefs = null)

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Jobs 11-13: books, clues, thoughts. Space on a book sends DisplayBook with it (PlayerInput); Space or E closes
+   // Books, clues, thoughts. Space on a book sends DisplayBook with it (PlayerInput); Space or E closes
    // it (HideBook).
    public class ReadingTests
    {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // J7/J8/A21: the family's routines at smart objects and greetings (family time: FamilyTimeTests).
+   // The family's routines at smart objects and greetings (family time: FamilyTimeTests).
    public class RoutineTests
    {
       static readonly string[] Family = { "Lanvodex", "Linda", "Tommy" };

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Saving progress (issue 15): SaveTheGame writes the story, the chapter and where each family
+   // Saving progress: SaveTheGame writes the story, the chapter and where each family
    // member and clue holder stands, a later start reads them back, a new game (DeletePrefs) clears them.
    public class SaveTests
    {

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // The scene tables (issue 33): save names, the chapters' objects outside their chapter, walls.
+   // The scene tables: save names, the chapters' objects outside their chapter, walls.
    public class SceneTests
    {
       // Every Common gets a save name of its own: no warning at start, and the sleepers' and history images'

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Job 9: the core-loop tutorial (IntroCoreLoop, Training) after the opening (IntroScripting).
+   // The core-loop tutorial (IntroCoreLoop, Training) after the opening (IntroScripting).
    public class TutorialTests
    {
       static GameObject Master { get { return uScript_MasterComponent.LatestMaster; } }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Game.Tests
 {
-   // Issue 34: with GAME_WORLD=1 the speakers say what a player hears.
+   // With GAME_WORLD=1 the speakers say what a player hears.
    public class WorldTests
    {
       // The piano's notes play at the saved music volume, and the options' music arrow sets the notes' volume.
