@@ -1,6 +1,6 @@
 // Stand-ins for the stock uScript list nodes for int, float, string, AudioClip, Material and Resolution
 // lists (IsInList*, AccessList*, ModifyList*, ModifyListByIndexString, ReplaceValueAtIndexInListString,
-// ForEachList*, GetListSize*). They use uScriptListOps (Actions1/Lists.cs) and follow its ForEach rules.
+// ForEachList*, GetListSize*). They use uScriptListOps (Lists.cs) and follow its ForEach rules.
 using System.Collections.Generic;
 using UnityEngine;
 
