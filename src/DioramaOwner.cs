@@ -83,7 +83,7 @@ public partial class DioramaOwner : uScriptLogic
     /// </summary>
     float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_0 = (float)1;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_time_0 = (float)2;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_0 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_0 = uScript_Lerper.LoopType.None;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_0 = (float)0;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_0 = (float)0;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_0 = false;
@@ -96,7 +96,7 @@ public partial class DioramaOwner : uScriptLogic
     float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_15 = (float)1;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_15 = (float)1;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_time_15 = (float)2;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_15 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_15 = uScript_Lerper.LoopType.None;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_15 = (float)0;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_15 = (float)0;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_15 = false;
@@ -111,7 +111,7 @@ public partial class DioramaOwner : uScriptLogic
     /// </summary>
     float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_17 = (float)0.5f;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_time_17 = (float)2;
-    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_17 = uScript_Lerper.LoopType.none;
+    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_17 = uScript_Lerper.LoopType.None;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_17 = (float)0;
     float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_17 = (float)0;
     bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_17 = false;

@@ -538,7 +538,7 @@ public class DynamicDoor : uScriptLogic
    private bool logic_uScriptCon_CompareString_Same_7 = true;
    private bool logic_uScriptCon_CompareString_Different_7 = true;
    private float logic_uScriptAct_InterpolateVector3LinearSmooth_time_8 = (float)0;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_8 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_8 = uScript_Lerper.LoopType.None;
    private float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_8 = (float)0;
    private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_8 = false;
    private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_8 = default(UnityEngine.Vector3);
@@ -551,7 +551,7 @@ public class DynamicDoor : uScriptLogic
    private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Finished_8 = (bool)true;
    private bool logic_uScriptAct_InterpolateVector3LinearSmooth_Driven_8 = false;
    private float logic_uScriptAct_InterpolateVector3LinearSmooth_time_13 = (float)0;
-   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_13 = uScript_Lerper.LoopType.none;
+   private uScript_Lerper.LoopType logic_uScriptAct_InterpolateVector3LinearSmooth_loopType_13 = uScript_Lerper.LoopType.None;
    private float logic_uScriptAct_InterpolateVector3LinearSmooth_loopDelay_13 = (float)0;
    private bool logic_uScriptAct_InterpolateVector3LinearSmooth_smooth_13 = false;
    private UnityEngine.Vector3 logic_uScriptAct_InterpolateVector3LinearSmooth_startValue_13 = default(UnityEngine.Vector3);

@@ -429,14 +429,14 @@ public partial class HumanAI : uScriptLogic
 	/// The loop type is none, so the 0.5 loop delay below has no repeat to space out unless the
 	/// loop type is changed.
 	/// </summary>
-	private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_370 = uScript_Lerper.LoopType.none;
+	private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_370 = uScript_Lerper.LoopType.None;
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_370 = (float) 0.5;
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_370 = (float) 0;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_370 = default(bool);
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_371 = (float) 0;
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_371 = (float) 0;
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_371 = (float) 0.2;
-	private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_371 = uScript_Lerper.LoopType.none;
+	private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_371 = uScript_Lerper.LoopType.None;
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_371 = (float) 0.5;
 	private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_371 = (float) 0;
 	private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_371 = default(bool);

@@ -48,7 +48,7 @@ public class LoadingScene : uScriptLogic
     /// </summary>
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_1 = (float)0.0f; // parameter
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_1 = (float)1.0f; // parameter
-    private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_1 = uScript_Lerper.LoopType.NoLoop; // parameter
+    private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_1 = uScript_Lerper.LoopType.None; // parameter
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_1 = (float)1.0f; // parameter
     private bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_1 = false; // parameter
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_1 = (float)0; // returnValue
@@ -60,7 +60,7 @@ public class LoadingScene : uScriptLogic
     private bool logic_uScriptAct_Delay_DrivenDelay_8 = false; // driven
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_startValue_13 = (float)0.0f; // parameter
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_13 = (float)1.0f; // parameter
-    private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_13 = uScript_Lerper.LoopType.NoLoop; // parameter
+    private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_13 = uScript_Lerper.LoopType.None; // parameter
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_13 = (float)1.0f; // parameter
     private bool logic_uScriptAct_InterpolateFloatLinearSmooth_smooth_13 = false; // parameter
     private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_13 = (float)0; // returnValue

@@ -184,7 +184,7 @@ public partial class PlayerPossess : uScriptLogic
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_176 = (float) 1;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_time_176 = (float) 2;
    /// <summary>
-   /// LoopType.none with Driven false: each ramp runs once from startValue to endValue.
+   /// LoopType.None with Driven false: each ramp runs once from startValue to endValue.
    /// </summary>
    private uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_176 = uScript_Lerper.LoopType.None;
    private System.Single logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_176 = (float) 0;

@@ -246,7 +246,7 @@ public partial class Reading : uScriptLogic
    float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_155 = (float)0.0;
    float logic_uScriptAct_InterpolateFloatLinearSmooth_time_155 = (float)0.0;
    /// <summary>
-   /// `default(uScript_Lerper.LoopType)` is the enum's zero value. Node 231 names LoopType.none
+   /// `default(uScript_Lerper.LoopType)` is the enum's zero value. Node 231 names LoopType.None
    /// explicitly instead.
    /// </summary>
    uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_155 = default(uScript_Lerper.LoopType);
@@ -389,9 +389,9 @@ public partial class Reading : uScriptLogic
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_endValue_231 = (float)19;
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_time_231 = (float)5;
    /// <summary>
-   /// Uses the explicit LoopType.none, unlike the default(...) values used elsewhere.
+   /// Uses the explicit LoopType.None, unlike the default(...) values used elsewhere.
    /// </summary>
-   uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_231 = uScript_Lerper.LoopType.none;
+   uScript_Lerper.LoopType logic_uScriptAct_InterpolateFloatLinearSmooth_loopType_231 = uScript_Lerper.LoopType.None;
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_loopDelay_231 = (float)0.0;
    private float logic_uScriptAct_InterpolateFloatLinearSmooth_currentValue_231;
    private bool logic_uScriptAct_InterpolateFloatLinearSmooth_Driven_231 = (bool)false;

@@ -8,8 +8,8 @@ public class uScript_Lerper
    // The graphs spell the values several ways; the aliases share one value.
    public enum LoopType
    {
-      None = 0, none = 0, NoLoop = 0, OnceAndReset = 0,
-      PingPong = 2, pingpongLoop = 2,
+      None = 0, OnceAndReset = 0,
+      PingPong = 2,
    }
 
    float m_Time, m_LoopDelay, m_Elapsed, m_Wait;
