@@ -3515,7 +3515,8 @@ if (test == true)
 
 	/// <summary>
 	/// An entry whose skinned renderer is not visible is removed. A visible one is kept and the
-	/// pass moves on.
+	/// pass moves on. For a Human, Checkee is its Geo (In_153), which is not in the list, so an
+	/// unseen Human stays: it is added only on entering the probe and is still usable when faced.
 	/// </summary>
 	void Relay_In_150()
 	{
