@@ -720,7 +720,7 @@ public class TalkTurd : uScriptLogic
     }
     
     /// <summary>
-    /// This is reached when Partner differs from the null reference in node 22. It calls EmptyList
+    /// Nothing in this class calls this. It calls EmptyList
     /// on the Parent object's list, with Partner as the target, writes the result back and then
     /// destroys the owner.
     /// </summary>
@@ -816,7 +816,7 @@ public class TalkTurd : uScriptLogic
         }
         if ( logic_uScriptCon_CompareGameObjects_uScriptCon_CompareGameObjects_22.Different )
         {
-            Relay_EmptyList_9();
+            Relay_RemoveFromList_9();
         }
     }
     

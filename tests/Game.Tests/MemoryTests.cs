@@ -125,7 +125,7 @@ namespace Game.Tests
             Vector3 at = linda.transform.position, behind = at - linda.transform.forward * 2;
             if (new Vector2(behind.x - player.position.x, behind.z - player.position.z).magnitude > 0.5f)
             {
-               GhostTests.WalkTo(host, behind.x, behind.z, 0.3f);
+               GhostTests.Glide(host, behind, 0.3f, 8, () => false, true);
                GhostTests.Face(host, at.x, at.z);
             }
             for (float t = 0; t < 5 && then != null && !then(); t += EngineHost.FrameStep) host.Wait(EngineHost.FrameStep);

@@ -90,6 +90,7 @@ namespace Game.Tests
          Assert.True(data.StoryObject.GetComponent<StoryObject_Component>().Interactive);
          Assert.False(GameObject.Find("LanvodexStoryNotebook").GetComponent<StoryObject_Component>().Interactive);
          Assert.Equal("LanvodexStoryNotebook", GameObject.Find("Lanvodex").GetComponent<HumanChapterData_Component>().StoryObject.name);
+         GhostTests.WalkTo(host, 2, 6, 0.3f);   // out into the hall, the phone out of the use probe's reach
          ChapterTests.WalkUpTo(host, "LindaStoryPhone", -2, 6);
          Assert.Equal("Space: Absorb LindaStoryPhone", GameObject.Find("Label-Use").GetComponent<UILabel>().text);
       }

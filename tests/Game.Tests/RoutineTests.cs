@@ -133,6 +133,34 @@ namespace Game.Tests
          Assert.DoesNotContain(partner, GameObject.Find(caller).GetComponent<TalkProbe_Component>().Partners);
       }
 
+      // A pair that met stays silent for its whole cooldown, whatever pairs its members make meanwhile: a TalkTurd
+      // that ends takes only its own partner off the lists.
+      [Fact]
+      public void APairMeetsAgainOnlyAfterItsCooldownWhateverOtherPairsDo()
+      {
+         GameHost host = NewGame(new StringWriter());
+         float cooldown = uScript_MasterComponent.LatestMaster.GetComponent<TalkManager_Component>().CooldownTime;
+         Dictionary<string, float> met = new Dictionary<string, float>();   // a pair's last meeting
+         HashSet<string> now = new HashSet<string>();                       // the pairs listed as partners
+         for (int i = 0; i < 1500; i++)
+         {
+            host.Wait(0.1f);
+            foreach (string a in Family) foreach (string b in Family)
+            {
+               if (string.CompareOrdinal(a, b) >= 0) continue;
+               GameObject one = GameObject.Find(a), other = GameObject.Find(b);
+               bool partners = one.GetComponent<TalkProbe_Component>().Partners.Contains(other) || other.GetComponent<TalkProbe_Component>().Partners.Contains(one);
+               float last;
+               if (partners && now.Add(a + b))
+               {
+                  if (met.TryGetValue(a + b, out last)) Assert.True(Time.time - last >= cooldown, a + " and " + b + " met at " + last + " and again at " + Time.time);
+                  met[a + b] = Time.time;
+               }
+               if (!partners) now.Remove(a + b);
+            }
+         }
+      }
+
       // The book on the den chair (its PropsToHide) goes while someone reads there and is back once the use ends.
       [Fact]
       public void APropHiddenForAUseShowsAgainWhenTheUseEnds()
